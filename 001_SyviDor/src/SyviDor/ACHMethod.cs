@@ -1,0 +1,11 @@
+namespace SyviDor
+{
+    public enum ACHMethod
+    {
+        StandardACH,
+        ExtendedACH,
+        Check21,
+        CheckGuarantee,
+        PaperGuarantee
+    }
+}

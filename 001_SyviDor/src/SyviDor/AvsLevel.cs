@@ -1,0 +1,13 @@
+namespace SyviDor
+{
+    public enum AvsLevel
+    {
+        OnlyAddressMustMatch,
+        OnlyPostalCodeMustMatch,
+        Only9DigitPostalCodeMustMatch,
+        EitherAddressOrPostalCodeMustMatch,
+        EitherAddressOr9DigitPostalCodeMustMatch,
+        AddressAnd5DigitPostalCodeMustMatch,
+        AddressAnd9DigitPostalCodeMustMatch
+    }
+}

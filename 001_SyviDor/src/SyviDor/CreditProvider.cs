@@ -1,0 +1,11 @@
+namespace SyviDor
+{
+    public enum CreditProvider
+    {
+        CarCareONE,
+        CFNA,
+        DriveCard,
+        Goodyear,
+        ServiceCentral
+    }
+}

@@ -1,0 +1,10 @@
+namespace SyviDor
+{
+    public enum CreditResult
+    {
+        None,
+        Success,
+        Declined,
+        Error
+    }
+}

@@ -1,0 +1,13 @@
+namespace SyviDor
+{
+    public enum EntryMethod
+    {
+        Swiped,
+        Keyed,
+        EmvContact,
+        EmvContactless,
+        FallbackSwipe,
+        FallbackKeyed,
+        Rfid
+    }
+}

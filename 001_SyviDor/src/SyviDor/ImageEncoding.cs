@@ -1,0 +1,8 @@
+namespace SyviDor
+{
+    public enum ImageEncoding
+    {
+        Base64,
+        BinHex
+    }
+}

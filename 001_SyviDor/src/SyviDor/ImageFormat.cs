@@ -1,0 +1,14 @@
+namespace SyviDor
+{
+    public enum ImageFormat
+    {
+        Bmp,
+        Emf,
+        Gif,
+        Jpeg,
+        Pcl,
+        Png,
+        Tiff,
+        Wmf
+    }
+}

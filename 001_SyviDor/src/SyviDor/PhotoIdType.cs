@@ -1,0 +1,11 @@
+namespace SyviDor
+{
+    public enum PhotoIdType
+    {
+        DriverLicense,
+        GreenCard,
+        MilitaryId,
+        Passport,
+        StateIdCard
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belrelor.Wia
+{
+    public enum ImageScannerAutoCroppingMode
+    {
+        Disabled,
+        SingleRegion,
+        MultipleRegion
+    }
+}

@@ -1,0 +1,13 @@
+namespace Belrelor.Wia
+{
+    public enum ImageScannerFormat
+    {
+        Jpeg,
+        Png,
+        DeviceIndependentBitmap,
+        Tiff,
+        Xps,
+        OpenXps,
+        Pdf
+    }
+}

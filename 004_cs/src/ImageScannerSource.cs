@@ -1,0 +1,10 @@
+namespace Belrelor.Wia
+{
+    public enum ImageScannerSource
+    {
+        Default,
+        Flatbed,
+        Feeder,
+        AutoConfigured
+    }
+}

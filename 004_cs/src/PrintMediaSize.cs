@@ -1,0 +1,41 @@
+namespace Belrelor.Wia
+{
+    public enum PrintMediaSize
+    {
+        Letter = 1,
+        Legal = 3,
+        PrinterCustom = 2,
+        BusinessCard = 6,
+        IsoA0 = 7,
+        IsoA1 = 8,
+        IsoA10 = 16,
+        IsoA2 = 9,
+        IsoA3 = 10,
+        IsoA4 = 0,
+        IsoA5 = 11,
+        IsoA6 = 12,
+        IsoA7 = 13,
+        IsoA8 = 14,
+        IsoA9 = 15,
+        IsoB0 = 17,
+        IsoB1 = 18,
+        IsoB10 = 27,
+        IsoB2 = 19,
+        IsoB3 = 20,
+        IsoB4 = 21,
+        IsoB7 = 24,
+        IsoB8 = 25,
+        IsoB9 = 26,
+        IsoC0 = 28,
+        IsoC1 = 29,
+        IsoC10 = 38,
+        IsoC2 = 30,
+        IsoC3 = 31,
+        IsoC4 = 32,
+        IsoC5 = 33,
+        IsoC6 = 34,
+        IsoC7 = 35,
+        IsoC8 = 36,
+        IsoC9 = 37
+    }
+}

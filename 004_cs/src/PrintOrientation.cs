@@ -1,0 +1,8 @@
+namespace Belrelor.Wia
+{
+    public enum PrintOrientation
+    {
+        Portrait,
+        Landscape,
+    }
+}

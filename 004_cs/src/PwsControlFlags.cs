@@ -1,0 +1,55 @@
+using System;
+
+namespace Belrelor
+{
+    [Flags]
+    public enum PwsControlFlags : uint
+    {
+        None = 0,
+        Rescreen = 0x1,
+        Redata = 0x2,
+        Reprompt = 0x4,
+        RecordIsFresh = 0x4,
+        Redisplay = 0x8,
+        SocketsStarted = 0x8,
+        Popscreen = 0x10,
+        StayPrompt = 0x20,
+        Coupled = 0x20,
+        StayLine = 0x40,
+        NipOn = 0x40,
+        NipOff = 0x80,
+        NoSkip = 0x80,
+        Refunc = 0x100,
+        Vanish = 0x200,
+        Defaults = 0x200,
+        NoInsert = 0x400,
+        Reject = 0x800,
+        SkipOn = 0x400,
+        SKipOff = 0x800,
+        SumLibData = 0x1000,
+        PaintPrompt = 0x1000,
+        Remask = 0x2000,
+        Changed = 0x4000,
+        NoRescreen = 0x8000,
+        Repatch = 0x10000,
+        NoMaster = 0x10000,
+        Helped = 0x20000,
+        SkipPrompt = 0x40000,
+        Edit = 0x80000,
+        Lock = 0x100000,
+        OneOfAKind = 0x200000,
+        DimOn = 0x100000,
+        DimOff = 0x200000,
+        Jumping = 0x400000,
+        Subfield = 0x400000,
+        ZeroLock = 0x800000,
+        Unvanish = 0x1000000,
+        RecFinder = 0x2000000,
+        ReadLostRecord = 0x4000000,
+        ExitNow = 0x8000000,
+        LeaveLock = 0x10000000,
+        NoErrorMessage = 0x20000000,
+        AlreadyLocked = 0x40000000,
+        DataChanged = 0x80000000
+    }
+}

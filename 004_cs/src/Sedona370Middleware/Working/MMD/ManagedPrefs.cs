@@ -1,0 +1,11 @@
+namespace Belrelor
+{
+	using msclr.interop;
+
+	public static class ManagedPrefs
+		{
+		static ManagedPrefs ()
+			{
+			}
+		}
+}

@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+
+namespace Belrelor.Wia
+{
+    public class DownloadEventArgs : EventArgs
+    {
+        private byte[] bytes;
+
+        internal DownloadEventArgs(byte[] bytes)
+        {
+            this.bytes = bytes;
+        }
+
+        public byte[] Bytes => bytes;
+    }
+
+    public class DownloadStatuesEventArgs : EventArgs
+    {
+        private int progress;
+        private long transferredBytes;
+        private int errorStatus;
+
+        internal DownloadStatuesEventArgs(int percent, ulong transferredBytes, int errorStatus)
+        {
+            this.progress = percent;
+            this.transferredBytes = (long)transferredBytes;
+            this.errorStatus = errorStatus;
+        }
+
+        public int Progress => this.progress;
+        public long TransferredBytes => transferredBytes;
+        public int ErrorStatus => errorStatus;
+    }
+
+    public class WiaTransfer : WiaItem
+    {
+        //The IWiaTransfer COM smart pointer.
+        unsafe IWiaTransfer* wiaTransfer;
+
+        internal unsafe WiaTransfer(IWiaItem2* wiaItem, IWiaTransfer* wiaTransfer)
+            : base(wiaItem)
+        {
+            bool flag = false;
+
+            try
+            {
+                this.wiaTransfer = wiaTransfer;
+                flag = true;
+            }
+            finally
+            {
+                if (!flag)
+                    base.Dispose(true);
+            }
+        }
+
+        /// <summary>
+        /// Uploads the provided stream to the device associated with this transfer
+        /// </summary>
+        /// <param name="source">The stream to upload</param>
+        public void Upload(Stream source)
+        {
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace WebServices.Models {
+    class AREntity {
+    }
+}

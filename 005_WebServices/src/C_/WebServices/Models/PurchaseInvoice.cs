@@ -1,0 +1,5 @@
+namespace WebServices.Models {
+    class PurchaseInvoice {
+        public string Id { get; set; }
+    }
+}

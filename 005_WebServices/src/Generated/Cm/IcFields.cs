@@ -1,0 +1,25 @@
+using Pilot.Engine.Providers.MemoryMappedData;
+using Pilot.Engine.RecordManager;
+
+namespace Belrelor.Records.FieldIndices
+{
+    /// <summary>
+    /// Fields of inventory control file.
+    /// </summary>
+    public class ICFields
+    {
+        /// <summary>
+        /// Fields of variable portion of records.
+        /// </summary>
+        public class Fields
+        {            
+            public static int No
+            {
+                get
+                {
+                    return 1;
+                }
+            }            
+        }
+    }
+}

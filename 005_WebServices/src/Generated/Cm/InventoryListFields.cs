@@ -1,0 +1,25 @@
+using Pilot.Engine.Providers.MemoryMappedData;
+using Pilot.Engine.RecordManager;
+
+namespace Belrelor.Records.FieldIndices
+{
+    /// <summary>
+    /// Fields of inventory list file.
+    /// </summary>
+    public class InventoryListFields
+    {
+        /// <summary>
+        /// Fields of variable portion of records.
+        /// </summary>
+        public class Fields
+        {            
+            public static int _16
+            {
+                get
+                {
+                    return 28;
+                }
+            }
+        }
+    }
+}

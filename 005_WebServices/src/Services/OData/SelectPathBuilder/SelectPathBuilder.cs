@@ -1,0 +1,8 @@
+using Microsoft.OData.UriParser;
+
+namespace WebServices.Services.OData.SelectPathBuilder
+{
+    internal class SelectPathBuilder : PathSegmentTranslator<Entity>
+    {
+    }
+}

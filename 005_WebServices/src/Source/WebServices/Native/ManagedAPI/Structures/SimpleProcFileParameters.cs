@@ -1,0 +1,13 @@
+using Belrelor;
+
+using Pilot.Data;
+
+namespace WebServices.Native
+{
+    public struct SimpleProcFileParameters
+	{
+		public IMMD NewProcessMMD;
+		public IMMD OldProcessMMD;
+		public bool Altered;
+	}
+}

@@ -1,0 +1,6 @@
+namespace WebServices.Services {
+	internal class GetIdRequest {
+		public string Id { get; set; }
+		public string[] RequiredFields { get; set; }
+	}
+}

@@ -1,0 +1,5 @@
+namespace WebServices.Services {
+	internal class GetRequest {
+		public string[] RequiredFields { get; internal set; }
+	}
+}
