@@ -7,7 +7,7 @@ namespace WebServices.Services
 {
     public static class InventoryEx
     {
-        public static String ConstructVarietyDesc(RefMMD varietyMMD)
+        public static String ConstructVarietyDesc(this RefMMD varietyMMD)
         {
             string[] descs = new[]
             {

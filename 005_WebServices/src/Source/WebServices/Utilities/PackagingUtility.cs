@@ -9,7 +9,7 @@ namespace WebServices.Utilities
 {
     public static class PackagingUtility
     {
-        public static Packaging TryParsePackaging(string howPack)
+        public static Packaging TryParsePackaging(this string howPack)
         {
             var normalizedHowPack = SedGet.NormalizeHowpak(howPack);
             return TryParsePackagingNormalized(normalizedHowPack);

@@ -2,7 +2,6 @@ namespace WebServices.Models.Enums
 {
     using System;
     using Pilot.Shared.Models;
-    using WebServices.Models.Interfaces;
 
     public static class UnitOfMeasureExtensions
     {
