@@ -230,7 +230,7 @@ namespace Belrelor
         /// <remarks>
         /// If the subfield does not exist, a zero-length string will be returned.
         /// </remarks>
-        string GetFieldString(int index, int subfield);
+        string GetFieldString(int index, int subfield = 0);
 
         /// <summary>
         /// Gets the string value of all subfields in the result.
@@ -304,7 +304,7 @@ namespace Belrelor
         /// <param name="index">The 0-index within the field or subfield to decode.</param>
         /// <param name="subfield">The subfield at this index (not 0-index) to examine.</param>
         /// <returns>The decoded number.</returns>
-        double? GetFieldDouble(int index, int subfield);
+        double? GetFieldDouble(int index, int subfield = 0);
 
         decimal? GetFieldDecimal(int index, int subfield);
 

@@ -3,10 +3,19 @@
 #define HOST_H
 #include <stdint.h>
 
+struct MMD_struct;
+
+/* MMD_struct.mod: the buffer's MOD, as 005's WebServices.Native.MOD declares it (RefMMD/ManagedMMD.GetDMA read dma). */
+typedef struct MOD {
+    struct MMD_struct *mmd;
+    uint64_t siz;
+    uint64_t dma;
+} MOD;
+
 typedef struct MMD_struct {
     void *handle;
     struct MMD_struct *twin, *next;
-    void *mod;
+    MOD *mod;
     unsigned char *buf;
     void *rcd;
     uint32_t flag;
@@ -98,6 +107,9 @@ typedef struct global_struct {
     MMD_struct **crix1;
     MMD_struct **cropdef;
     MMD_struct **cropix1;
+    MMD_struct **cropix2;
+    MMD_struct **cropix3;
+    MMD_struct **cropix4;
     MMD_struct **Dbix1;
     MMD_struct **Dbix2;
     MMD_struct **eedef;
@@ -231,6 +243,12 @@ typedef struct global_struct {
     MMD_struct **siix5;
     MMD_struct **sodef;
     MMD_struct **soix1;
+    MMD_struct **soix2;
+    MMD_struct **soix3;
+    MMD_struct **soix4;
+    MMD_struct **soix5;
+    MMD_struct **soix6;
+    MMD_struct **soix7;
     MMD_struct **stackdef;
     MMD_struct **stackix1;
     MMD_struct **stackix2;

@@ -218,21 +218,21 @@ namespace Belrelor
         }
         public static unsafe ManagedMMD CropIx2(int db)
         {
-            var cropix2ptr = G->cropix1;
+            var cropix2ptr = G->cropix2;
             var pdef = cropix2ptr[db];
             var rv = new ManagedMMD(pdef);
             return rv;
         }
         public static unsafe ManagedMMD CropIx3(int db)
         {
-            var cropix3ptr = G->cropix1;
+            var cropix3ptr = G->cropix3;
             var pdef = cropix3ptr[db];
             var rv = new ManagedMMD(pdef);
             return rv;
         }
         public static unsafe ManagedMMD CropIx4(int db)
         {
-            var cropix4ptr = G->cropix1;
+            var cropix4ptr = G->cropix4;
             var pdef = cropix4ptr[db];
             var rv = new ManagedMMD(pdef);
             return rv;
@@ -1359,42 +1359,42 @@ namespace Belrelor
         }
         public static unsafe ManagedMMD SoIx2(int db)
         {
-            var soix2ptr = G->soix1;
+            var soix2ptr = G->soix2;
             var pdef = soix2ptr[db];
             var rv = new ManagedMMD(pdef);
             return rv;
         }
         public static unsafe ManagedMMD SoIx3(int db)
         {
-            var soix3ptr = G->soix1;
+            var soix3ptr = G->soix3;
             var pdef = soix3ptr[db];
             var rv = new ManagedMMD(pdef);
             return rv;
         }
         public static unsafe ManagedMMD SoIx4(int db)
         {
-            var soix4ptr = G->soix1;
+            var soix4ptr = G->soix4;
             var pdef = soix4ptr[db];
             var rv = new ManagedMMD(pdef);
             return rv;
         }
         public static unsafe ManagedMMD SoIx5(int db)
         {
-            var soix5ptr = G->soix1;
+            var soix5ptr = G->soix5;
             var pdef = soix5ptr[db];
             var rv = new ManagedMMD(pdef);
             return rv;
         }
         public static unsafe ManagedMMD SoIx6(int db)
         {
-            var soix6ptr = G->soix1;
+            var soix6ptr = G->soix6;
             var pdef = soix6ptr[db];
             var rv = new ManagedMMD(pdef);
             return rv;
         }
         public static unsafe ManagedMMD SoIx7(int db)
         {
-            var soix7ptr = G->soix1;
+            var soix7ptr = G->soix7;
             var pdef = soix7ptr[db];
             var rv = new ManagedMMD(pdef);
             return rv;
@@ -1560,13 +1560,13 @@ namespace Belrelor
         public static unsafe void SetTjix4(int index, IntPtr value)
         {
             var p = value.ToPointer();
-            G->tjix4[index] = p;
+            G->tjix4[index] = (MMD_struct*)p;
         }
 
         public static unsafe void SetTjix4(int index, ManagedMMD value)
         {
-            void* p = value.Native.ToPointer();
-            G->tjix4[index] = p;
+            void* p = ((IntPtr)value.Native).ToPointer();
+            G->tjix4[index] = (MMD_struct*)p;
         }
         public static unsafe int TtFile(int dbcur)
         {

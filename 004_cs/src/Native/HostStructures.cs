@@ -10,7 +10,7 @@ internal unsafe struct MMD_struct
     public IntPtr handle;
     public MMD_struct* twin;
     public MMD_struct* next;
-    public void* mod;
+    public void* mod;          // WebServices.Native.MOD*
     public byte* buf;
     public void* rcd;
     public uint flag;
@@ -23,7 +23,7 @@ internal unsafe struct MMD_struct
 
 /// <summary>The native per-thread work/screen space (PWS). Opaque: the bridge reads it at fixed offsets.</summary>
 [StructLayout(LayoutKind.Sequential, Size = 40000)]
-internal struct screen_c
+public struct screen_c
 {
 }
 
@@ -96,6 +96,9 @@ internal unsafe struct global_struct
     public MMD_struct** crix1;
     public MMD_struct** cropdef;
     public MMD_struct** cropix1;
+    public MMD_struct** cropix2;
+    public MMD_struct** cropix3;
+    public MMD_struct** cropix4;
     public MMD_struct** Dbix1;
     public MMD_struct** Dbix2;
     public MMD_struct** eedef;
@@ -229,6 +232,12 @@ internal unsafe struct global_struct
     public MMD_struct** siix5;
     public MMD_struct** sodef;
     public MMD_struct** soix1;
+    public MMD_struct** soix2;
+    public MMD_struct** soix3;
+    public MMD_struct** soix4;
+    public MMD_struct** soix5;
+    public MMD_struct** soix6;
+    public MMD_struct** soix7;
     public MMD_struct** stackdef;
     public MMD_struct** stackix1;
     public MMD_struct** stackix2;

@@ -244,7 +244,7 @@ namespace Belrelor
                 {
                     throw new NullReferenceException("PWS is null");
                 }
-                ManagedMMD result = new ManagedMMD(*(int*)((nint)num + 36032));
+                ManagedMMD result = new ManagedMMD((IntPtr)(*(int*)((nint)num + 36032)));
                 GC.KeepAlive(this);
                 return result;
             }
@@ -254,7 +254,7 @@ namespace Belrelor
                 {
                     throw new NullReferenceException("PWS is null");
                 }
-                void* num1 = value.Native.ToPointer();
+                void* num1 = ((IntPtr)value.Native).ToPointer();
                 *(int*)((nint)pws + 36032) = (int)num1;
                 GC.KeepAlive(this);
             }
@@ -269,7 +269,7 @@ namespace Belrelor
                 {
                     throw new NullReferenceException("PWS is null");
                 }
-                ManagedMMD result = new ManagedMMD(*(int*)((nint)num + 36036));
+                ManagedMMD result = new ManagedMMD((IntPtr)(*(int*)((nint)num + 36036)));
                 GC.KeepAlive(this);
                 return result;
             }
@@ -279,7 +279,7 @@ namespace Belrelor
                 {
                     throw new NullReferenceException("PWS is null");
                 }
-                void* num = value.Native.ToPointer();
+                void* num = ((IntPtr)value.Native).ToPointer();
                 *(int*)((nint)pws + 36036) = (int)num;
                 GC.KeepAlive(this);
             }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Belrelor;
-using Database;
 
 namespace WebServices.Models.Mapping
 {

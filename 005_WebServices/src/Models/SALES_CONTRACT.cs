@@ -4,11 +4,8 @@ namespace WebServices.Models {
     using System.ComponentModel.DataAnnotations;
     using System.Web;
 
-    using ADODB;
 
-    using Factories;
     
-    using Pilot.Library.ExtensionMethods;
 
     public class SALES_CONTRACT {
         public DateTime? Date {

@@ -5,11 +5,8 @@ namespace WebServices.Models {
     using System.Diagnostics.Eventing.Reader;
     using System.Web;
 
-    using ADODB;
 
-    using Factories;
 
-    using Pilot.Library.ExtensionMethods;
 
     public class SHIPMENT {
         public DateTime? Date {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Belrelor.Util;
 
 namespace Belrelor
 {

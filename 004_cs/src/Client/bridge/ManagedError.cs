@@ -21,5 +21,11 @@ namespace Belrelor
                 ptr_text = IntPtr.Zero;
             }
         }
+
+        /// <summary>Reports an exception caught on a native callback to the host's log instead of letting it cross into native code.</summary>
+        public static void TrapDoNETException(Exception ex)
+        {
+            ShowMessageBox(MessageFlags.Log, ex.ToString());
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Belrelor.Util;
 using msclr;
 
 
@@ -45,7 +44,7 @@ namespace Belrelor
                 throw new NullReferenceException("Mmmd is null");
             }
             void* mmd_pws = pws.ToPointer();
-            mmd->pws = mmd_pws;
+            mmd->owning_pws = mmd_pws;
         }
 
 
@@ -113,7 +112,7 @@ namespace Belrelor
             {
                 throw new NullReferenceException("Mmd is null");
             }
-            Module1.rladdb(mmd, (ushort)index, 1, value);
+            Module1.rladdb(mmd, (ushort)index, (ushort)subIndex, value);
         }
 
 
@@ -129,7 +128,7 @@ namespace Belrelor
 
         public unsafe bool DeleteRelation(int index, int subindex)
         {
-            byte res;
+            ushort res;
             if (mmd == null)
             {
                 throw new NullReferenceException("Mmd is null");
@@ -227,7 +226,7 @@ namespace Belrelor
 
         public unsafe bool DeleteField(int index, int subfield)
         {
-            byte res;
+            ushort res;
             if (mmd == null)
             {
                 throw new NullReferenceException("Mmd is null");
@@ -250,7 +249,7 @@ namespace Belrelor
         }
 
 
-        public unsafe string GetFieldString(int index, int subfield)
+        public unsafe string GetFieldString(int index, int subfield = 0)
         {
             byte* ptr;
             uint len;
@@ -433,7 +432,7 @@ namespace Belrelor
         }
 
 
-        public unsafe double? GetFieldDouble(int index, int subfield)
+        public unsafe double? GetFieldDouble(int index, int subfield = 0)
         {
             byte* field;
             if (mmd == null)
@@ -652,7 +651,7 @@ namespace Belrelor
             }
             using (marshal_context ctx = new marshal_context())
             {
-                sbyte* fieldPtr = ctx.ack(value);
+                sbyte* fieldPtr = ctx.convert(value);
                 Module1.fdput(mmd, (short)index, (ushort)maxSize, fieldPtr);
             }
         }

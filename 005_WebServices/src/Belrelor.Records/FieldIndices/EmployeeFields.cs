@@ -228,201 +228,201 @@ namespace Belrelor.Records.FieldIndices
 
             public static int W4Step4cSize { get { return 4; } }
 
-            public static ushort GetTaxClassification(Belrelor.Records.IMMD record) => record.GetFixedFieldU16(TaxClassification);
+            public static ushort GetTaxClassification(Belrelor.IMMD record) => record.GetFixedFieldU16(TaxClassification);
 
-            public static void SetTaxClassification(Belrelor.Records.IMMD record, ushort value) => record.PutFixedFieldU16(TaxClassification, value);
+            public static void SetTaxClassification(Belrelor.IMMD record, ushort value) => record.PutFixedFieldU16(TaxClassification, value);
 
-            public static int GetPayRate(Belrelor.Records.IMMD record) => record.GetFixedField32(PayRate);
+            public static int GetPayRate(Belrelor.IMMD record) => record.GetFixedField32(PayRate);
 
-            public static void SetPayRate(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(PayRate, value);
+            public static void SetPayRate(Belrelor.IMMD record, int value) => record.PutFixedField32(PayRate, value);
 
-            public static int GetSalary(Belrelor.Records.IMMD record) => record.GetFixedField32(Salary);
+            public static int GetSalary(Belrelor.IMMD record) => record.GetFixedField32(Salary);
 
-            public static void SetSalary(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(Salary, value);
+            public static void SetSalary(Belrelor.IMMD record, int value) => record.PutFixedField32(Salary, value);
 
-            public static ushort GetChecksThisMonth(Belrelor.Records.IMMD record) => record.GetFixedFieldU16(ChecksThisMonth);
+            public static ushort GetChecksThisMonth(Belrelor.IMMD record) => record.GetFixedFieldU16(ChecksThisMonth);
 
-            public static void SetChecksThisMonth(Belrelor.Records.IMMD record, ushort value) => record.PutFixedFieldU16(ChecksThisMonth, value);
+            public static void SetChecksThisMonth(Belrelor.IMMD record, ushort value) => record.PutFixedFieldU16(ChecksThisMonth, value);
 
-            public static int GetYtdGross(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdGross);
+            public static int GetYtdGross(Belrelor.IMMD record) => record.GetFixedField32(YtdGross);
 
-            public static void SetYtdGross(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdGross, value);
+            public static void SetYtdGross(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdGross, value);
 
-            public static int GetYtdFit(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdFit);
+            public static int GetYtdFit(Belrelor.IMMD record) => record.GetFixedField32(YtdFit);
 
-            public static void SetYtdFit(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdFit, value);
+            public static void SetYtdFit(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdFit, value);
 
-            public static int GetYtdSit(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdSit);
+            public static int GetYtdSit(Belrelor.IMMD record) => record.GetFixedField32(YtdSit);
 
-            public static void SetYtdSit(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdSit, value);
+            public static void SetYtdSit(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdSit, value);
 
-            public static int GetYtdLocal(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdLocal);
+            public static int GetYtdLocal(Belrelor.IMMD record) => record.GetFixedField32(YtdLocal);
 
-            public static void SetYtdLocal(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdLocal, value);
+            public static void SetYtdLocal(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdLocal, value);
 
-            public static int GetYtdFica(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdFica);
+            public static int GetYtdFica(Belrelor.IMMD record) => record.GetFixedField32(YtdFica);
 
-            public static void SetYtdFica(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdFica, value);
+            public static void SetYtdFica(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdFica, value);
 
-            public static int GetYtdSdi(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdSdi);
+            public static int GetYtdSdi(Belrelor.IMMD record) => record.GetFixedField32(YtdSdi);
 
-            public static void SetYtdSdi(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdSdi, value);
+            public static void SetYtdSdi(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdSdi, value);
 
-            public static int GetYtdOtherDeductions(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdOtherDeductions);
+            public static int GetYtdOtherDeductions(Belrelor.IMMD record) => record.GetFixedField32(YtdOtherDeductions);
 
-            public static void SetYtdOtherDeductions(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdOtherDeductions, value);
+            public static void SetYtdOtherDeductions(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdOtherDeductions, value);
 
-            public static int GetYtdNet(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdNet);
+            public static int GetYtdNet(Belrelor.IMMD record) => record.GetFixedField32(YtdNet);
 
-            public static void SetYtdNet(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdNet, value);
+            public static void SetYtdNet(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdNet, value);
 
-            public static ushort GetUnitsPerPeriod(Belrelor.Records.IMMD record) => record.GetFixedFieldU16(UnitsPerPeriod);
+            public static ushort GetUnitsPerPeriod(Belrelor.IMMD record) => record.GetFixedFieldU16(UnitsPerPeriod);
 
-            public static void SetUnitsPerPeriod(Belrelor.Records.IMMD record, ushort value) => record.PutFixedFieldU16(UnitsPerPeriod, value);
+            public static void SetUnitsPerPeriod(Belrelor.IMMD record, ushort value) => record.PutFixedFieldU16(UnitsPerPeriod, value);
 
-            public static ushort GetFlag(Belrelor.Records.IMMD record) => record.GetFixedFieldU16(Flag);
+            public static ushort GetFlag(Belrelor.IMMD record) => record.GetFixedFieldU16(Flag);
 
-            public static void SetFlag(Belrelor.Records.IMMD record, ushort value) => record.PutFixedFieldU16(Flag, value);
+            public static void SetFlag(Belrelor.IMMD record, ushort value) => record.PutFixedFieldU16(Flag, value);
 
-            public static int GetYtdNontaxedFit(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdNontaxedFit);
+            public static int GetYtdNontaxedFit(Belrelor.IMMD record) => record.GetFixedField32(YtdNontaxedFit);
 
-            public static void SetYtdNontaxedFit(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdNontaxedFit, value);
+            public static void SetYtdNontaxedFit(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdNontaxedFit, value);
 
-            public static int GetYtdPrepaid(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdPrepaid);
+            public static int GetYtdPrepaid(Belrelor.IMMD record) => record.GetFixedField32(YtdPrepaid);
 
-            public static void SetYtdPrepaid(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdPrepaid, value);
+            public static void SetYtdPrepaid(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdPrepaid, value);
 
-            public static int GetYtdMedicare(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdMedicare);
+            public static int GetYtdMedicare(Belrelor.IMMD record) => record.GetFixedField32(YtdMedicare);
 
-            public static void SetYtdMedicare(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdMedicare, value);
+            public static void SetYtdMedicare(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdMedicare, value);
 
-            public static int GetYtdPretaxDeductions(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdPretaxDeductions);
+            public static int GetYtdPretaxDeductions(Belrelor.IMMD record) => record.GetFixedField32(YtdPretaxDeductions);
 
-            public static void SetYtdPretaxDeductions(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdPretaxDeductions, value);
+            public static void SetYtdPretaxDeductions(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdPretaxDeductions, value);
 
-            public static int GetYtdNontaxedFica(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdNontaxedFica);
+            public static int GetYtdNontaxedFica(Belrelor.IMMD record) => record.GetFixedField32(YtdNontaxedFica);
 
-            public static void SetYtdNontaxedFica(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdNontaxedFica, value);
+            public static void SetYtdNontaxedFica(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdNontaxedFica, value);
 
-            public static int GetYtdNontaxedMedicare(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdNontaxedMedicare);
+            public static int GetYtdNontaxedMedicare(Belrelor.IMMD record) => record.GetFixedField32(YtdNontaxedMedicare);
 
-            public static void SetYtdNontaxedMedicare(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdNontaxedMedicare, value);
+            public static void SetYtdNontaxedMedicare(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdNontaxedMedicare, value);
 
-            public static int GetYtdNontaxedFui(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdNontaxedFui);
+            public static int GetYtdNontaxedFui(Belrelor.IMMD record) => record.GetFixedField32(YtdNontaxedFui);
 
-            public static void SetYtdNontaxedFui(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdNontaxedFui, value);
+            public static void SetYtdNontaxedFui(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdNontaxedFui, value);
 
-            public static int GetYtdNontaxedSit(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdNontaxedSit);
+            public static int GetYtdNontaxedSit(Belrelor.IMMD record) => record.GetFixedField32(YtdNontaxedSit);
 
-            public static void SetYtdNontaxedSit(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdNontaxedSit, value);
+            public static void SetYtdNontaxedSit(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdNontaxedSit, value);
 
-            public static int GetYtdNontaxedSdi(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdNontaxedSdi);
+            public static int GetYtdNontaxedSdi(Belrelor.IMMD record) => record.GetFixedField32(YtdNontaxedSdi);
 
-            public static void SetYtdNontaxedSdi(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdNontaxedSdi, value);
+            public static void SetYtdNontaxedSdi(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdNontaxedSdi, value);
 
-            public static int GetYtdNontaxedSui(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdNontaxedSui);
+            public static int GetYtdNontaxedSui(Belrelor.IMMD record) => record.GetFixedField32(YtdNontaxedSui);
 
-            public static void SetYtdNontaxedSui(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdNontaxedSui, value);
+            public static void SetYtdNontaxedSui(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdNontaxedSui, value);
 
-            public static int GetYtdNontaxedLit(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdNontaxedLit);
+            public static int GetYtdNontaxedLit(Belrelor.IMMD record) => record.GetFixedField32(YtdNontaxedLit);
 
-            public static void SetYtdNontaxedLit(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdNontaxedLit, value);
+            public static void SetYtdNontaxedLit(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdNontaxedLit, value);
 
-            public static int GetYtdSuiEmployee(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdSuiEmployee);
+            public static int GetYtdSuiEmployee(Belrelor.IMMD record) => record.GetFixedField32(YtdSuiEmployee);
 
-            public static void SetYtdSuiEmployee(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdSuiEmployee, value);
+            public static void SetYtdSuiEmployee(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdSuiEmployee, value);
 
-            public static int GetYtdEic(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdEic);
+            public static int GetYtdEic(Belrelor.IMMD record) => record.GetFixedField32(YtdEic);
 
-            public static void SetYtdEic(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdEic, value);
+            public static void SetYtdEic(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdEic, value);
 
-            public static int GetYtdReimburse(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdReimburse);
+            public static int GetYtdReimburse(Belrelor.IMMD record) => record.GetFixedField32(YtdReimburse);
 
-            public static void SetYtdReimburse(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdReimburse, value);
+            public static void SetYtdReimburse(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdReimburse, value);
 
-            public static int GetYtd401K(Belrelor.Records.IMMD record) => record.GetFixedField32(Ytd401K);
+            public static int GetYtd401K(Belrelor.IMMD record) => record.GetFixedField32(Ytd401K);
 
-            public static void SetYtd401K(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(Ytd401K, value);
+            public static void SetYtd401K(Belrelor.IMMD record, int value) => record.PutFixedField32(Ytd401K, value);
 
-            public static int GetYtdFui(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdFui);
+            public static int GetYtdFui(Belrelor.IMMD record) => record.GetFixedField32(YtdFui);
 
-            public static void SetYtdFui(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdFui, value);
+            public static void SetYtdFui(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdFui, value);
 
-            public static int GetYtdSuiEmployer(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdSuiEmployer);
+            public static int GetYtdSuiEmployer(Belrelor.IMMD record) => record.GetFixedField32(YtdSuiEmployer);
 
-            public static void SetYtdSuiEmployer(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdSuiEmployer, value);
+            public static void SetYtdSuiEmployer(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdSuiEmployer, value);
 
-            public static ushort GetDeductions(Belrelor.Records.IMMD record) => record.GetFixedFieldU16(Deductions);
+            public static ushort GetDeductions(Belrelor.IMMD record) => record.GetFixedFieldU16(Deductions);
 
-            public static void SetDeductions(Belrelor.Records.IMMD record, ushort value) => record.PutFixedFieldU16(Deductions, value);
+            public static void SetDeductions(Belrelor.IMMD record, ushort value) => record.PutFixedFieldU16(Deductions, value);
 
-            public static int GetYtdCafeteriaMed(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdCafeteriaMed);
+            public static int GetYtdCafeteriaMed(Belrelor.IMMD record) => record.GetFixedField32(YtdCafeteriaMed);
 
-            public static void SetYtdCafeteriaMed(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdCafeteriaMed, value);
+            public static void SetYtdCafeteriaMed(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdCafeteriaMed, value);
 
-            public static int GetYtdCafeteriaChildcare(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdCafeteriaChildcare);
+            public static int GetYtdCafeteriaChildcare(Belrelor.IMMD record) => record.GetFixedField32(YtdCafeteriaChildcare);
 
-            public static void SetYtdCafeteriaChildcare(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdCafeteriaChildcare, value);
+            public static void SetYtdCafeteriaChildcare(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdCafeteriaChildcare, value);
 
-            public static int GetYtdCafeteriaIns50k(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdCafeteriaIns50k);
+            public static int GetYtdCafeteriaIns50k(Belrelor.IMMD record) => record.GetFixedField32(YtdCafeteriaIns50k);
 
-            public static void SetYtdCafeteriaIns50k(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdCafeteriaIns50k, value);
+            public static void SetYtdCafeteriaIns50k(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdCafeteriaIns50k, value);
 
-            public static int GetYtdCafeteriaAdopt(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdCafeteriaAdopt);
+            public static int GetYtdCafeteriaAdopt(Belrelor.IMMD record) => record.GetFixedField32(YtdCafeteriaAdopt);
 
-            public static void SetYtdCafeteriaAdopt(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdCafeteriaAdopt, value);
+            public static void SetYtdCafeteriaAdopt(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdCafeteriaAdopt, value);
 
-            public static int GetTaxClassification2(Belrelor.Records.IMMD record) => record.GetFixedField32(TaxClassification2);
+            public static int GetTaxClassification2(Belrelor.IMMD record) => record.GetFixedField32(TaxClassification2);
 
-            public static void SetTaxClassification2(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(TaxClassification2, value);
+            public static void SetTaxClassification2(Belrelor.IMMD record, int value) => record.PutFixedField32(TaxClassification2, value);
 
-            public static int GetYtdOth1Employee(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdOth1Employee);
+            public static int GetYtdOth1Employee(Belrelor.IMMD record) => record.GetFixedField32(YtdOth1Employee);
 
-            public static void SetYtdOth1Employee(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdOth1Employee, value);
+            public static void SetYtdOth1Employee(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdOth1Employee, value);
 
-            public static int GetYtdOth1Employer(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdOth1Employer);
+            public static int GetYtdOth1Employer(Belrelor.IMMD record) => record.GetFixedField32(YtdOth1Employer);
 
-            public static void SetYtdOth1Employer(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdOth1Employer, value);
+            public static void SetYtdOth1Employer(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdOth1Employer, value);
 
-            public static int GetYtdOth2Employee(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdOth2Employee);
+            public static int GetYtdOth2Employee(Belrelor.IMMD record) => record.GetFixedField32(YtdOth2Employee);
 
-            public static void SetYtdOth2Employee(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdOth2Employee, value);
+            public static void SetYtdOth2Employee(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdOth2Employee, value);
 
-            public static int GetYtdOth2Employer(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdOth2Employer);
+            public static int GetYtdOth2Employer(Belrelor.IMMD record) => record.GetFixedField32(YtdOth2Employer);
 
-            public static void SetYtdOth2Employer(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdOth2Employer, value);
+            public static void SetYtdOth2Employer(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdOth2Employer, value);
 
-            public static int GetYtdCompanyPaidHealth(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdCompanyPaidHealth);
+            public static int GetYtdCompanyPaidHealth(Belrelor.IMMD record) => record.GetFixedField32(YtdCompanyPaidHealth);
 
-            public static void SetYtdCompanyPaidHealth(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdCompanyPaidHealth, value);
+            public static void SetYtdCompanyPaidHealth(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdCompanyPaidHealth, value);
 
-            public static int GetYtdPflEmployee(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdPflEmployee);
+            public static int GetYtdPflEmployee(Belrelor.IMMD record) => record.GetFixedField32(YtdPflEmployee);
 
-            public static void SetYtdPflEmployee(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdPflEmployee, value);
+            public static void SetYtdPflEmployee(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdPflEmployee, value);
 
-            public static int GetYtdPflEmployer(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdPflEmployer);
+            public static int GetYtdPflEmployer(Belrelor.IMMD record) => record.GetFixedField32(YtdPflEmployer);
 
-            public static void SetYtdPflEmployer(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdPflEmployer, value);
+            public static void SetYtdPflEmployer(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdPflEmployer, value);
 
-            public static int GetYtdNontaxedPfl(Belrelor.Records.IMMD record) => record.GetFixedField32(YtdNontaxedPfl);
+            public static int GetYtdNontaxedPfl(Belrelor.IMMD record) => record.GetFixedField32(YtdNontaxedPfl);
 
-            public static void SetYtdNontaxedPfl(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(YtdNontaxedPfl, value);
+            public static void SetYtdNontaxedPfl(Belrelor.IMMD record, int value) => record.PutFixedField32(YtdNontaxedPfl, value);
 
-            public static int GetW4Step3(Belrelor.Records.IMMD record) => record.GetFixedField32(W4Step3);
+            public static int GetW4Step3(Belrelor.IMMD record) => record.GetFixedField32(W4Step3);
 
-            public static void SetW4Step3(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(W4Step3, value);
+            public static void SetW4Step3(Belrelor.IMMD record, int value) => record.PutFixedField32(W4Step3, value);
 
-            public static int GetW4Step4a(Belrelor.Records.IMMD record) => record.GetFixedField32(W4Step4a);
+            public static int GetW4Step4a(Belrelor.IMMD record) => record.GetFixedField32(W4Step4a);
 
-            public static void SetW4Step4a(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(W4Step4a, value);
+            public static void SetW4Step4a(Belrelor.IMMD record, int value) => record.PutFixedField32(W4Step4a, value);
 
-            public static int GetW4Step4b(Belrelor.Records.IMMD record) => record.GetFixedField32(W4Step4b);
+            public static int GetW4Step4b(Belrelor.IMMD record) => record.GetFixedField32(W4Step4b);
 
-            public static void SetW4Step4b(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(W4Step4b, value);
+            public static void SetW4Step4b(Belrelor.IMMD record, int value) => record.PutFixedField32(W4Step4b, value);
 
-            public static int GetW4Step4c(Belrelor.Records.IMMD record) => record.GetFixedField32(W4Step4c);
+            public static int GetW4Step4c(Belrelor.IMMD record) => record.GetFixedField32(W4Step4c);
 
-            public static void SetW4Step4c(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(W4Step4c, value);
+            public static void SetW4Step4c(Belrelor.IMMD record, int value) => record.PutFixedField32(W4Step4c, value);
         }
 
         public class Fields

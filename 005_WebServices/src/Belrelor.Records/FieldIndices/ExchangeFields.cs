@@ -16,13 +16,13 @@ namespace Belrelor.Records.FieldIndices
 
             public static int InverseDateSize { get { return 4; } }
 
-            public static long GetExchangeRate(Belrelor.Records.IMMD record) => record.GetFixedField64(ExchangeRate);
+            public static long GetExchangeRate(Belrelor.IMMD record) => record.GetFixedField64(ExchangeRate);
 
-            public static void SetExchangeRate(Belrelor.Records.IMMD record, long value) => record.PutFixedField64(ExchangeRate, value);
+            public static void SetExchangeRate(Belrelor.IMMD record, long value) => record.PutFixedField64(ExchangeRate, value);
 
-            public static int GetInverseDate(Belrelor.Records.IMMD record) => record.GetFixedField32(InverseDate);
+            public static int GetInverseDate(Belrelor.IMMD record) => record.GetFixedField32(InverseDate);
 
-            public static void SetInverseDate(Belrelor.Records.IMMD record, int value) => record.PutFixedField32(InverseDate, value);
+            public static void SetInverseDate(Belrelor.IMMD record, int value) => record.PutFixedField32(InverseDate, value);
         }
 
         public class Fields

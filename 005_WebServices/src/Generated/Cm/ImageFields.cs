@@ -1,6 +1,4 @@
 using System;
-using Pilot.Engine.Providers.MemoryMappedData;
-using Pilot.Engine.RecordManager;
 
 namespace Belrelor.Records.FieldIndices
 {

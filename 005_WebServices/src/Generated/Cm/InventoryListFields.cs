@@ -1,5 +1,3 @@
-using Pilot.Engine.Providers.MemoryMappedData;
-using Pilot.Engine.RecordManager;
 
 namespace Belrelor.Records.FieldIndices
 {

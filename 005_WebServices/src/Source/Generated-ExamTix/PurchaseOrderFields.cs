@@ -1,5 +1,3 @@
-using Extract.Database.Client;
-using Belrelor.Database.TypesValues;
 
 namespace Belrelor.Records.FieldIndices
 {

@@ -127,7 +127,7 @@ namespace Belrelor
 			MMD_struct *d = mmd;
 			if (d == null) throw new NullReferenceException ("Mmd is null");
 
-			Module1.rladdb (d, (ushort)index, 1, value);
+			Module1.rladdb (d, (ushort)index, (ushort)subIndex, value);
 			GC.KeepAlive (this);
 		}
 
@@ -258,7 +258,7 @@ namespace Belrelor
 		}
 
 
-		unsafe public  string GetFieldString (int index, int subfield)
+		unsafe public  string GetFieldString (int index, int subfield = 0)
 			{
 			MMD_struct *d = mmd;
 			if (d == null) throw new NullReferenceException ("Mmd is null");
@@ -405,7 +405,7 @@ namespace Belrelor
 			return (null);
 			}
 
-		unsafe public  Nullable<double> GetFieldDouble (int index, int subfield)
+		unsafe public  Nullable<double> GetFieldDouble (int index, int subfield = 0)
 			{
 			MMD_struct *d = mmd;
 			if (d == null) throw new NullReferenceException ("Mmd is null");
@@ -777,7 +777,7 @@ namespace Belrelor
 
 		unsafe public  static RefMMD MakeMMD (int dbcur, int fileNum)
 		{
-			return (new RefMMD (0, Module1.rcalc ((ushort)dbcur, (ushort)fileNum), 0, false));
+			return (new RefMMD (0, Module1.rcalc ((ushort)dbcur, (ushort)fileNum), (ushort)dbcur, false));
 		}
 
 		unsafe public  static RefMMD MakeMMD ()

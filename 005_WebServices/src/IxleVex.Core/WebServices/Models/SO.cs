@@ -1,6 +1,3 @@
-using Shared;
-using Shared.ExternalServices;
-using Shared.Models;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

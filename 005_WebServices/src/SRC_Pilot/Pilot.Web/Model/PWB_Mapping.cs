@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Pilot.Shared;
 using Belrelor;
 
 namespace WebServices.Models.Mapping

@@ -1,6 +1,5 @@
 using Belrelor;
 using System.Collections.Generic;
-using WebServices.Extensions;
 
 namespace WebServices.Models.Mapping
 {

@@ -1,4 +1,3 @@
-using Bridge.Html5;
 using Belrelor;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using Newtonsoft.Json;
-using Pilot;
-using Pilot.Models.Schema;
 using Belrelor;
 
 namespace WebServices.Models.Mapping

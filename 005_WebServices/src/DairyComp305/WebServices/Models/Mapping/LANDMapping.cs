@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using Belrelor;
-using WebServices.Models.Entities;
 
 namespace WebServices.Models.Mapping
 {

@@ -1,5 +1,4 @@
 using System;
-using Pilot.Shared.Models;
 
 namespace WebServices.Native.Screens
 {
@@ -11,5 +10,7 @@ namespace WebServices.Native.Screens
 		{
 			this.sos = (SedSalesOrderStatic *)sos.ToPointer();
 		}
+
+		unsafe public ref SedSalesOrderStatic Value => ref *sos;
     }
 }

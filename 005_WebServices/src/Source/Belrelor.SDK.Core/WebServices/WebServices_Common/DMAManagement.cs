@@ -2,7 +2,7 @@ using System;
 using Belrelor.Records;
 using Belrelor;
 using WebServices.Native;
-using WebServices.Native.Record;
+using FieldIndices = Belrelor.Records.FieldIndices;
 
 
 namespace WebServices

@@ -1,8 +1,6 @@
-using Client;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Client;
 using Microsoft.OData.Edm;
 using Microsoft.OData.Edm.Validation;
 using Belrelor;

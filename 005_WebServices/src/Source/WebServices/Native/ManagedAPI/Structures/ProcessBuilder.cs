@@ -1,4 +1,3 @@
-using Pilot.Data;
 using System;
 using System.Runtime.InteropServices;
 

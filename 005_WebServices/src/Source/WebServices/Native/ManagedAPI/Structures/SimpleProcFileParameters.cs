@@ -1,6 +1,5 @@
 using Belrelor;
 
-using Pilot.Data;
 
 namespace WebServices.Native
 {

@@ -1,6 +1,4 @@
 using System;
-using Pilot.Model;
-using Pilot.Model.Indices;
 
 namespace Belrelor.Records.FieldIndices
 {

@@ -1,5 +1,3 @@
-using Pilot.Model;
-using Pilot.Model.Indices;
 
 namespace Belrelor.Records.FieldIndices
 {
