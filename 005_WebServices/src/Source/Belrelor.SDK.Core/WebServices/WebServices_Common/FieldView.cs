@@ -41,7 +41,7 @@ namespace WebServices
         /// </summary>
         public int Field
         {
-            get { return field; }
+            get { return this.field; }
         }
 
         /// <summary>
