@@ -3,16 +3,14 @@ using System;
 namespace WebServices.Native
 {
     /// <summary>
-    /// Options of the engine's TestLock.
+    /// Flags of the engine's TestLock (Record.dll).
     /// </summary>
     [Flags]
     public enum TestLockFlags
     {
         None = 0,
 
-        /// <summary>
-        /// Report the user holding the lock.
-        /// </summary>
-        ReportWho = 0x1,
+        /// <summary>Report the id of the user who holds the lock.</summary>
+        ReportWho = 1
     }
 }
