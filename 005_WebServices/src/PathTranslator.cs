@@ -142,12 +142,18 @@ namespace WebServices.Services.OData
                 if (rCount >= MaxPageSize)
                 {
                   var linkId = entityBuilder.GetLinkId(currentFileEntry.FileEntry, context.DBcur, nextDMA);
-                  var rootLink = string.Join("/", odataUri.Path.WalkWith(new ToUriPathWalker()).Where(p => p is not null)) + "/" + linkId;
+                  var rootLink = string.Join("/", odataUri.Path.WalkWith(new ToUriPathWalker()).Where(p => p is not null)) + "?$skiptoken=" + Uri.EscapeDataString(linkId);
                   odataSet.NextPageLink = new Uri(ODataService.serviceRoot, rootLink);
                   break;
                 }
 
-                if (entityBuilder.HandleEntity(odataWriter, currentFileEntry, rootEntity, context.DBcur, nextDMA))
+                if (rCount < 0)
+                {
+                  using (var recordMMD = RefMMD.GetMMD(context.DBcur, nextDMA))
+                    if (recordMMD.Native != IntPtr.Zero && entityBuilder.FilterEntity(rootEntity, nextDMA, recordMMD))
+                      rCount++;
+                }
+                else if (entityBuilder.HandleEntity(odataWriter, currentFileEntry, rootEntity, context.DBcur, nextDMA))
                   rCount++;
               }
 
@@ -160,7 +166,7 @@ namespace WebServices.Services.OData
 
     private Func<ulong> HandleObject(JObject valueObject, FileEntry fileEntry)
     {
-      var recordMMD = RefMMD.MakeMMD(context.DBcur, 1);
+      var recordMMD = RefMMD.MakeMMD(context.DBcur, fileEntry.Id);
       var finishers = new List<Action>();
       var odataProps = new List<ODataProperty>();
       foreach (var item in valueObject.Properties())
@@ -247,14 +253,14 @@ namespace WebServices.Services.OData
         foreach (var finsher in finishers)
           finsher();
 
-        if (currentFileEntry.FileEntry.IndexDefs.Count > 0)
+        if (fileEntry.IndexDefs.Count > 0)
         {
-          var indexDef = currentFileEntry.FileEntry.IndexDefs.Values.First();
-          if (currentFileEntry.FileEntry.ElasticProperties.TryGetValue(indexDef.FieldName, out ElasticFieldDef elasticdef))
+          var indexDef = fileEntry.IndexDefs.Values.First();
+          if (fileEntry.ElasticProperties.TryGetValue(indexDef.FieldName, out ElasticFieldDef elasticdef))
           {
-            var newDoc = ModScrn.GetModscreenCounter(context.DBcur, currentFileEntry.FileEntry.Name.ToLower(), "no", 0, ManagedGlobal.StationIdP, "");
+            var newDoc = ModScrn.GetModscreenCounter(context.DBcur, fileEntry.Name.ToLower(), "no", 0, ManagedGlobal.StationIdP, "");
             recordMMD.PutField(elasticdef.Index, 0, newDoc);
-            ModScrn.PutModscreenCounter(context.DBcur, currentFileEntry.FileEntry.Name.ToLower(),
+            ModScrn.PutModscreenCounter(context.DBcur, fileEntry.Name.ToLower(),
                 "no", 0, ManagedGlobal.StationIdP, Acstuf.IncDoc(newDoc));
             recordMMD.PutField(elasticdef.Index, 0, newDoc);
           }
@@ -272,7 +278,7 @@ namespace WebServices.Services.OData
 
       var newContent = (JObject)content.DeepClone();
       newContent.Remove("@odata.type");
-      newContent.Add("@odata.context", "serviceRoot/$metadata#" + currentFileEntry.EntitySet.Name + "/$entity");
+      newContent.Add("@odata.context", ODataService.serviceRoot + "$metadata#" + currentFileEntry.EntitySet.Name + "/$entity");
       if (currentFileEntry.FileEntry.IndexDefs.Count > 0)
       {
         var indexDef = currentFileEntry.FileEntry.IndexDefs.Values.First();
@@ -281,7 +287,7 @@ namespace WebServices.Services.OData
           using (var recordcontainer = RefMMD.GetMMD(context.DBcur, dma))
           {
             var newDoc = elasticdef.GetValue(recordcontainer, 0)!.ToString();
-            var idPath = "serviceRoot/" + currentFileEntry.EntitySet.Name + "('" + newDoc + "')";
+            var idPath = ODataService.serviceRoot + currentFileEntry.EntitySet.Name + "('" + newDoc + "')";
             newContent.Add("@odata.id", idPath);
             newContent.Add("@odata.editLink", idPath);
           }

@@ -14,7 +14,6 @@ using WebServices.Models;
 using WebServices.Models.ObjectDefinitions;
 using WebServices.Models.OData;
 using WebServices.Native;
-using static Belrelor.Json;
 
 namespace WebServices.Services {
 	static class ModelAndServiceGenerator {

@@ -2,8 +2,6 @@ using System;
 using Microsoft.OData;
 using Microsoft.OData.UriParser;
 using WebServices.Models.OData;
-using Utilities.LegacyExtensions;
-using WebServices.Utilities;
 using WebServices.Services.OData.Search;
 using WebServices.Services.OData.Filter;
 

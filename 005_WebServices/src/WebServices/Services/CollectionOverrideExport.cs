@@ -144,7 +144,7 @@ namespace WebServices.Services {
                             new CodePrimitiveExpression(efd.PublicName),
                             new CodeObjectCreateExpression(
                                 typeof(ElasticOverride),
-                                new CodeSnippetExpression(nameof(ElasticCollectionType) + "." + nameof(ElasticCollectionType.None))))));
+                                new CodeSnippetExpression(nameof(ElasticCollectionType) + "." + nameof(ElasticCollectionType.Singular))))));
                 }
 
                 foreach(RelationDef rd in fe.RelationProperties.Values) {

@@ -13,7 +13,6 @@ using Newtonsoft.Json.Linq;
 using Microsoft.OData.Edm.Csdl;
 using WebServices.Models.OData;
 using WebServices.Services.OData;
-using static Belrelor.Services;
 
 namespace WebServices.Services
 {

@@ -3,14 +3,12 @@ using Microsoft.OData.Edm;
 using Microsoft.OData.UriParser;
 using WebServices.Models.OData;
 using WebServices.Services.OData;
-using WebServices.Services.OData.Linq;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using WebServices.Services.OData.Filter.Visitors;
 using WebServices.Services.OData.Filter;
 using static WebServices.Services.OData.EdmExtensions;
-using Pilot.Lib.Exceptions;
 using Belrelor;
 
 namespace WebServices.Services.OData
@@ -116,7 +114,7 @@ namespace WebServices.Services.OData
 
         public void Run(Action<IMMD> action)
         {
-            if (Record.Native != IntPtr.Zero)
+            if (Record != null && Record.Native != IntPtr.Zero)
             {
                 action(Record);
             }
@@ -131,7 +129,7 @@ namespace WebServices.Services.OData
 
         public T Run<T>(Func<IMMD, T> action)
         {
-            if (Record.Native != IntPtr.Zero)
+            if (Record != null && Record.Native != IntPtr.Zero)
             {
                 return action(Record);
             }

@@ -97,7 +97,7 @@ namespace WebServices.Services.OData
                 {
                     if (currentFileEntry.ElasticProperties.TryGetValue(index.FieldName, out ElasticFieldDef elasticDef))
                     {
-                        if (mmd.GetFieldString(elasticDef.Index).ToLower().Contains(searchId))
+                        if (mmd.GetFieldString(elasticDef.Index).ToLower() == searchId.ToLower())
                         {
                             return true;
                         }

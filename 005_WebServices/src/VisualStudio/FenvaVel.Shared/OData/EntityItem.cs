@@ -4,10 +4,8 @@ using WebServices.Models.OData;
 using WebServices.Services.OData;
 using WebServices.Services.OData.Filter;
 using WebServices.Services.OData.Filter.Visitors;
-using WebServices.Services.OData.Linq;
 using Belrelor;
 using System.Linq.Expressions;
-using Piloted.Common.ViewModel;
 using Microsoft.OData;
 
 namespace WebServices.Services.OData

@@ -1,4 +1,5 @@
 using Microsoft.OData;
+using Microsoft.OData.Edm;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

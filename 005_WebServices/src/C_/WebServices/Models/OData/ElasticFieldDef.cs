@@ -3,7 +3,6 @@ using Newtonsoft.Json.Linq;
 using Belrelor;
 using System.Linq;
 using WebServices.Services.OData;
-using WebServices.Services.OData.Functions;
 
 namespace WebServices.Models.OData {
     public class ElasticFieldDef {
@@ -58,7 +57,7 @@ namespace WebServices.Models.OData {
             return r;
         }
 
-        public object GetValue(IMMD recordMMD, int? subIndex) {
+        public object GetValue(IMMD recordMMD, int? subIndex = null) {
             var intIndex = this.Index;
             object rtn;
             if (this.IsCollection == ElasticCollectionType.Collection || (!string.IsNullOrEmpty(this.ComplexField) && subIndex != null)) {

@@ -101,6 +101,7 @@ namespace WebServices.Models.OData
             if (CustomSetValue != null)
             {
                 CustomSetValue(recordMMD, offset, value);
+                return;
             }
 
             UInt16 fieldType = (UInt16)(FieldType & 0x7F);
