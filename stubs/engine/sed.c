@@ -1,0 +1,849 @@
+/* Stand-in for the host's native record engine (Belrelor), part 6: the host's business calls that the managed
+ * code makes (the _sed*.dll calls, name.dll, get.dll). Each does the plain thing its callers need, on the
+ * records of this engine: filing a process or a shipment calls the caller's builder and writes the records;
+ * unit conversion and a lot's committed quantity come from the lot's own fields and relations; the printing
+ * calls say on standard error what they would print. Field numbers are looked up by name in the dictionary. */
+#define _GNU_SOURCE
+#include "engine.h"
+#include <ctype.h>
+#include <math.h>
+#include <stdio.h>
+#include <stdlib.h>
+#include <string.h>
+
+extern __thread screen_c *tls_pws;
+
+/* ---- dictionary look-ups by name ---- */
+
+static int fld_no(const char *file, const char *name)
+{
+    filedef_t *d = dict_file(file);
+    for (int i = 0; d && i < d->nflds; i++)
+        if (strcmp(d->flds[i].name, name) == 0)
+            return d->flds[i].num;
+    return 0;
+}
+
+static int rel_no(const char *file, const char *name)
+{
+    filedef_t *d = dict_file(file);
+    for (int i = 0; d && i < d->nrels; i++)
+        if (strcmp(d->rels[i].name, name) == 0)
+            return d->rels[i].num;
+    return 0;
+}
+
+static fixdef_t *fix_def(const char *file, const char *name)
+{
+    filedef_t *d = dict_file(file);
+    for (int i = 0; d && i < d->nfixed; i++)
+        if (strcmp(d->fixed[i].name, name) == 0)
+            return &d->fixed[i];
+    return NULL;
+}
+
+static int file_no(const char *file)
+{
+    filedef_t *d = dict_file(file);
+    return d ? d->num : 0;
+}
+
+static uint16_t pws_db(screen_c *pws)
+{
+    uint16_t db = 0;
+    if (pws)
+        memcpy(&db, (char *)pws + PWS_DBAPL, 2);
+    return db ? db : 1;
+}
+
+static const char *text(rec_t *r, int field, int sub, char *buf, size_t size)
+{
+    const unsigned char *p = field ? fld_get(r, field, sub) : (const unsigned char *)"";
+    size_t n = elen(p);
+    if (n >= size)
+        n = size - 1;
+    memcpy(buf, p, n);
+    buf[n] = 0;
+    return buf;
+}
+
+static rec_t *stored(int db, uint64_t dma)
+{
+    slot_t *s = db_slot(db, dma);
+    return s ? s->rec : NULL;
+}
+
+static int has_rel(rec_t *r, int relno, uint64_t dma)
+{
+    for (int i = 1; i <= rel_count(r, relno); i++)
+        if (rel_get(r, relno, i) == dma)
+            return 1;
+    return 0;
+}
+
+/* ---- filing: the builder fills the record, then it is written ---- */
+
+typedef void (*record_builder)(screen_c *pws, MMD_struct *mmd);
+typedef struct simple_params { MMD_struct *newmmd, *oldmmd; int32_t altered; } simple_params_t;
+typedef struct ship_params { MMD_struct *ship, *orig; MMD_struct **sos; int32_t count; int32_t altered; } ship_params_t;
+
+/* 0 filed, 1 the file could not be locked */
+EXPORT int32_t file_simple(screen_c *pws, const simple_params_t *p, record_builder bld)
+{
+    eng_lock();
+    rec_t *r = p ? mmd_rec(p->newmmd) : NULL;
+    uint16_t db = pws_db(pws);
+    uint64_t filelock = r ? (uint64_t)r->file * 8 + 1016 : 0;
+    if (!r || !lock_take(db, filelock)) {
+        eng_unlock();
+        return 1;
+    }
+    eng_unlock();
+    if (bld)
+        bld(pws, p->newmmd);   /* managed code: it calls back into the engine */
+    eng_lock();
+    uint64_t dma = (p->altered || bld) ? db_write(db, mmd_rec(p->newmmd)) : r->dma;
+    lock_release(db, filelock);
+    eng_unlock();
+    return dma ? 0 : 1;
+}
+
+/* 0 filed, 1 a record is locked by another, 2 a record could not be written. The shipment is written and
+ * each of its sales orders gets the relation to it. */
+EXPORT int32_t file_general(screen_c *pws, const ship_params_t *p, record_builder bld)
+{
+    eng_lock();
+    uint16_t db = pws_db(pws);
+    rec_t *ship = p ? mmd_rec(p->ship) : NULL;
+    if (!ship) {
+        eng_unlock();
+        return 2;
+    }
+    int i, taken = 0;
+    for (i = 0; i < p->count; i++) {
+        rec_t *so = mmd_rec(p->sos[i]);
+        if (so && so->dma && !lock_take(db, so->dma))
+            break;
+        taken = i + 1;
+    }
+    if (i < p->count) {
+        for (int k = 0; k < taken; k++) {
+            rec_t *so = mmd_rec(p->sos[k]);
+            if (so && so->dma)
+                lock_release(db, so->dma);
+        }
+        eng_unlock();
+        return 1;
+    }
+    eng_unlock();
+    if (bld)
+        bld(pws, p->ship);
+    eng_lock();
+    int result = 0;
+    uint64_t shipdma = db_write(db, mmd_rec(p->ship));
+    int shiprel = rel_no("SO", "Shipment");
+    if (!shipdma)
+        result = 2;
+    for (i = 0; i < p->count; i++) {
+        rec_t *so = mmd_rec(p->sos[i]);
+        if (!so)
+            continue;
+        if (shipdma && shiprel && !has_rel(so, shiprel, shipdma))
+            rel_put(so, shiprel, rel_count(so, shiprel) + 1, shipdma);
+        if (shipdma && !db_write(db, so))
+            result = 2;
+        if (so->dma)
+            lock_release(db, so->dma);
+    }
+    eng_unlock();
+    return result;
+}
+
+/* 0 the order is on the shipment, 1 it is not */
+EXPORT int32_t ConfirmShipmentOrderLoaded(screen_c *pws, MMD_struct *ship, uint64_t soDMA)
+{
+    (void)pws;
+    eng_lock();
+    rec_t *r = mmd_rec(ship);
+    int on = r && has_rel(r, rel_no("SHIPMENT", "So"), soDMA);
+    eng_unlock();
+    return on ? 0 : 1;
+}
+
+EXPORT void PrintShipmentLabelsFromSO(screen_c *pws, uint64_t soDMA, uint64_t shipmentDMA)
+{
+    eng_lock();
+    uint16_t db = pws_db(pws);
+    rec_t *so = stored(db, soDMA), *sh = stored(db, shipmentDMA);
+    char a[64] = "", b[64] = "";
+    if (so)
+        text(so, fld_no("SO", "OrderNumber"), 0, a, sizeof a);
+    if (sh)
+        text(sh, fld_no("SHIPMENT", "Number"), 0, b, sizeof b);
+    probe("print: shipment labels of sales order %s on shipment %s", a, b);
+    eng_unlock();
+}
+
+EXPORT void PrintManifestAndDeliveryTickets(screen_c *pws, uint64_t shipmentDMA)
+{
+    eng_lock();
+    uint16_t db = pws_db(pws);
+    rec_t *sh = stored(db, shipmentDMA);
+    char b[64] = "";
+    int n = 0;
+    if (sh) {
+        text(sh, fld_no("SHIPMENT", "Number"), 0, b, sizeof b);
+        n = rel_count(sh, rel_no("SHIPMENT", "So"));
+    }
+    probe("print: manifest of shipment %s and the delivery tickets of its %d sales orders", b, n);
+    eng_unlock();
+}
+
+/* ---- pallets ---- */
+
+/* 0 moved, 2 the pallet could not be had */
+EXPORT int32_t RelocatePallet(screen_c *pws, uint64_t palletDMA, const unsigned char *placard,
+                              const unsigned char *facility, const int32_t *distance)
+{
+    eng_lock();
+    uint16_t db = pws_db(pws);
+    rec_t *st = stored(db, palletDMA);
+    if (!st || !lock_take(db, palletDMA)) {
+        eng_unlock();
+        return 2;
+    }
+    rec_t *r = rec_clone(st);
+    if (placard && *placard)
+        fld_put(r, fld_no("PALLET", "Location"), 0, placard);
+    if (facility)
+        fld_put(r, fld_no("PALLET", "Facility"), 0, facility);
+    fixdef_t *fx;
+    if (distance && (fx = fix_def("PALLET", "Distance"))) {
+        uint16_t d = (uint16_t)*distance;
+        memcpy(fixed_at(r, -fx->offset, fx->size), &d, 2);
+    }
+    uint16_t today = sum_date(), now = sum_time();
+    if ((fx = fix_def("PALLET", "MoveDate")))
+        memcpy(fixed_at(r, -fx->offset, fx->size), &today, 2);
+    if ((fx = fix_def("PALLET", "MoveTime")))
+        memcpy(fixed_at(r, -fx->offset, fx->size), &now, 2);
+    uint64_t dma = db_write(db, r);
+    rec_free(r);
+    lock_release(db, palletDMA);
+    eng_unlock();
+    return dma ? 0 : 2;
+}
+
+/* the host checks the pallet of its current screen; a web request has no such screen */
+EXPORT void CheckPalletValid(void)
+{
+}
+
+/* ---- units of measure ---- */
+
+/* grams, liters or seeds per unit, by code; group: 1 mass, 2 volume, 3 count, 4 package */
+static double unit_size(char u, int *group)
+{
+    switch (toupper((unsigned char)u)) {
+    case 'G': *group = 1; return 1;
+    case 'M': *group = 1; return 0.001;
+    case 'Z': *group = 1; return 1000;
+    case 'O': *group = 1; return 28.349523125;
+    case 'U': *group = 1; return 453.59237;
+    case 'L': *group = 2; return 1;
+    case 'E': *group = 2; return 3.785411784;
+    case 'K': case 'A': case 'B': case 'X': *group = 3; return 1;
+    case 'S': *group = 3; return 1000;
+    case 'C': case 'T': *group = 4; return 1;
+    default: *group = 0; return 1;
+    }
+}
+
+/* a packaging such as "50U" or "80S BAG": so many units of a code in one pack */
+static double pack_size(const char *howpak, char *code)
+{
+    char *end;
+    double n = howpak ? strtod(howpak, &end) : 0;
+    if (n <= 0)
+        return 0;
+    while (*end == ' ')
+        end++;
+    *code = *end;
+    return n;
+}
+
+/* seeds per pound of a lot (its seed count), else the caller's */
+static double lot_seeds_per_lb(rec_t *lot, const int64_t *sc)
+{
+    char b[64];
+    double n = lot ? strtod(text(lot, fld_no("LOT", "SeedCount"), 0, b, sizeof b), NULL) : 0;
+    if (n <= 0 && sc && *sc > 0)
+        n = (double)*sc;
+    return n;
+}
+
+/* how many "to" units one "from" unit makes; 0 when it can't be told */
+static double unit_factor(char from, char to, rec_t *lot, const int64_t *sc, const char *fromPak, const char *toPak)
+{
+    int gf, gt;
+    double sf = unit_size(from, &gf), st = unit_size(to, &gt);
+    char code = 0;
+    if (gf == 4) {   /* a pack: so many of the packaging's unit */
+        double n = pack_size(fromPak, &code);
+        return n > 0 && toupper((unsigned char)code) != toupper((unsigned char)from)
+                   ? n * unit_factor(code, to, lot, sc, NULL, toPak) : 0;
+    }
+    if (gt == 4) {
+        double n = pack_size(toPak, &code);
+        double f = n > 0 && toupper((unsigned char)code) != toupper((unsigned char)to)
+                       ? unit_factor(from, code, lot, sc, fromPak, NULL) : 0;
+        return f > 0 ? f / n : 0;
+    }
+    if (gf == gt)
+        return sf / st;
+    double per_lb = lot_seeds_per_lb(lot, sc);
+    if (gf == 1 && gt == 3 && per_lb > 0)
+        return sf / 453.59237 * per_lb / st;
+    if (gf == 3 && gt == 1 && per_lb > 0)
+        return sf / per_lb * 453.59237 / st;
+    return 0;
+}
+
+static rec_t *lot_of(MMD_struct *lotMMD, uint64_t lotDMA)
+{
+    rec_t *r = mmd_rec(lotMMD);
+    return r ? r : stored(get_thread_dbcur(), lotDMA);
+}
+
+static char lot_uom(rec_t *lot)
+{
+    char b[16];
+    text(lot, fld_no("LOT", "StringUom"), 0, b, sizeof b);
+    return b[0] ? b[0] : 'U';
+}
+
+/* convert units (and the cost of one unit) from fum to tum; returns the units */
+EXPORT double to_uomf(double *units, const unsigned char *fum, const unsigned char *tum, double *cost,
+                      uint64_t lotDMA, MMD_struct *lotMMD, int64_t *sc, const unsigned char *fromHowPack,
+                      const unsigned char *toHowPack, double *pls)
+{
+    (void)pls;   /* the units are converted whole; PLS does not enter into it */
+    eng_lock();
+    rec_t *lot = lot_of(lotMMD, lotDMA);
+    char f = fum && *fum ? (char)*fum : (lot ? lot_uom(lot) : 'U');
+    char t = tum && *tum ? (char)*tum : f;
+    double k = unit_factor(f, t, lot, sc, (const char *)fromHowPack, (const char *)toHowPack);
+    if (k > 0 && units) {
+        *units *= k;
+        if (cost)
+            *cost /= k;
+    }
+    double u = units ? *units : 0;
+    eng_unlock();
+    return u;
+}
+
+EXPORT double FromLotUOMf(double *units, const unsigned char *tum, double *cost, uint64_t lotDMA,
+                          MMD_struct *lotMMD, const unsigned char *howpak)
+{
+    eng_lock();
+    rec_t *lot = lot_of(lotMMD, lotDMA);
+    char from[2] = { lot ? lot_uom(lot) : 'U', 0 };
+    char lotpak[64] = "";
+    if (lot)
+        text(lot, fld_no("LOT", "HowPackaged"), 0, lotpak, sizeof lotpak);
+    eng_unlock();
+    return to_uomf(units, (unsigned char *)from, tum, cost, lotDMA, lotMMD, NULL, (unsigned char *)lotpak, howpak, NULL);
+}
+
+/* what of a lot is committed to sales orders: the lines of the orders it is committed to (its CommittedSo
+ * relation) that name the lot, in unit tu */
+EXPORT void get_lot_committedf(uint64_t lotDMA, MMD_struct *lotMMD, double *committed, double *expected,
+                               const unsigned char *tu, const unsigned char *howpak, unsigned char *howpakArray,
+                               double *howpakQty, unsigned char *expHowpakArray, double *expHowpakQty,
+                               double *rejected, double *nosale, unsigned char *expLocation)
+{
+    eng_lock();
+    rec_t *lot = lot_of(lotMMD, lotDMA);
+    uint16_t db = get_thread_dbcur();
+    if (lot && !lotDMA)
+        lotDMA = lot->dma;
+    double total = 0;
+    int commit = rel_no("LOT", "CommittedSo"), solot = rel_no("SO", "Lot");
+    int qty = fld_no("SO", "QuantityOrdered"), uom = fld_no("SO", "UnitOfMeasure"), pak = fld_no("SO", "Packaging");
+    for (int i = 1; lot && i <= rel_count(lot, commit); i++) {
+        rec_t *so = stored(db, rel_get(lot, commit, i));
+        for (int line = 1; so && line <= rel_count(so, solot); line++) {
+            if (rel_get(so, solot, line) != lotDMA)
+                continue;
+            char q[64], u[16], p[64];
+            double n = strtod(text(so, qty, line, q, sizeof q), NULL);
+            text(so, uom, line, u, sizeof u);
+            text(so, pak, line, p, sizeof p);
+            char from = u[0] ? u[0] : lot_uom(lot), to = tu && *tu ? (char)*tu : lot_uom(lot);
+            double k = unit_factor(from, to, lot, NULL, p, (const char *)howpak);
+            total += n * (k > 0 ? k : 1);
+        }
+    }
+    if (committed)
+        *committed = total;
+    if (expected)
+        *expected = 0;
+    if (howpakQty)
+        *howpakQty = 0;
+    if (expHowpakQty)
+        *expHowpakQty = 0;
+    if (rejected)
+        *rejected = 0;
+    if (nosale)
+        *nosale = 0;
+    if (howpakArray)
+        howpakArray[0] = 0;
+    if (expHowpakArray)
+        expHowpakArray[0] = 0;
+    if (expLocation)
+        expLocation[0] = 0;
+    eng_unlock();
+}
+
+/* a packaging string in its usual form: upper case, single spaces, no space between number and unit */
+EXPORT unsigned char *NormalizeHowpak(unsigned char *pakloc, MMD_struct *lotMMD)
+{
+    (void)lotMMD;
+    if (!pakloc)
+        return pakloc;
+    unsigned char *o = pakloc;
+    int space = 0;
+    for (unsigned char *i = pakloc; *i; i++) {
+        if (isspace(*i)) {
+            space = o != pakloc;
+            continue;
+        }
+        if (space && !(isalpha(*i) && o > pakloc && isdigit(o[-1])))
+            *o++ = ' ';
+        space = 0;
+        *o++ = (unsigned char)toupper(*i);
+    }
+    *o = 0;
+    return pakloc;
+}
+
+/* ---- sales orders: picking on the handheld screen, the dealer portal ---- */
+
+/* 531: the screen holds the order, 223: it could not be set up */
+EXPORT int32_t SetupInvisiblePickingScreen(MMD_struct *handheld, const unsigned char *orderNumber, uint64_t soDMA,
+                                           uint64_t *errors)
+{
+    eng_lock();
+    uint16_t db = get_thread_dbcur();
+    rec_t *so = stored(db, soDMA), *h = mmd_rec(handheld);
+    char num[64] = "";
+    if (so)
+        text(so, fld_no("SO", "OrderNumber"), 0, num, sizeof num);
+    if (errors)
+        *errors = 0;
+    int ok = so && h && orderNumber && strcasecmp(num, (const char *)orderNumber) == 0 && lock_take(db, soDMA);
+    if (ok) {
+        rec_copy(h, so);
+        h->file = so->file;
+        h->db = db;
+        rec_set_dma(h, soDMA);
+    }
+    eng_unlock();
+    return ok ? 531 : 223;
+}
+
+/* the picked order on the handheld screen is filed */
+EXPORT int ConfirmPicking(MMD_struct *handheld, const unsigned char *orderNumber, uint64_t *errors)
+{
+    (void)orderNumber;
+    eng_lock();
+    rec_t *h = mmd_rec(handheld);
+    uint16_t db = h && h->db ? h->db : get_thread_dbcur();
+    uint64_t dma = h && h->dma ? db_write(db, h) : 0;
+    if (dma)
+        lock_release(db, dma);
+    if (errors)
+        *errors = 0;
+    eng_unlock();
+    return dma != 0;
+}
+
+EXPORT int DiscardPicking(MMD_struct *handheld, const unsigned char *orderNumber, uint64_t *errors)
+{
+    (void)orderNumber;
+    eng_lock();
+    rec_t *h = mmd_rec(handheld);
+    if (h) {
+        if (h->dma)
+            lock_release(h->db ? h->db : get_thread_dbcur(), h->dma);
+        rec_clear(h);
+        rec_set_dma(h, 0);
+    }
+    if (errors)
+        *errors = 0;
+    eng_unlock();
+    return h != NULL;
+}
+
+static uint64_t so_by_number(int db, const char *number)
+{
+    dbfile_t *f = db_file(db, file_no("SO"));
+    int num = fld_no("SO", "OrderNumber");
+    char b[64];
+    for (int k = f ? f->first : -1; k >= 0 && k < g_db[db].nslots; k++) {
+        slot_t *s = &g_db[db].slots[k];
+        if (s->file == f && s->rec && strcasecmp(text(s->rec, num, 0, b, sizeof b), number) == 0)
+            return s->dma;
+    }
+    return 0;
+}
+
+/* the request MMD holds a sales order; 0 it was filed as a new order (its number set), 1 it was not */
+EXPORT int32_t dealer_create_salesorder2(MMD_struct *mmd)
+{
+    eng_lock();
+    rec_t *r = mmd_rec(mmd);
+    uint16_t db = get_thread_dbcur();
+    int num = fld_no("SO", "OrderNumber"), result = 1;
+    if (r) {
+        char b[64];
+        if (!text(r, num, 0, b, sizeof b)[0]) {
+            unsigned char next[200] = "";
+            GetModscreenCounter(db, (const unsigned char *)"so", (const unsigned char *)"no", 0, NULL, next);
+            incdoc(next);
+            PutModscreenCounter(db, (const unsigned char *)"so", (const unsigned char *)"no", 0, NULL, next);
+            fld_put(r, num, 0, next);
+        }
+        r->file = (uint16_t)file_no("SO");
+        rec_set_dma(r, 0);
+        result = db_write(db, r) ? 0 : 1;
+    }
+    eng_unlock();
+    return result;
+}
+
+static int dealer_find(MMD_struct *mmd, rec_t **r, uint16_t *db, uint64_t *dma)
+{
+    char b[64];
+    *r = mmd_rec(mmd);
+    *db = get_thread_dbcur();
+    *dma = *r ? so_by_number(*db, text(*r, fld_no("SO", "OrderNumber"), 0, b, sizeof b)) : 0;
+    return *dma != 0;
+}
+
+/* the order named by the request's order number is read into it */
+EXPORT int dealer_get_salesorder(MMD_struct *mmd)
+{
+    eng_lock();
+    rec_t *r; uint16_t db; uint64_t dma;
+    int ok = dealer_find(mmd, &r, &db, &dma);
+    if (ok) {
+        rec_copy(r, stored(db, dma));
+        r->file = (uint16_t)file_no("SO");
+        rec_set_dma(r, dma);
+    }
+    eng_unlock();
+    return ok;
+}
+
+EXPORT int dealer_update_salesorder(MMD_struct *mmd)
+{
+    eng_lock();
+    rec_t *r; uint16_t db; uint64_t dma;
+    int ok = dealer_find(mmd, &r, &db, &dma);
+    if (ok) {
+        r->file = (uint16_t)file_no("SO");
+        rec_set_dma(r, dma);
+        ok = db_write(db, r) != 0;
+    }
+    eng_unlock();
+    return ok;
+}
+
+static int so_mark(int db, uint64_t dma, const char *flag)
+{
+    rec_t *st = stored(db, dma);
+    int fs = fld_no("SO", "FlagString");
+    if (!st || !fs)
+        return 0;
+    rec_t *r = rec_clone(st);
+    char b[256], n[300];
+    text(r, fs, 0, b, sizeof b);
+    if (!strstr(b, flag)) {
+        snprintf(n, sizeof n, "%s%s%s", b, b[0] ? "," : "", flag);
+        fld_put(r, fs, 0, (unsigned char *)n);
+    }
+    int ok = db_write(db, r) != 0;
+    rec_free(r);
+    return ok;
+}
+
+/* the order is final (FIN in its flags); with flag, it is also released for shipping (SHP) */
+EXPORT int dealer_finalize_salesorder(uint64_t orderDMA, int flag)
+{
+    eng_lock();
+    uint16_t db = get_thread_dbcur();
+    int ok = so_mark(db, orderDMA, "FIN") && (!flag || so_mark(db, orderDMA, "SHP"));
+    eng_unlock();
+    return ok;
+}
+
+EXPORT int dealer_void_salesorder(MMD_struct *mmd)
+{
+    eng_lock();
+    rec_t *r; uint16_t db; uint64_t dma;
+    int ok = dealer_find(mmd, &r, &db, &dma) && so_mark(db, dma, "VOI");
+    eng_unlock();
+    return ok;
+}
+
+/* the request's lines (inventory, lot, quantity ordered) are added to the order's */
+EXPORT int dealer_add_line_items(MMD_struct *mmd)
+{
+    eng_lock();
+    rec_t *r; uint16_t db; uint64_t dma;
+    int ok = dealer_find(mmd, &r, &db, &dma);
+    if (ok) {
+        rec_t *so = rec_clone(stored(db, dma));
+        int inv = rel_no("SO", "Inventory"), lot = rel_no("SO", "Lot"), qty = fld_no("SO", "QuantityOrdered");
+        int have = rel_count(so, inv);
+        for (int i = 1; i <= rel_count(r, inv); i++) {
+            rel_put(so, inv, have + i, rel_get(r, inv, i));
+            if (rel_get(r, lot, i))
+                rel_put(so, lot, have + i, rel_get(r, lot, i));
+            fld_put(so, qty, have + i, fld_get(r, qty, i));
+        }
+        ok = db_write(db, so) != 0;
+        rec_free(so);
+    }
+    eng_unlock();
+    return ok;
+}
+
+/* lists into the request MMD: field 1 the numbers, relation 1 the records */
+static int list_into(rec_t *out, int db, const char *file, const char *field, int (*keep)(rec_t *, rec_t *), rec_t *req)
+{
+    dbfile_t *f = db_file(db, file_no(file));
+    int num = fld_no(file, field), n = 0;
+    for (int k = f ? f->first : -1; k >= 0 && k < g_db[db].nslots; k++) {
+        slot_t *s = &g_db[db].slots[k];
+        if (s->file != f || !s->rec || (keep && !keep(s->rec, req)))
+            continue;
+        n++;
+        fld_put(out, 1, n, fld_get(s->rec, num, 0));
+        rel_put(out, 1, n, s->dma);
+    }
+    return n;
+}
+
+static rec_t *request_copy(rec_t *r)
+{
+    rec_t *req = rec_clone(r);
+    rec_clear(r);
+    return req;
+}
+
+/* the orders of the customer (the NAME related as relation 1 of the request), or all of them */
+static int so_of_customer(rec_t *so, rec_t *req)
+{
+    uint64_t name = rel_get(req, 1, 0);
+    return !name || rel_get(so, rel_no("SO", "Name"), 0) == name;
+}
+
+EXPORT int dealer_list_salesorders(MMD_struct *mmd)
+{
+    eng_lock();
+    rec_t *r = mmd_rec(mmd);
+    int n = 0;
+    if (r) {
+        rec_t *req = request_copy(r);
+        n = list_into(r, get_thread_dbcur(), "SO", "OrderNumber", so_of_customer, req);
+        rec_free(req);
+    }
+    eng_unlock();
+    return n > 0;
+}
+
+EXPORT int dealer_list_all(MMD_struct *mmd)
+{
+    eng_lock();
+    rec_t *r = mmd_rec(mmd);
+    int n = 0;
+    if (r) {
+        rec_clear(r);
+        n = list_into(r, get_thread_dbcur(), "SO", "OrderNumber", NULL, NULL);
+    }
+    eng_unlock();
+    return n > 0;
+}
+
+/* the end users of the customer (the AR related as relation 1 of the request) */
+static int enduser_of(rec_t *name, rec_t *req)
+{
+    uint64_t ar = rel_get(req, 1, 0);
+    return ar && rel_get(name, rel_no("NAME", "Customer"), 0) == ar;
+}
+
+EXPORT int dealer_list_endusers(MMD_struct *mmd)
+{
+    eng_lock();
+    rec_t *r = mmd_rec(mmd);
+    int n = 0;
+    if (r) {
+        rec_t *req = request_copy(r);
+        n = list_into(r, get_thread_dbcur(), "NAME", "IdNumber", enduser_of, req);
+        rec_free(req);
+    }
+    eng_unlock();
+    return n > 0;
+}
+
+/* the lots of the order's inventory lines, into the results MMD (field 1 numbers, relation 1 lots) */
+EXPORT int32_t AddLotsToWebSalesorder(uint64_t soDMA, MMD_struct *results)
+{
+    eng_lock();
+    uint16_t db = get_thread_dbcur();
+    rec_t *so = stored(db, soDMA), *out = mmd_rec(results);
+    int n = 0, inv = rel_no("SO", "Inventory"), invlot = rel_no("INVENTORY", "Lot"), num = fld_no("LOT", "Number");
+    for (int i = 1; so && out && i <= rel_count(so, inv); i++) {
+        rec_t *item = stored(db, rel_get(so, inv, i));
+        for (int k = 1; item && k <= rel_count(item, invlot); k++) {
+            uint64_t lotdma = rel_get(item, invlot, k);
+            rec_t *lot = stored(db, lotdma);
+            if (!lot || has_rel(out, 1, lotdma))
+                continue;
+            n++;
+            fld_put(out, 1, n, fld_get(lot, num, 0));
+            rel_put(out, 1, n, lotdma);
+        }
+    }
+    eng_unlock();
+    return n;
+}
+
+/* ---- names ---- */
+
+/* the alphabetic sort key of a name: upper case letters, digits and single spaces, without a leading "THE " */
+EXPORT char *make_alphaname(const unsigned char *name)
+{
+    static __thread char out[256];
+    size_t n = 0;
+    int space = 0;
+    for (const unsigned char *p = name; p && *p && n < sizeof out - 1; p++) {
+        if (isalnum(*p)) {
+            if (space && n)
+                out[n++] = ' ';
+            space = 0;
+            out[n++] = (char)toupper(*p);
+        } else if (isspace(*p))
+            space = 1;
+    }
+    out[n] = 0;
+    if (strncmp(out, "THE ", 4) == 0)
+        memmove(out, out + 4, strlen(out + 4) + 1);
+    return out;
+}
+
+/* a new end-user (type 0) or ship-to (type 1) NAME of the customer arDMA, from the screen MMD: 1 name,
+ * 2 nickname, 3-4 address, 5 city, 6 state, 7 zip, 8 phone. Its id goes into field 1, its address into nameDMA. */
+EXPORT void AddEnduserShipto(MMD_struct *screen, uint16_t type, uint64_t *nameDMA, uint64_t arDMA)
+{
+    eng_lock();
+    uint16_t db = get_thread_dbcur();
+    rec_t *s = mmd_rec(screen), *ar = stored(db, arDMA);
+    if (nameDMA)
+        *nameDMA = 0;
+    if (!s || !ar || !lock_take(db, arDMA)) {
+        eng_unlock();
+        return;
+    }
+    rec_t *n = rec_new(db, (uint16_t)file_no("NAME"));
+    char id[200] = "", b[256];
+    GetModscreenCounter(db, (const unsigned char *)"name", (const unsigned char *)"id", 0, NULL, (unsigned char *)id);
+    incdoc((unsigned char *)id);
+    PutModscreenCounter(db, (const unsigned char *)"name", (const unsigned char *)"id", 0, NULL, (unsigned char *)id);
+    fld_put(n, fld_no("NAME", "IdNumber"), 0, (unsigned char *)id);
+    fld_put(n, fld_no("NAME", "Name"), 1, fld_get(s, 1, 0));
+    fld_put(n, fld_no("NAME", "AlphaName"), 1, (unsigned char *)make_alphaname(fld_get(s, 1, 0)));
+    fld_put(n, fld_no("NAME", "Address"), 1, fld_get(s, 3, 0));
+    fld_put(n, fld_no("NAME", "Address"), 2, fld_get(s, 4, 0));
+    fld_put(n, fld_no("NAME", "City"), 0, fld_get(s, 5, 0));
+    fld_put(n, fld_no("NAME", "State"), 0, fld_get(s, 6, 0));
+    fld_put(n, fld_no("NAME", "Zip"), 0, fld_get(s, 7, 0));
+    fld_put(n, fld_no("NAME", "Telephone"), 1, fld_get(s, 8, 0));
+    rel_put(n, rel_no("NAME", "Customer"), 0, arDMA);
+    uint64_t dma = db_write(db, n);
+    rec_free(n);
+    if (dma) {
+        rec_t *a = rec_clone(ar);
+        int rel = rel_no("AR", type ? "ShipTo" : "EndUser");
+        rel_put(a, rel, type ? rel_count(a, rel) + 1 : 1, dma);
+        db_write(db, a);
+        rec_free(a);
+        fld_put(s, 1, 0, (unsigned char *)text(stored(db, dma), fld_no("NAME", "IdNumber"), 0, b, sizeof b));
+        if (nameDMA)
+            *nameDMA = dma;
+    }
+    lock_release(db, arDMA);
+    eng_unlock();
+}
+
+static void put_name_row(rec_t *out, int row, rec_t *name)
+{
+    fld_put(out, 1, row, fld_get(name, fld_no("NAME", "IdNumber"), 0));
+    fld_put(out, 2, row, fld_get(name, fld_no("NAME", "Name"), 1));
+    fld_put(out, 3, row, fld_get(name, fld_no("NAME", "Address"), 1));
+    fld_put(out, 4, row, fld_get(name, fld_no("NAME", "City"), 0));
+    fld_put(out, 5, row, fld_get(name, fld_no("NAME", "State"), 0));
+    fld_put(out, 6, row, fld_get(name, fld_no("NAME", "Zip"), 0));
+}
+
+/* NAME records like the one asked for (subfield 1 of: 1 name, 2 city, 3 state, 4 zip; empty ones match all),
+ * as rows of fields 1 id, 2 name, 3 address, 4 city, 5 state, 6 zip */
+EXPORT void LookupEnduserShipto(MMD_struct *screen)
+{
+    eng_lock();
+    uint16_t db = get_thread_dbcur();
+    rec_t *s = mmd_rec(screen);
+    if (!s) {
+        eng_unlock();
+        return;
+    }
+    char want[4][128], have[128];
+    for (int i = 0; i < 4; i++)
+        text(s, i + 1, 1, want[i], sizeof want[i]);
+    const char *fields[4] = { "Name", "City", "State", "Zip" };
+    rec_clear(s);
+    dbfile_t *f = db_file(db, file_no("NAME"));
+    int rows = 0;
+    for (int k = f ? f->first : -1; k >= 0 && k < g_db[db].nslots; k++) {
+        slot_t *sl = &g_db[db].slots[k];
+        if (sl->file != f || !sl->rec)
+            continue;
+        int match = 1;
+        for (int i = 0; i < 4 && match; i++)
+            match = !want[i][0] ||
+                    strcasecmp(text(sl->rec, fld_no("NAME", fields[i]), i == 0 ? 1 : 0, have, sizeof have), want[i]) == 0;
+        if (match)
+            put_name_row(s, ++rows, sl->rec);
+    }
+    eng_unlock();
+}
+
+/* the ship-to names of the customer (the AR related as relation 1 of the screen MMD), as rows */
+EXPORT int web_list_shipto(MMD_struct *screen)
+{
+    eng_lock();
+    uint16_t db = get_thread_dbcur();
+    rec_t *s = mmd_rec(screen);
+    rec_t *ar = s ? stored(db, rel_get(s, 1, 0)) : NULL;
+    int rows = 0, shipto = rel_no("AR", "ShipTo");
+    for (int i = 1; ar && i <= rel_count(ar, shipto); i++) {
+        rec_t *name = stored(db, rel_get(ar, shipto, i));
+        if (name)
+            put_name_row(s, ++rows, name);
+    }
+    eng_unlock();
+    return rows > 0;
+}
