@@ -104,6 +104,7 @@ const void *owner_self(void);
 int lock_take(int db, uint64_t dma);
 int lock_release(int db, uint64_t dma);
 const char *lock_holder(int db, uint64_t dma);
+void lock_release_owner(const void *owner);
 
 /* field.c */
 unsigned char *fld_get(rec_t *r, int field, int sub);

@@ -121,11 +121,17 @@ static void free_screen_mmd(MMD_struct *m)
     }
 }
 
-/* destroy pws; prev becomes the thread's PWS */
+/* destroy pws and release the locks it holds; prev (else, when pws was the thread's PWS, its parent) becomes
+ * the thread's PWS */
 EXPORT int DestroyPWS(screen_c *pws, screen_c *prev)
 {
     eng_lock();
+    if (!prev && pws && tls_pws == pws)
+        prev = from_slot32(pws, PWS_PARENT);
+    else if (!prev)
+        prev = tls_pws;
     if (pws) {
+        lock_release_owner(pws);
         free_screen_mmd(from_slot32(pws, PWS_SCREENMMD));
         free_screen_mmd(from_slot32(pws, PWS_SCREENRCD));
         arena_free(from_slot32(pws, PWS_SOS), SCREEN_STATIC_SIZE);

@@ -367,6 +367,16 @@ int lock_release(int db, uint64_t dma)
     return 1;
 }
 
+/* the locks a PWS holds go with it */
+void lock_release_owner(const void *owner)
+{
+    for (int i = 0; i < nlocks;)
+        if (locks[i].owner == owner)
+            locks[i] = locks[--nlocks];
+        else
+            i++;
+}
+
 /* ---- the host globals ---- */
 
 #define GF(g) { #g, offsetof(global_struct, g##file), offsetof(global_struct, g##def) }
