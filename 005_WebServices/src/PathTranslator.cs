@@ -118,7 +118,6 @@ namespace WebServices.Services.OData
             {
               if (entityBuilder.MatchesId(odataUri.SkipToken, currentFileEntry.FileEntry, context.DBcur, nextDMA))
               {
-                nextDMA = linkInfo.ML_fwdDMA;
                 break;
               }
             }
@@ -142,8 +141,9 @@ namespace WebServices.Services.OData
                 if (rCount >= MaxPageSize)
                 {
                   var linkId = entityBuilder.GetLinkId(currentFileEntry.FileEntry, context.DBcur, nextDMA);
-                  var rootLink = string.Join("/", odataUri.Path.WalkWith(new ToUriPathWalker()).Where(p => p is not null)) + "?$skiptoken=" + Uri.EscapeDataString(linkId);
-                  odataSet.NextPageLink = new Uri(ODataService.serviceRoot, rootLink);
+                  var nextUri = new ODataUri { ServiceRoot = ODataService.serviceRoot, Path = odataUri.Path, SelectAndExpand = odataUri.SelectAndExpand,
+                    Filter = odataUri.Filter, Search = odataUri.Search, Top = odataUri.Top - rCount, SkipToken = linkId };
+                  odataSet.NextPageLink = nextUri.BuildUri(ODataUrlKeyDelimiter.Parentheses);
                   break;
                 }
 
@@ -188,7 +188,7 @@ namespace WebServices.Services.OData
             var odataProp = new ODataProperty
             {
               Name = item.Name,
-              Value = stringValues,
+              Value = new ODataCollectionValue { Items = stringValues },
             };
 
             var subIndex = 1;

@@ -97,12 +97,12 @@ namespace WebServices.Services.OData
             Dbcur = dbcur;
         }
 
-        public Entity(FileEntry fileEntry, ulong dma, IMMD record)
+        public Entity(FileEntry fileEntry, ulong dma, IMMD record, ushort dbcur = 0)
         {
             FileEntry = fileEntry;
             DMA = dma;
             Record = record;
-            Dbcur = 0; // 0 dbcur means not initialized
+            Dbcur = dbcur; // 0 dbcur means not initialized
         }
 
         public FileEntry FileEntry { get; }

@@ -172,7 +172,7 @@ namespace WebServices.Services.OData
         public bool FilterEntity(IEntityItem entityItem, ulong dma, IMMD recordMMD)
         {
             if (currentFileEntry.OverrideInfo?.OwnershipFilter?.Invoke(currentFileEntry, recordMMD, context) == false) return false;
-            var queryVars = new QueryRangeVariables(entityItem.Filter?.RangeVariable.Name, new Entity(currentFileEntry, dma, recordMMD));
+            var queryVars = new QueryRangeVariables(entityItem.Filter?.RangeVariable.Name, new Entity(currentFileEntry, dma, recordMMD, context.DBcur));
             return entityItem.Confirm(queryVars);
         }
 

@@ -14,7 +14,7 @@ namespace WebServices.Services.OData.Filter.Visitors
 
         public override IPilotProcessor<T> Visit(ConstantNode nodeIn)
         {
-            return new Constant<T>((T)nodeIn.Value);
+            return new Constant<T>((T)System.Convert.ChangeType(nodeIn.Value, typeof(T)));
         }
     }
 }

@@ -81,7 +81,7 @@ namespace WebServices.Models.OData
                     }
                 case 10:
                     {
-                        return recordMMD.GetFixedDate(offset)?.Date ?? default(DateTime);
+                        return (Date)(recordMMD.GetFixedDate(offset)?.Date ?? default(DateTime));
                     }
                 case 18:
                     {
