@@ -2,6 +2,7 @@ using Belrelor;
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
+using Pilot.Shared.Messages.Inventories;
 using WebServices.Services.SalesOrderPicking;
 
 namespace WebServices.Native

@@ -148,7 +148,7 @@ namespace WebServices.Native
         /// Converts string parameters to ReadOnlySpan for optimal performance.
         /// Performance optimized for AOT compilation with explicit loop constructs instead of LINQ.
         /// </remarks>
-        public static bool CheckFlagStringAny(string dataFlags, string findFlags)
+        public static bool CheckFlagStringAny(this string dataFlags, string findFlags)
         {
             // Convert to ReadOnlySpan and call the optimized span version
             return CheckFlagStringAny(dataFlags.AsSpan(), findFlags.AsMemory());
@@ -183,7 +183,7 @@ namespace WebServices.Native
         /// - Total allocation: Minimal unavoidable collections + zero-copy string operations
         /// - Optimized for mobile/low-memory environments with most work done on stack
         /// </remarks>
-        public static bool CheckFlagStringAll(string dataFlags, string findFlags)
+        public static bool CheckFlagStringAll(this string dataFlags, string findFlags)
         {
             if (string.IsNullOrEmpty(dataFlags) || string.IsNullOrEmpty(findFlags))
                 return false;

@@ -45,6 +45,30 @@ namespace WebServices.Native
             }
         }
 
+        /// <summary>
+        /// Converts a quantity between units of measure and packagings (to_uomf). Gives the
+        /// quantity in <paramref name="to"/>, or 0 where the engine knows no conversion.
+        /// </summary>
+        /// <param name="lotMMD">The lot, or null; with a lot, its own conversions are used.</param>
+        /// <param name="pls">Pure live seed percentage.</param>
+        public unsafe static decimal ToUnitOfMeasure(decimal units, ulong lotDMA, Belrelor.IMMD lotMMD, Pilot.Shared.Models.UnitOfMeasure from,
+            Pilot.Shared.Models.UnitOfMeasure to, string fromHowPack, string toHowPack, decimal pls = 100m)
+        {
+            double nativeUnits = (double)units;
+            double cost = 0;
+            double nativePls = (double)pls;
+            long sc = 0;
+            byte[] fum = Pilot.Shared.Models.UnitOfMeasureEx.GetAsciiByte(from);
+            byte[] tum = Pilot.Shared.Models.UnitOfMeasureEx.GetAsciiByte(to);
+            byte[] fromHowPackBytes = System.Text.Encoding.ASCII.GetBytes((fromHowPack ?? string.Empty) + "\0");
+            byte[] toHowPackBytes = System.Text.Encoding.ASCII.GetBytes((toHowPack ?? string.Empty) + "\0");
+
+            fixed (byte* pFum = &fum[0], pTum = &tum[0], pFromHowPack = &fromHowPackBytes[0], pToHowPack = &toHowPackBytes[0])
+            {
+                return (decimal)Native.ToUoMF(&nativeUnits, pFum, pTum, &cost, lotDMA, lotMMD?.Native ?? IntPtr.Zero, &sc, pFromHowPack, pToHowPack, &nativePls);
+            }
+        }
+
         private static class Native
         {
             [DllImport("_sedsi.dll",

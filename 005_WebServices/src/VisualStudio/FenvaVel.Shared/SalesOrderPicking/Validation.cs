@@ -1,8 +1,6 @@
 using System;
 using Pilot.Shared.Messages.Inventories;
 using Belrelor;
-using WebServices.Services.OData;
-using static Belrelor.MMD;
 
 namespace WebServices.Services.SalesOrderPicking
 {
