@@ -10,9 +10,8 @@ namespace Pilot.Shared.Json
     {
         private static readonly JsonSerializerSettings settings = new JsonSerializerSettings
         {
+            Formatting = Formatting.None,
             Culture = CultureInfo.InvariantCulture,
-            DateTimeZoneHandling = DateTimeZoneHandling.Utc,
-            ReferenceLoopHandling = ReferenceLoopHandling.Ignore,
         };
 
         public static JsonSerializer GetJsonSerializer()
