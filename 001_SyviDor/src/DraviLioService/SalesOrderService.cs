@@ -43,7 +43,7 @@ namespace SyviDor
 
                 try
                 {
-                    customer = RefMMD.GetMMD(relation1: 1, customerId: chargeRequest.CustomerRelation);
+                    customer = RefMMD.GetMMD(dbCur: 1, dma: chargeRequest.CustomerRelation);
                     if (customer.Native != IntPtr.Zero)
                     {
                         string ccName = customer.GetFieldString(2, 1);
@@ -89,35 +89,35 @@ namespace SyviDor
                     var creditResult = service.ShowCreditCardForm(creditParams);
 
                     Debug.WriteLine("dravilio 2: " + creditResult.Result);
-                    resultMMD.PutField(fld: 1, variable: 0, value: creditResult.Result.ToString());
+                    resultMMD.PutField(index: 1, subfield: 0, value: creditResult.Result.ToString());
                     Debug.WriteLine("dravilio 3");
 
                     if (creditResult.Result == CreditResult.Success)
                     {
-                        resultMMD.PutField(fld: 2, variable: 0, value: (creditResult.Amount * new decimal(100)).ToString());
-                        resultMMD.PutField(fld: 3, variable: 0, value: creditResult.ApprovalCode);
-                        resultMMD.PutField(fld: 4, variable: 0, value: creditResult.TransactionId.ToString());
-                        resultMMD.PutField(fld: 5, variable: 0, value: creditResult.OrderId.ToString());
-                        resultMMD.PutField(fld: 6, variable: 0, value: creditResult.Detail.ToString());
+                        resultMMD.PutField(index: 2, subfield: 0, value: decimal.ToInt64(creditResult.Amount * new decimal(100)).ToString());
+                        resultMMD.PutField(index: 3, subfield: 0, value: creditResult.ApprovalCode);
+                        resultMMD.PutField(index: 4, subfield: 0, value: creditResult.TransactionId.ToString());
+                        resultMMD.PutField(index: 5, subfield: 0, value: creditResult.OrderId.ToString());
+                        resultMMD.PutField(index: 6, subfield: 0, value: creditResult.Detail.ToString());
 
-                        if (creditResult.Token.HasValue)
-                            resultMMD.PutField(fld: 7, variable: 0, value: creditResult.Token.Value.ToString());
+                        if (!string.IsNullOrEmpty(creditResult.Token))
+                            resultMMD.PutField(index: 7, subfield: 0, value: creditResult.Token);
 
                         if (!string.IsNullOrEmpty(creditResult.Last4Digits))
-                            resultMMD.PutField(fld: 8, variable: 0, value: creditResult.Last4Digits);
+                            resultMMD.PutField(index: 8, subfield: 0, value: creditResult.Last4Digits);
 
-                        resultMMD.PutField(fld: 9, variable: 0, value: creditResult.Terms);
+                        resultMMD.PutField(index: 9, subfield: 0, value: creditResult.Terms);
 
                         if (creditResult.PartialApproval.HasValue)
-                            resultMMD.PutField(fld: 10, variable: 0, value: creditResult.PartialApproval.Value ? "1" : "0");
+                            resultMMD.PutField(index: 10, subfield: 0, value: creditResult.PartialApproval.Value ? "1" : "0");
 
-                        resultMMD.PutField(fld: 11, variable: 0, value: creditResult.AccountType);
-                        resultMMD.PutField(fld: 12, variable: 0, value: creditResult.Name);
-                        resultMMD.PutField(fld: 13, variable: 0, value: creditResult.Expiration);
+                        resultMMD.PutField(index: 11, subfield: 0, value: creditResult.AccountType);
+                        resultMMD.PutField(index: 12, subfield: 0, value: creditResult.Name);
+                        resultMMD.PutField(index: 13, subfield: 0, value: creditResult.Expiration);
                     }
                     else if (creditResult.Result == CreditResult.Declined)
                     {
-                        resultMMD.PutField(fld: 2, variable: 0, value: creditResult.DeclineReasion);
+                        resultMMD.PutField(index: 2, subfield: 0, value: creditResult.DeclineReasion);
                     }
 
                     Debug.WriteLine("dravilio 8");

@@ -21,7 +21,7 @@ namespace SyviDor
         public string MerchantId { get; private set; }
         public decimal? Balance { get; private set; }
         public string Terms { get; private set; }
-        public int? Token { get; private set; }
+        public string Token { get; private set; }
         public string Last4Digits { get; private set; }
         public EntryMethod EntryMethod { get; private set; }
         public string Address1 { get; private set; }
@@ -139,9 +139,9 @@ namespace SyviDor
                 result.Terms = value;
             }
 
-            if (dictionary.TryGetValue("TOKEN", out value) && int.TryParse(value, out int num7))
+            if (dictionary.TryGetValue("TOKEN", out value))
             {
-                result.Token = num7;
+                result.Token = value;
             }
 
             if (dictionary.TryGetValue("LAST4DIGITS", out string value3))

@@ -66,7 +66,7 @@ namespace SyviDor
                 }
 
                 keyless++;
-                remaining = carriageReturnIndex == -1 ? "" : remaining.Substring(pair.Length + 2);
+                remaining = carriageReturnIndex == -1 ? "" : remaining.Substring(pair.Length + 1).TrimStart('\n');
             }
 
             if (duplicateKeyWarnings.Count > 0)

@@ -1,0 +1,17 @@
+namespace SyviDor
+{
+    public enum TransactionType
+    {
+        Sale,
+        PreAuth,
+        PostAuth,
+        AuthReversal,
+        VAC,
+        Refund,
+        Void,
+        Credit,
+        BillPayment,
+        AccountPayment,
+        AccountPaymentReversal
+    }
+}
