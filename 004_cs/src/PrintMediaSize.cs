@@ -2,6 +2,8 @@ namespace Belrelor.Wia
 {
     public enum PrintMediaSize
     {
+        NotAvailable = -1,
+        Default = 100,
         Letter = 1,
         Legal = 3,
         PrinterCustom = 2,

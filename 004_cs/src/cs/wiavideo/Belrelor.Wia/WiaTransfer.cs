@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 
 namespace Belrelor.Wia
 {
@@ -61,6 +62,25 @@ namespace Belrelor.Wia
         /// <param name="source">The stream to upload</param>
         public void Upload(Stream source)
         {
+        }
+
+        /// <summary>
+        /// Downloads the item's data (for a scanner item: scans it), handing each stream and the progress to the callback
+        /// </summary>
+        /// <param name="callback">Receives each downloaded stream, the transfer status and the end of the transfer</param>
+        public unsafe void Download(ITransferCallback callback)
+        {
+            var sink = Marshal.GetComInterfaceForObject(new TransferSink(callback), typeof(IWiaTransferCallback));
+            try
+            {
+                Com.Check(wiaTransfer->Download(0, sink));
+            }
+            finally
+            {
+                Marshal.Release(sink);
+            }
+
+            callback.OnOperationFinished();
         }
     }
 }
