@@ -95,11 +95,11 @@ typedef struct Item {
 
 #define FEEDER_PAGES 2
 #define COMMON_PROPS \
-    {4103, "Data Type", VT_I4, RD | WR | LIST, 3, 0, 0, 5, {3, 3, 0, 2, 3}}, \
+    {4103, "Data Type", VT_I4, RD | WR | LIST, 3, 0, 0, 6, {4, 3, 0, 2, 3, 100}}, \
     {4105, "Preferred Format", VT_CLSID, RD, 0, 0, &FMT_BMP}, \
     {4106, "Format", VT_CLSID, RD | WR | LIST, 0, 0, &FMT_BMP}, \
-    {6147, "Horizontal Resolution", VT_I4, RD | WR | LIST, 100, 0, 0, 6, {4, 100, 100, 150, 200, 300}}, \
-    {6148, "Vertical Resolution", VT_I4, RD | WR | LIST, 100, 0, 0, 6, {4, 100, 100, 150, 200, 300}}, \
+    {6147, "Horizontal Resolution", VT_I4, RD | WR | LIST, 100, 0, 0, 7, {5, 100, 100, 150, 200, 300, 600}}, \
+    {6148, "Vertical Resolution", VT_I4, RD | WR | LIST, 100, 0, 0, 7, {5, 100, 100, 150, 200, 300, 600}}, \
     {6151, "Horizontal Extent", VT_I4, RD | WR | RANGE, 850, 0, 0, 4, {1, 850, 850, 1}}, \
     {6152, "Vertical Extent", VT_I4, RD | WR | RANGE, 1100, 0, 0, 4, {1, 1100, 1100, 1}}, \
     {6154, "Brightness", VT_I4, RD | WR | RANGE, 0, 0, 0, 4, {-1000, 0, 1000, 1}}, \

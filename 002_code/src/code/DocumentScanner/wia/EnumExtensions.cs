@@ -53,7 +53,7 @@ namespace Brirero.Pilot.DocumentScanner.Wia
         {
             switch (self)
             {
-                case PrintOrientation.Default: return "Portrait";
+                case PrintOrientation.Portrait: return "Portrait";
                 case PrintOrientation.Landscape: return "Landscape";
             }
 

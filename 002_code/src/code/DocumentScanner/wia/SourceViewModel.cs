@@ -19,6 +19,6 @@ namespace Brirero.Pilot.DocumentScanner.Wia
 
         public static SourceViewModel Feeder { get; } = new SourceViewModel(ImageScannerSource.Feeder, "Feeder");
 
-        public static SourceViewModel AutoConfigured { get; } = new SourceViewModel(ImageScannerSource.AutoSelect, "Auto Configured");
+        public static SourceViewModel AutoConfigured { get; } = new SourceViewModel(ImageScannerSource.AutoConfigured, "Auto Configured");
     }
 }

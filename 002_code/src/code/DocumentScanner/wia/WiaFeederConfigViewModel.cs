@@ -27,7 +27,7 @@ namespace Brirero.Pilot.DocumentScanner.Wia
 
         IEnumerable<PrintOrientationViewModel> GetOrientations(Belrelor.Wia.PrintMediaSize pageSize)
         {
-            var portraitOk = configuration.IsPageSizeSupported(pageSize, Belrelor.Wia.PrintOrientation.Default);
+            var portraitOk = configuration.IsPageSizeSupported(pageSize, Belrelor.Wia.PrintOrientation.Portrait);
             var landscapeOk = configuration.IsPageSizeSupported(pageSize, Belrelor.Wia.PrintOrientation.Landscape);
 
             if (portraitOk)
@@ -65,7 +65,7 @@ namespace Brirero.Pilot.DocumentScanner.Wia
 
         private Belrelor.Wia.ImageScannerFeederConfiguration configuration;
 
-        public WiaFeederConfigViewModel(Belrelor.Wia.ImageScannerFeederConfiguration configuration)
+        public WiaFeederConfigViewModel(Belrelor.Wia.ImageScannerFeederConfiguration configuration, FeederSettings settings)
         {
             this.configuration = configuration;
 
@@ -79,12 +79,27 @@ namespace Brirero.Pilot.DocumentScanner.Wia
             // from the driver, all 300dpi and 600dpi feeders are ColorMode.Image
             this.ColorModes = new[]
             {
-                Belrelor.Wia.ImageScannerColorMode.Auto,
+                Belrelor.Wia.ImageScannerColorMode.AutoColor,
                 Belrelor.Wia.ImageScannerColorMode.Grayscale,
                 Belrelor.Wia.ImageScannerColorMode.Color
             };
 
             this.Resolutions = new[] { 100, 200, 300, 600 };
+
+            this.BrightnessStep = configuration.BrightnessStep;
+            this.MinBrightness = configuration.MinBrightness;
+            this.MaxBrightness = configuration.MaxBrightness;
+            this.ContrastStep = configuration.ContrastStep;
+            this.MinContrast = configuration.MinContrast;
+            this.MaxContrast = configuration.MaxContrast;
+            this.ColorMode = SourceConfigViewModel.GetSetting(settings?.ColorMode, this.ColorModes, configuration.ColorMode);
+            this.Resolution = SourceConfigViewModel.GetSetting(settings?.Resolution, this.Resolutions, configuration.DesiredResolution.DpiX);
+            this.Brightness = SourceConfigViewModel.GetSetting(settings?.Brightness, this.MinBrightness, this.MaxBrightness, configuration.Brightness);
+            this.Contrast = SourceConfigViewModel.GetSetting(settings?.Contrast, this.MinContrast, this.MaxContrast, configuration.Contrast);
+            this.SelectedPaperSize = this.PaperSizes.FirstOrDefault(p => p.PrintMediaSize == (settings?.PageSize ?? configuration.PageSize))
+                ?? this.PaperSizes.FirstOrDefault();
+            this.SelectedOrientation = this.SelectedPaperSize?.Orientations.FirstOrDefault(o => o.Orientation == (settings?.Orientation ?? configuration.PageOrientation))
+                ?? this.SelectedOrientation;
         }
 
         PageSizeViewModel pageSize;

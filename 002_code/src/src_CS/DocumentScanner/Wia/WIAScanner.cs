@@ -21,7 +21,7 @@ using Brirero.Pilot.DocumentScanner.Properties;
 // Type 'DocumentScanner.Pdf.PdfExport'.
 using Brirero.Pilot.DocumentScanner.Pdf;
 // Type 'DocumentScanner.Native.Tile0'.
-using Brirero.Pilot.DocumentScanner.Native;
+using WebServices.Native;
 
 // Type 'ManagedGlobal'.
 using Belrelor;
@@ -148,7 +148,7 @@ namespace Brirero.Pilot.DocumentScanner.Wia
       timer.Start();
       List<Belrelor.Wia.WiaDeviceInfo> deviceInfo = Belrelor.Wia.ManagedWia.GetDeviceInfo();
       timer.Stop();
-      Brirero.Pilot.DocumentScanner.Native.Tile0.OutProbe( "Time to get scanner deviceInfo " 
+      WebServices.Native.Tile0.OutProbe( "Time to get scanner deviceInfo " 
         + timer.Elapsed.ToString() );
       if ( deviceInfo.Count > 0 )
       {
@@ -158,13 +158,13 @@ namespace Brirero.Pilot.DocumentScanner.Wia
         WiaScannerSetupViewModel viewModel
           = new WiaScannerSetupViewModel( deviceInfo, wiaScannerSettings );
         timer.Stop();
-        Brirero.Pilot.DocumentScanner.Native.Tile0.OutProbe( "Time to create scanner ViewModel " 
+        WebServices.Native.Tile0.OutProbe( "Time to create scanner ViewModel " 
           + timer.Elapsed.ToString() );
         timer.Restart();
         ScannerSetupDialog scannerSetupDialog = new ScannerSetupDialog();
         scannerSetupDialog.DataContext = ( object ) viewModel;
         timer.Stop();
-        Brirero.Pilot.DocumentScanner.Native.Tile0.OutProbe( "Time to create scanner dialog " 
+        WebServices.Native.Tile0.OutProbe( "Time to create scanner dialog " 
           + timer.Elapsed.ToString() );
         scannerSetupDialog.ShowDialog();
         if ( viewModel.DialogResult.GetValueOrDefault() 
@@ -187,8 +187,10 @@ namespace Brirero.Pilot.DocumentScanner.Wia
               numArrayList.Add( memoryStream.ToArray() );
             }
           }
-          imageType = viewModel.SelectedEncoding.Name;
-          if ( viewModel.SelectedEncoding.IsPdf )
+          // several pages only fit in one image record as a PDF
+          bool isPdf = viewModel.SelectedEncoding.IsPdf || numArrayList.Count > 1;
+          imageType = isPdf ? "pdf" : viewModel.SelectedEncoding.Name;
+          if ( isPdf )
           {
             using ( MemoryStream destination = new MemoryStream() )
             {

@@ -3,10 +3,13 @@ using System.Runtime.InteropServices;
 
 namespace Belrelor.Wia
 {
-    // The native halves of the WIA wrappers: taking the COM pointers they wrap, and releasing them.
+    // The native halves of the WIA wrappers: taking the COM pointers they wrap, and releasing them (on Dispose,
+    // or from the finalizer that calls Dispose(false), as the C++/CLI classes they came from had).
 
     public partial class ImageScannerFlatbedConfiguration
     {
+        ~ImageScannerFlatbedConfiguration() => Dispose(false);
+
         internal unsafe ImageScannerFlatbedConfiguration(IWiaPropertyStorage* storage)
         {
             propertyStorage = storage;
@@ -25,6 +28,8 @@ namespace Belrelor.Wia
 
     public partial class ImageScannerFeederConfiguration
     {
+        ~ImageScannerFeederConfiguration() => Dispose(false);
+
         internal unsafe ImageScannerFeederConfiguration(IWiaPropertyStorage* storage)
         {
             propertyStorage = storage;
@@ -43,6 +48,8 @@ namespace Belrelor.Wia
 
     public partial class ImageScannerAutomaticConfiguration
     {
+        ~ImageScannerAutomaticConfiguration() => Dispose(false);
+
         internal unsafe ImageScannerAutomaticConfiguration(IWiaPropertyStorage* storage, IWiaTransfer* transfer)
         {
             propertyStorage = storage;
@@ -64,6 +71,8 @@ namespace Belrelor.Wia
 
     public partial class WiaItem
     {
+        ~WiaItem() => Dispose(false);
+
         internal unsafe WiaItem(IWiaItem2* wiaItem)
         {
             this.wiaItem = wiaItem;
@@ -86,6 +95,8 @@ namespace Belrelor.Wia
     {
         private partial class PropertiesEnumerator
         {
+            ~PropertiesEnumerator() => FinalizeCore();
+
             internal unsafe PropertiesEnumerator(WiaProperties self)
             {
                 this.self = self;
