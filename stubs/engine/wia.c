@@ -10,6 +10,8 @@
 #include <string.h>
 #include <stddef.h>
 
+#define EXPORT __attribute__((visibility("default")))
+
 typedef int32_t HRESULT;
 typedef struct { uint32_t a; uint16_t b, c; uint8_t d[8]; } GUID;
 typedef struct { uint16_t vt, r1, r2, r3; union { int32_t l; void *p; struct { uint32_t n; void *e; } ca; } u; } PROPVARIANT;
@@ -61,13 +63,12 @@ static uint16_t *wide(const char *s, int bstr)
 }
 
 /* ---- ole32 / oleaut32 ---- */
-HRESULT CoInitializeEx(void *reserved, uint32_t model) { return S_OK; }
-void CoUninitialize(void) { }
-void *CoTaskMemAlloc(size_t n) { return malloc(n); }
-void CoTaskMemFree(void *p) { free(p); }
-void SysFreeString(uint16_t *s) { if (s) free((uint32_t *)s - 1); }
+EXPORT HRESULT CoInitializeEx(void *reserved, uint32_t model) { return S_OK; }
+EXPORT void CoUninitialize(void) { }
+EXPORT void CoTaskMemFree(void *p) { free(p); }
+static void SysFreeString(uint16_t *s) { if (s) free((uint32_t *)s - 1); }
 
-HRESULT PropVariantClear(PROPVARIANT *v)
+EXPORT HRESULT PropVariantClear(PROPVARIANT *v)
 {
     if (v->vt == VT_BSTR) SysFreeString(v->u.p);
     else if (v->vt == VT_CLSID) free(v->u.p);
@@ -197,7 +198,7 @@ static const fn mgr_vtbl[] = {(fn)static_qi, (fn)static_ref, (fn)static_ref, (fn
     (fn)notimpl, (fn)notimpl, (fn)notimpl, (fn)notimpl, (fn)notimpl, (fn)notimpl};
 static const fn *manager = mgr_vtbl;
 
-HRESULT CoCreateInstance(const GUID *clsid, void *outer, uint32_t context, const GUID *iid, void **out)
+EXPORT HRESULT CoCreateInstance(const GUID *clsid, void *outer, uint32_t context, const GUID *iid, void **out)
 {
     if (!same(clsid, &CLSID_WiaDevMgr2)) { *out = 0; return REGDB_E_CLASSNOTREG; }
     *out = (void *)&manager;

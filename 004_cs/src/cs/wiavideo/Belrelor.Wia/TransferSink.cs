@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ComTypes;
 
 namespace Belrelor.Wia
 {
@@ -39,7 +38,7 @@ namespace Belrelor.Wia
             return 0;
         }
 
-        public int GetNextStream(int flags, string itemName, string fullItemName, out IStream destination)
+        public int GetNextStream(int flags, string itemName, string fullItemName, out System.Runtime.InteropServices.ComTypes.IStream destination)
         {
             this.itemName = itemName;
             this.fullItemName = fullItemName;
@@ -52,7 +51,7 @@ namespace Belrelor.Wia
     /// <summary>
     /// A COM IStream over a .NET stream, for WIA to write the transferred data into.
     /// </summary>
-    internal sealed class ComStream : IStream
+    internal sealed class ComStream : System.Runtime.InteropServices.ComTypes.IStream
     {
         private readonly Stream stream;
 
@@ -89,7 +88,7 @@ namespace Belrelor.Wia
         public void Stat(out System.Runtime.InteropServices.ComTypes.STATSTG pstatstg, int grfStatFlag)
             => pstatstg = new System.Runtime.InteropServices.ComTypes.STATSTG { type = 2 /* STGTY_STREAM */, cbSize = stream.Length };
 
-        public void CopyTo(IStream pstm, long cb, IntPtr pcbRead, IntPtr pcbWritten) => throw new NotSupportedException();
+        public void CopyTo(System.Runtime.InteropServices.ComTypes.IStream pstm, long cb, IntPtr pcbRead, IntPtr pcbWritten) => throw new NotSupportedException();
 
         public void Revert() => throw new NotSupportedException();
 
@@ -97,6 +96,6 @@ namespace Belrelor.Wia
 
         public void UnlockRegion(long libOffset, long cb, int dwLockType) => throw new NotSupportedException();
 
-        public void Clone(out IStream ppstm) => throw new NotSupportedException();
+        public void Clone(out System.Runtime.InteropServices.ComTypes.IStream ppstm) => throw new NotSupportedException();
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ComTypes;
 
 namespace Belrelor.Wia
 {
@@ -129,7 +128,7 @@ namespace Belrelor.Wia
 
         [PreserveSig]
         int GetNextStream(int flags, [MarshalAs(UnmanagedType.BStr)] string itemName,
-            [MarshalAs(UnmanagedType.BStr)] string fullItemName, out IStream destination);
+            [MarshalAs(UnmanagedType.BStr)] string fullItemName, out System.Runtime.InteropServices.ComTypes.IStream destination);
     }
 
     [StructLayout(LayoutKind.Sequential)]
