@@ -33,6 +33,8 @@ namespace std
     internal struct di { }
     internal struct dk { }
     internal struct ios_base { }
+    internal struct lq { }      // std::function<void(DoScanResult)> (003's scan completion callback)
+    internal struct mr { }      // its base (_Func_class), through which it is called and destroyed
 }
 
 namespace ATL

@@ -303,7 +303,18 @@ static int rel_delete(rec_t *r, int relno, int sub)
 
 /* ---- exported calls ---- */
 
-#define REC_OR(m, fail) rec_t *r = mmd_rec(m); if (!r) { eng_unlock(); return fail; }
+/* no buffer named (NULL): the current screen's record (the PWS's ScreenRCD), as the host's field calls take it
+ * (003's image links read the screen's image list so) */
+static const MMD_struct *or_screen(const MMD_struct *m)
+{
+    uint32_t screen;
+    if (m || !pws_current())
+        return m;
+    memcpy(&screen, (char *)pws_current() + PWS_SCREENRCD, 4);
+    return (const MMD_struct *)(uintptr_t)screen;
+}
+
+#define REC_OR(m, fail) rec_t *r = mmd_rec(or_screen(m)); if (!r) { eng_unlock(); return fail; }
 
 EXPORT unsigned char *fdget(MMD_struct *m, int16_t field, uint16_t sub)
 {

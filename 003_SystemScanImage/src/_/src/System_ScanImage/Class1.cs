@@ -84,8 +84,12 @@ internal class DoScan_TaskHandler : IDisposable {
 }
 namespace Belrelor.Image {
     using System;
+    using System.IO;
     using System.Runtime.InteropServices;
+    using System.Windows.Forms;
     using System.Windows.Media;
+    using System.Windows.Media.Imaging;
+    using Brirero.Pilot.DocumentScanner;
     public static class ImageManagementService {
         private unsafe static global_struct* G;
 
@@ -101,7 +105,12 @@ namespace Belrelor.Image {
             try {
                 Module1.CoInitializeEx(null, 2u);
                 flag = true;
-                result = false;
+                using (var dialog = new OpenFileDialog { Filter = "Images|*.png;*.jpg;*.jpeg;*.bmp;*.gif;*.tif;*.tiff|PDF|*.pdf" }) {
+                    result = dialog.ShowDialog(ManagedGlobal.MainWindow) == DialogResult.OK;
+                    if (result)
+                        ImageScanningService.FillData(data, File.ReadAllBytes(dialog.FileName), Path.GetFileNameWithoutExtension(dialog.FileName),
+                            "", Path.GetExtension(dialog.FileName).TrimStart('.').ToLowerInvariant());
+                }
             }
             finally {
                 if (flag) {
@@ -113,20 +122,25 @@ namespace Belrelor.Image {
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool DoScan(IMMD data, int qualityLevel) {
-            return false;
+            return ImageScanningService.ScanImage(data.GetFieldString(4), data, qualityLevel, true).Result;
+        }
+
+        public static ulong FileImage(ManagedPWS pws, RefMMD image) {
+            return image.SaveMMD(pws.dbapl);
         }
 
         public static ImageSource MakeImage(IMMD data) {
-            _ = new byte[data.GetFixedField32(-4)];
-            return null;
+            var bytes = new byte[data.GetFixedField32(-8)];
+            data.GetBlob(7, bytes);
+            return BitmapFrame.Create(new MemoryStream(bytes), BitmapCreateOptions.None, BitmapCacheOption.OnLoad);
         }
 
         public unsafe static void AssociateImages(int dbcur, int screenIndex, int recordIndex, ulong recordDMA, IMMD record) {
             int num = 0;
-            int lineCount = Module1.rllin(0, (ushort)screenIndex);
+            int lineCount = Module1.rllin(null, (ushort)screenIndex);
             for (int i = 1; i <= lineCount; i++) {
-                if (*(sbyte*)Module1.fdget(0, (short)screenIndex, (ushort)i) > 0) {
-                    ulong num2 = Module1.rlget(0, (ushort)screenIndex, (ushort)i);
+                if (*(sbyte*)Module1.fdget(null, (short)screenIndex, (ushort)i) > 0) {
+                    ulong num2 = Module1.rlget(null, (ushort)screenIndex, (ushort)i);
                     if (num2 != 0) {
                         num++;
                         record.PutRelation(recordIndex, num, num2);
@@ -140,9 +154,9 @@ namespace Belrelor.Image {
             int num = record.RelationCount(recordIndex);
             for (int i = 1; i <= num; i++) {
                 ulong relation = record.GetRelation(recordIndex, i);
-                int lineCount = Module1.rllin(0, (ushort)screenIndex);
+                int lineCount = Module1.rllin(null, (ushort)screenIndex);
                 int j;
-                for (j = 1; j <= lineCount && Module1.rlget(0, (ushort)screenIndex, (ushort)j) != relation; j++) {
+                for (j = 1; j <= lineCount && Module1.rlget(null, (ushort)screenIndex, (ushort)j) != relation; j++) {
                 }
 
                 if (j <= lineCount) {
