@@ -32,6 +32,8 @@ namespace Backend.Tests
                 screen.DeleteField(ImageList, 1);
                 screen.DeleteRelation(ImageList, 1);
                 ImageManagementService.DisassociateImages(Db, ImageList, ARMapping.Relations.Image, customer, document);
+                ImageManagementService.AssociateImages(Db, ImageList, ARMapping.Relations.Image, customer, document);
+                Assert.Equal(0, document.RelationCount(ARMapping.Relations.Image));
                 using (var unlinked = RefMMD.GetMMD(Db, image))
                     Assert.DoesNotContain(customer, unlinked.GetRelations(IMAGEMapping.Relations.Document));
             }

@@ -148,6 +148,9 @@ namespace Belrelor.Image {
                     }
                 }
             }
+            while (record.RelationCount(recordIndex) > num) {
+                record.DeleteRelation(recordIndex, num + 1);
+            }
         }
 
         public unsafe static void DisassociateImages(int dbcur, int screenIndex, int recordIndex, ulong recordDMA, IMMD record) {
