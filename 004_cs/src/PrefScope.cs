@@ -10,6 +10,16 @@ namespace Belrelor
         /// <summary>
         /// Indicates the user-level preferences store. 
         /// </summary>
-        User
+        User,
+
+        /// <summary>
+        /// Indicates the preferences of this station (a workstation of the host).
+        /// </summary>
+        Station,
+
+        /// <summary>
+        /// Indicates the preferences of the web server.
+        /// </summary>
+        Web
     }
 }

@@ -36,6 +36,11 @@ namespace Belrelor
         CheckDBType = 0x10000000,
         WebpageWriteQuiet = 0x20000000,
         InputReady = 0x40000000,
-        NoFormLookup = 0x80000000
+        NoFormLookup = 0x80000000,
+        /// <summary>
+        /// Set by the web services on their operation PWSs (WebResponder.SetupOperationPWS). All 32 bits of the
+        /// host's control word are named above and none is this one, so it sets no bit; the engine stand-in reads none.
+        /// </summary>
+        IgnoreEscapeKey = 0x0
     }
 }

@@ -12,6 +12,10 @@ namespace Belrelor
         EscapedFromDir = 0x10,
         TouchBitmaps = 0x20,
         WebAppError = 0x40,
-        UseModStrictPriv = 0x80
+        UseModStrictPriv = 0x80,
+        /// <summary>
+        /// No output window for the PWS (set by WebResponder.SetupOperationPWS): the next bit after those named above.
+        /// </summary>
+        NoOutwin = 0x100
     }
 }

@@ -21,6 +21,7 @@ using WebServices.Native;
 using Pilot.Shared.Json;
 using WebServices.Services.Inventories;
 using WebServices.Services.SalesOrderPicking;
+using OnLineScannedErrorCodesEx = WebServices.Services.BlendsPicking.OnLineScannedErrorCodesEx;
 using WebServices.Services;
 using WebServices.Utilities;
 

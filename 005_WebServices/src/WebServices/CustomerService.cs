@@ -116,7 +116,7 @@ namespace WebServices.Services {
 
 			var rec = GetName(pws, nameOrId);
 			if (rec != 0) {
-				return Responses.CreateResponse(JObject.FromObject(SelectName(pws, rec)));
+				return Responses.CreateResponse(JObject.FromObject(SelectName(pws, DmaManagement.GetARDMA(pws, rec))));
 			}
 
 			return Responses.CreateError(ServiceStatusCode.DoesNotExist, "Name '" + nameOrId + "' could not be found.");

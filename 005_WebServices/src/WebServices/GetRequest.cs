@@ -1,5 +1,5 @@
 namespace WebServices.Services {
 	internal class GetRequest {
-		public string[] RequiredFields { get; internal set; }
+		public string[] RequiredFields { get; set; }
 	}
 }

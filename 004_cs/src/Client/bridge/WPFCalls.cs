@@ -10,6 +10,9 @@ namespace Belrelor
     {
         private static Dispatcher dispatcher;
 
+        /// <summary>The dispatcher of the WPF UI thread, null until StartWPFThread has run.</summary>
+        public static Dispatcher UIDispatcher => dispatcher;
+
         public static void StartWPFThread()
         {
             using (ManualResetEventSlim ready = new ManualResetEventSlim())

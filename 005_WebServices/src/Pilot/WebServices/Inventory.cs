@@ -33,7 +33,7 @@ namespace WebServices.Services
                     using (Belrelor.RefMMD lotMMD = Belrelor.RefMMD.GetMMD(pws.dbapl, lotDMA))
                     {
                         UnitOfMeasure lotUom = UnitOfMeasureEx.GetUnitOfMeasure(LOTMapping.Fields.GetStringUom(lotMMD));
-                        WebServices.Models.HowPackaged lotHowPack = LOTMapping.Fields.GetHowPackaged(lotMMD);
+                        string lotHowPack = LOTMapping.Fields.GetHowPackaged(lotMMD);
                         decimal lotOnHand = LOTMapping.Fields.GetOnHand(lotMMD) / Util.RecordMultiplierM;
 
                         if (lotOnHand <= 0)
@@ -43,7 +43,7 @@ namespace WebServices.Services
                         if (bestLoc.IsSuccess)
                         {
                             var loc = bestLoc.AsSuccess;
-                            string lotPackaging = LOTMapping.Fields.GetLocationDesc(lotMMD);
+                            string lotPackaging = LOTMapping.Fields.GetLocationDesc(lotMMD, 0);
                             string lotBin = LOTMapping.Fields.GetBin(lotMMD);
 
                             PackagingUtility.SplitLocDesc(lotPackaging, out string packaging, out string facility);  // packaging, facility
@@ -85,7 +85,7 @@ namespace WebServices.Services
                     using (Belrelor.RefMMD lotMMD = Belrelor.RefMMD.GetMMD(pws.dbapl, lotDMA))
                     {
                         UnitOfMeasure lotUom = UnitOfMeasureEx.GetUnitOfMeasure(LOTMapping.Fields.GetStringUom(lotMMD));
-                        WebServices.Models.HowPackaged lotHowPack = LOTMapping.Fields.GetHowPackaged(lotMMD);
+                        string lotHowPack = LOTMapping.Fields.GetHowPackaged(lotMMD);
                         decimal lotOnHand = LOTMapping.Fields.GetOnHand(lotMMD) / Util.RecordMultiplierM;
 
                         if (lotOnHand <= 0)
@@ -101,7 +101,7 @@ namespace WebServices.Services
                         if (bestLineAndLoc.IsSuccess)
                         {
                             var loc = bestLineAndLoc.AsSuccess.LotLocInfo;
-                            var lotPackaging = LOTMapping.Fields.GetLocationDesc(lotMMD);
+                            var lotPackaging = LOTMapping.Fields.GetLocationDesc(lotMMD, 0);
                             var bin = LOTMapping.Fields.GetBin(lotMMD);
 
                             PackagingUtility.SplitLocDesc(lotPackaging, out string hp, out string facility);
@@ -143,7 +143,7 @@ namespace WebServices.Services
                     using (Belrelor.RefMMD lotMMD = Belrelor.RefMMD.GetMMD(pws.dbapl, lotDMA))
                     {
                         UnitOfMeasure lotUom = UnitOfMeasureEx.GetUnitOfMeasure(LOTMapping.Fields.GetStringUom(lotMMD));
-                        WebServices.Models.HowPackaged lotHowPack = LOTMapping.Fields.GetHowPackaged(lotMMD);
+                        string lotHowPack = LOTMapping.Fields.GetHowPackaged(lotMMD);
                         decimal lotOnHand = LOTMapping.Fields.GetOnHand(lotMMD) / Util.RecordMultiplierM;
 
                         if (lotOnHand <= 0)
@@ -159,7 +159,7 @@ namespace WebServices.Services
                         if (bestLineAndLoc.IsSuccess)
                         {
                             var loc = bestLineAndLoc.AsSuccess.LotLocInfo;
-                            var lotPackaging = LOTMapping.Fields.GetLocationDesc(lotMMD);
+                            var lotPackaging = LOTMapping.Fields.GetLocationDesc(lotMMD, 0);
                             var bin = LOTMapping.Fields.GetBin(lotMMD);
 
                             PackagingUtility.SplitLocDesc(lotPackaging, out string hp, out string facility);
@@ -440,8 +440,8 @@ namespace WebServices.Services
             PackagingUtility.SplitLocDesc(palletPackaging, out string facility, out string ignored);
             Packaging palletHowPack = PackagingUtility.TryParsePackaging(facility);
 
-            UnitOfMeasure lotUom = UnitOfMeasureEx.GetUnitOfMeasure(PALLETMapping.Fields.GetUom(palletMMD));
-            ulong palletLotRelation = PALLETMapping.Relations.GetLot(palletMMD);
+            UnitOfMeasure lotUom = UnitOfMeasureEx.GetUnitOfMeasure(PALLETMapping.Fields.GetUom(palletMMD, 0));
+            ulong palletLotRelation = PALLETMapping.Relations.GetLot(palletMMD, 0);
 
 
             FindMatchingLinesForPallet_HighestProgress highestProgress = FindMatchingLinesForPallet_HighestProgress.NoMatchingVarietyFound;
@@ -550,8 +550,8 @@ namespace WebServices.Services
             PackagingUtility.SplitLocDesc(palletPackaging, out string facility, out string ignored);
             Packaging palletHowPack = PackagingUtility.TryParsePackaging(facility);
 
-            UnitOfMeasure lotUom = UnitOfMeasureEx.GetUnitOfMeasure(PALLETMapping.Fields.GetUom(palletMMD));
-            ulong palletLotRelation = PALLETMapping.Relations.GetLot(palletMMD);
+            UnitOfMeasure lotUom = UnitOfMeasureEx.GetUnitOfMeasure(PALLETMapping.Fields.GetUom(palletMMD, 0));
+            ulong palletLotRelation = PALLETMapping.Relations.GetLot(palletMMD, 0);
 
 
             FindMatchingLinesForPallet_HighestProgress highestProgress = FindMatchingLinesForPallet_HighestProgress.NoMatchingVarietyFound;
@@ -864,8 +864,8 @@ namespace WebServices.Services
 
                 using var curPallet = Belrelor.RefMMD.GetMMD(pws.dbapl, palletDMA);
 
-                string palletNumber = PALLETMapping.Fields.GetNumber(curPallet);
-                decimal currentQuantity = PALLETMapping.Fields.GetCurrentQuantity(curPallet);
+                string palletNumber = PALLETMapping.Fields.GetNumber(curPallet, 0);
+                decimal currentQuantity = (decimal)PALLETMapping.Fields.GetCurrentQuantity(curPallet);
                 if (currentQuantity == 0)
                     continue;
 
@@ -874,13 +874,13 @@ namespace WebServices.Services
                 if ((palletFlag & 3) != 0)
                     continue;
 
-                string facility = PALLETMapping.Fields.GetFacility(curPallet);
+                string facility = PALLETMapping.Fields.GetFacility(curPallet, 0);
                 if (!facilities.IsValidLocation(facility))
                     continue;
 
                 ushort distance = PALLETMapping.Fields.GetDistance(curPallet);
 
-                ulong lotDMA = PALLETMapping.Relations.GetLot(curPallet);
+                ulong lotDMA = PALLETMapping.Relations.GetLot(curPallet, 0);
 
                 string lotNumber = null;
 
@@ -896,17 +896,17 @@ namespace WebServices.Services
                 lotNumber = LOTMapping.Fields.GetNumber(curLot);
 
                 UnitOfMeasure lotUom = UnitOfMeasureEx.GetUnitOfMeasure(LOTMapping.Fields.GetStringUom(curLot));
-                WebServices.Models.HowPackaged lotHowPack = LOTMapping.Fields.GetHowPackaged(curLot);
+                string lotHowPack = LOTMapping.Fields.GetHowPackaged(curLot);
 
                 decimal lotOnHand = LOTMapping.Fields.GetOnHand(curLot) / Util.RecordMultiplierM;
 
                 if (lotOnHand <= 0)
                     continue;
 
-                decimal lotOriginal = PALLETMapping.Fields.GetOriginalQuantity(curPallet);
-                string location = PALLETMapping.Fields.GetLocation(curPallet);
+                decimal lotOriginal = (decimal)PALLETMapping.Fields.GetOriginalQuantity(curPallet);
+                string location = PALLETMapping.Fields.GetLocation(curPallet, 0);
 
-                string packaging = PALLETMapping.Fields.GetPackaging(curPallet);
+                string packaging = PALLETMapping.Fields.GetPackaging(curPallet, 0);
 
                 if (string.IsNullOrEmpty(packaging))
                 {
@@ -916,7 +916,7 @@ namespace WebServices.Services
 
                 Packaging palletPackaging = PackagingUtility.TryParsePackaging(packaging);
 
-                UnitOfMeasure palletUOM = UnitOfMeasureEx.GetUnitOfMeasure(PALLETMapping.Fields.GetUom(curPallet));
+                UnitOfMeasure palletUOM = UnitOfMeasureEx.GetUnitOfMeasure(PALLETMapping.Fields.GetUom(curPallet, 0));
 
                 decimal maxSelect = Math.Min(lotOnHand, currentQuantity);
 

@@ -15,16 +15,14 @@ using Pilot.Shared.Json;
 using Pilot.Shared.Messages.BlendPicking;
 using Pilot.Shared.Messages.Inventories;
 using Pilot.Shared.Models;
-using Pilot.Shared.Storage;
 using Belrelor;
-using Util = WebServices.Services.Util;
+using Util = WebServices.Util;
 using WebServices.Models;
 using WebServices.Models.Mapping;
 using WebServices.Native;
 using WebServices.Services;
 using WebServices.Services.BlendsPicking;
 using WebServices.Services.Inventories;
-using WebServices.Services.SOPicking;
 using WebServices.Utilities;
 
 namespace WebServices.Controllers
@@ -1359,7 +1357,7 @@ namespace WebServices.Controllers
                 {
                     return null;
                 }
-                return (quanity / Services.Util.RecordMultiplierM);
+                return (quanity / Util.RecordMultiplierM);
             }
             public UnitOfMeasure GetUnitOfMeasure(LineIndex index)
             {

@@ -8,7 +8,7 @@ namespace WebServices.Native
     unsafe internal class Defusr
     {
         [StructLayout(LayoutKind.Sequential)]
-        private unsafe struct ModsPrivsNative
+        internal unsafe struct ModsPrivsNative
         {
             public fixed sbyte apl[100];
             public fixed uint mods[4];
@@ -50,6 +50,63 @@ namespace WebServices.Native
             }
 
             return length;
+        }
+
+        /// <summary>
+        /// A Pilot login's application, modules and privileges (the privileges end at the first 0).
+        /// </summary>
+        public class ModsPrivs
+        {
+            public string Apl { get; }
+            public Pilot.Shared.Models.PrimaryModules MainModules { get; }
+            public uint SecondaryModules { get; }
+            public ushort[] Privs { get; }
+
+            internal ModsPrivs(ref ModsPrivsNative native)
+            {
+                fixed (sbyte* apl = native.apl)
+                {
+                    Apl = new string(apl, 0, Helpers.Strlen((byte*)apl, 100), Encoding.ASCII);
+                }
+                MainModules = (Pilot.Shared.Models.PrimaryModules)native.mods[0];
+                SecondaryModules = native.mods[1];
+                Privs = new ushort[32];
+                for (int i = 0; i < Privs.Length; i++)
+                {
+                    Privs[i] = native.privs[i];
+                }
+            }
+        }
+
+        /// <summary>
+        /// Whether the user name and password are a Pilot login; its privileges when they are.
+        /// </summary>
+        public static bool GetPriv(string userName, string password, out ModsPrivs priv)
+        {
+            if (Native.GetPriv(userName, password, out var native))
+            {
+                priv = new ModsPrivs(ref native);
+                return true;
+            }
+            priv = null;
+            return false;
+        }
+
+        /// <summary>
+        /// Whether the token is a Pilot login's; its user name and privileges when it is.
+        /// </summary>
+        public static bool GetTokenPriv(string token, out string userName, out ModsPrivs priv)
+        {
+            byte* name = stackalloc byte[100];
+            if (Native.GetTokenPriv(token, name, 100, out var native))
+            {
+                userName = Encoding.ASCII.GetString(name, Helpers.Strlen(name, 100));
+                priv = new ModsPrivs(ref native);
+                return true;
+            }
+            userName = null;
+            priv = null;
+            return false;
         }
 
         public static string GetPref(IntPtr defaults, short subfield, string token)

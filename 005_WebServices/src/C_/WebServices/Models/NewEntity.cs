@@ -9,17 +9,17 @@ namespace WebServices.Models {
 
     class Phone {
         public string Label { get; set; }
-        public string Country { get; internal set; }
-        public string Telephone { get; internal set; }
-        public string Extension { get; internal set; }
+        public string Country { get; set; }
+        public string Telephone { get; set; }
+        public string Extension { get; set; }
     }
 
     class Address {
-        public List<string> Streets { get; internal set; }
-        public string City { get; internal set; }
-        public string State { get; internal set; }
-        public string Zip { get; internal set; }
-        public string Country { get; internal set; }
+        public List<string> Streets { get; set; }
+        public string City { get; set; }
+        public string State { get; set; }
+        public string Zip { get; set; }
+        public string Country { get; set; }
     }
 
     class NameEntity {

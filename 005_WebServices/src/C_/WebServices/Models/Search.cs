@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace WebServices.Models {
     class Search {
-        public List<string> Keywords { get; internal set; }
-        public bool ById { get; internal set; }
+        public List<string> Keywords { get; set; }
+        public bool ById { get; set; }
     }
 }

@@ -10,8 +10,7 @@ using Pilot.Shared.Messages.Blends;
 using Pilot.Shared;
 using Pilot.Shared.Models;
 using Pilot.Shared.Models.Blends;
-using Pilot.Shared.Util;
-using Pilot.Shared.Messages.Inventory;
+using Pilot.Shared.Messages.Inventories;
 using Belrelor;
 using WebServices.Models.Mapping;
 using WebServices.Native;
@@ -84,11 +83,11 @@ namespace WebServices.Controllers
 
                         using (var palletMMD = RefMMD.GetMMD(pws.dbapl, palletDMA))
                         {
-                            var number = PALLETMapping.Fields.GetNumber(palletMMD);
-                            var packagingStr = PALLETMapping.Fields.GetPackaging(palletMMD);
+                            var number = PALLETMapping.Fields.GetNumber(palletMMD, 0);
+                            var packagingStr = PALLETMapping.Fields.GetPackaging(palletMMD, 0);
                             var howPackage = SedGet.NormalizeHowpak(packagingStr);
                             var packaging = PackagingUtility.TryParsePackagingNormalized(howPackage);
-                            var uom = PALLETMapping.Fields.GetUom(palletMMD).GetUnitOfMeasure();
+                            var uom = PALLETMapping.Fields.GetUom(palletMMD, 0).GetUnitOfMeasure();
 
                             lineNoToScans.AddMulti(lineNumber, new ScannedPallet(number, quantityAdjusted, howPackage, packaging));
                         }
@@ -234,6 +233,51 @@ namespace WebServices.Controllers
                 });
                 JsonSerializer jsonSerializer = Pilot.Shared.Json.PilotSerializer.GetJsonSerializer();
                 return Responses.CreateResponse(JObject.FromObject(checkPalletForPrepResponse, jsonSerializer));
+            }
+            finally
+            {
+                ManagedPWS.SetCurrent(pws);
+            }
+        }
+
+        private string CheckLotForPrep(ManagedPWS pws, JToken data, ClaimsPrincipal claimsPrincipal)
+        {
+            CheckLotValidRequest request = data.ToObject<CheckLotValidRequest>();
+            if (string.IsNullOrEmpty(request.LotNumber))
+            {
+                return Responses.CreateError("LotNumber is null");
+            }
+            if (string.IsNullOrEmpty(request.ItemNumber))
+            {
+                return Responses.CreateError("ProcessId is null");
+            }
+            try
+            {
+                CheckLotValidResponse checkLotValidResponse = GetBlendProcess(pws.dbapl, request.ItemNumber,
+                () =>
+                {
+                    return new CheckLotValidResponse(CheckLotValidErrorCode.BlendFileError, "Could not find process " + request.ItemNumber, request.ItemNumber);
+                },
+                (dma, mmd) =>
+                {
+                    BlendProcessMMDDataAccess blendProcessData = new BlendProcessMMDDataAccess(mmd);
+                    return blendProcessService.CheckLotForPrep(pws.dbapl, request.LotNumber, blendProcessData)
+                        .Match(
+                            lotInfo =>
+                            {
+                                using (var inventoryMMD = RefMMD.GetMMD(pws.dbapl, lotInfo.InventoryDMA))
+                                {
+                                    return new CheckLotValidResponse(lotInfo.LineNumber, INVENTORYMapping.Fields.GetNumber(inventoryMMD),
+                                        lotInfo.OriginalQuantities, lotInfo.AdjustedQuantities, lotInfo.WrongFacility);
+                                }
+                            },
+                            error =>
+                            {
+                                return new CheckLotValidResponse(CheckLotValidErrorCode.UnknownError, error, request.LotNumber);
+                            });
+                });
+                JsonSerializer jsonSerializer = Pilot.Shared.Json.PilotSerializer.GetJsonSerializer();
+                return Responses.CreateResponse(JObject.FromObject(checkLotValidResponse, jsonSerializer));
             }
             finally
             {

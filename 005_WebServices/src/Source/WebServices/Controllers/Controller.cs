@@ -4,7 +4,6 @@ using System;
 using System.Dynamic;
 using System.Security.Claims;
 using WebServices.Models;
-using WebServices.Models.ETC;
 using WebServices.Models.Mapping;
 using WebServices.Models.OData;
 using WebServices.Native;

@@ -265,15 +265,15 @@ namespace WebServices.Controllers {
                 foreach(ulong shipmentDma in shipmentDmas) {
                     if(shipmentDma == 0) { continue; }
                     using(RefMMD shipmentMmd = RefMMD.GetMMD(pws.dbapl, shipmentDma)) {
-                        if(Strings.CheckFlagStringAny(SHIPMENTMapping.Fields.GetFlagString(shipmentMmd), "0")) {
+                        if(Strings.CheckFlagStringAny(SHIPMENTMapping.Fields.GetFlagString(shipmentMmd, 0), "0")) {
                             continue;
                         }
 
                         var shipmentInfo = new GetSalesOrderShipmentsResponse.ShipmentInfo {
-                            ShipmentId = SHIPMENTMapping.Fields.GetNumber(shipmentMmd),
+                            ShipmentId = SHIPMENTMapping.Fields.GetNumber(shipmentMmd, 0),
                             Date = SHIPMENTMapping.Fields.GetDate(shipmentMmd),
-                            TruckId = SHIPMENTMapping.Fields.GetTruck(shipmentMmd),
-                            Driver = SHIPMENTMapping.Fields.GetDriver(shipmentMmd)
+                            TruckId = SHIPMENTMapping.Fields.GetTruck(shipmentMmd, 0),
+                            Driver = SHIPMENTMapping.Fields.GetDriver(shipmentMmd, 0)
                         };
 
                         shipmentInfos.Add(shipmentInfo);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Pilot.Shared.Models;
 using WebServices.Models.Mapping;
 using WebServices.Native;
@@ -90,5 +91,39 @@ namespace WebServices.Services
         {
             return PROCESSMapping.Fields.GetFromCode(this.mmd, index);
         }
+
+        /// <summary>
+        /// The pallets added to the line (AddPalletToProcess): each pallet relation with its line number and quantity.
+        /// </summary>
+        public List<ScanInfo> GetScansForLine(LineIndex index)
+        {
+            var scans = new List<ScanInfo>();
+            var palletLineNo = FieldView.Create(mmd, PROCESSMapping.Fields.FromPalletLineno);
+            var palletQty = FieldView.Create(mmd, PROCESSMapping.Fields.FromPalletQty);
+            var palletDmas = RelationView.Create(mmd, PROCESSMapping.Relations.FromPallet);
+            for (int i = 0; i < palletDmas.Count; i++)
+            {
+                if (int.TryParse(palletLineNo[i], out int lineNumber) && lineNumber == index.Index)
+                {
+                    decimal.TryParse(palletQty[i], out decimal quantity);
+                    scans.Add(new ScanInfo(lineNumber, i, quantity / Util.RecordMultiplierM, GetLotRelation(lineNumber), palletDmas[i], null, null, ScanStatus.Original));
+                }
+            }
+            return scans;
+        }
+
+        ulong IPickableLineAndScansSource.GetInventoryRelation(LineIndex index) => GetInventoryRelation(index.Index);
+
+        decimal? IPickableLineAndScansSource.GetItemDesiredQuantity(LineIndex index) => GetItemDesiredQuantity(index.Index);
+
+        ulong IPickableLineAndScansSource.GetLotRelation(LineIndex index) => GetLotRelation(index.Index);
+
+        UnitOfMeasure IPickableLineAndScansSource.GetUnitOfMeasure(LineIndex index) => GetUnitOfMeasure(index.Index);
+
+        string IPickableLineAndScansSource.GetPackaging(LineIndex index) => GetPackaging(index.Index);
+
+        bool IPickableLineAndScansSource.GetIsLotPreselected(LineIndex index) => GetIsLotPreselected(index.Index);
+
+        string IPickableLineAndScansSource.GetLineCode(LineIndex index) => GetLineCode(index.Index);
     }
 }

@@ -4,8 +4,6 @@ using System.Text;
 using Pilot.Shared;
 using Pilot.Shared.Messages.Blends;
 using Pilot.Shared.Models;
-using Pilot.Shared.Models.Inventory;
-using Pilot.Shared.Models.Packaging;
 using Pilot.Shared.Models.Pallets;
 using Belrelor;
 using WebServices.Models.Mapping;
@@ -13,7 +11,6 @@ using WebServices.Native;
 using WebServices.Services.Inventories;
 using WebServices.Utilities;
 
-using static Pilot.Shared.EnumHelper;
 
 namespace WebServices.Services
 {
@@ -97,6 +94,32 @@ namespace WebServices.Services
         public bool SetLot { get; set; }
     }
 
+    /// <summary>
+    /// Preparing a blend process: pallets and lots checked against its lines and added to it.
+    /// </summary>
+    interface IBlendProcessService
+    {
+        Result<CheckPalletForPrepResult, CheckPalletForPrepError> CheckPalletForPrep(
+            ushort dbcur,
+            string palletNumber,
+            IBlendProcessDataAccess processData);
+
+        Result<LotValidInfo> CheckLotForPrep(
+            ushort dbcur,
+            string lotNumber,
+            IBlendProcessDataAccess processData);
+
+        Result<AddPalletToProcessResult, AddPalletToProcessError> AddPalletToProcess(
+            ManagedPWS pws,
+            ulong processDMA,
+            RefMMD processMMD,
+            ulong palletDMA,
+            RefMMD palletMMD,
+            PalletAction palletAction,
+            decimal? quantity,
+            int? desiredLineNumber = null);
+    }
+
     internal class BlendProcessService : IBlendProcessService
     {
         private readonly IInventoryService inventoryService;
@@ -131,7 +154,7 @@ namespace WebServices.Services
 
             using (var palletMMD = RefMMD.GetMMD(dbcur, palletDMA))
             {
-                decimal currentQuantity = PALLETMapping.Fields.GetCurrentQuantity(palletMMD);
+                decimal currentQuantity = (decimal)PALLETMapping.Fields.GetCurrentQuantity(palletMMD);
                 if (currentQuantity == 0m)
                 {
                     return CheckPalletForPrepError.PalletZeroQuantity;
@@ -163,13 +186,13 @@ namespace WebServices.Services
                     return CheckPalletForPrepError.PalletClosed;
                 }
 
-                var inventoryDMA = PALLETMapping.Relations.GetInventory(palletMMD);
+                var inventoryDMA = PALLETMapping.Relations.GetInventory(palletMMD, 0);
                 if (inventoryDMA == 0)
                 {
                     return CheckPalletForPrepError.PalletNoInventory;
                 }
 
-                var lotDMA = PALLETMapping.Relations.GetLot(palletMMD);
+                var lotDMA = PALLETMapping.Relations.GetLot(palletMMD, 0);
                 if (lotDMA == 0)
                 {
                     return CheckPalletForPrepError.PalletNoLot;
@@ -261,7 +284,7 @@ namespace WebServices.Services
                         }
 
                         // save the adjusted quantities that we can actually add
-                        var palletPackaging = PALLETMapping.Fields.GetPackaging(palletMMD); ;
+                        var palletPackaging = PALLETMapping.Fields.GetPackaging(palletMMD, 0); ;
                         var originalQuantity = (decimal)PALLETMapping.Fields.GetOriginalQuantity(palletMMD);
 
                         var unparsedPackaging = PackagingUtility.TryParsePackaging(palletPackaging);
@@ -417,8 +440,8 @@ namespace WebServices.Services
             decimal? quantity,
             int? desiredLineNumber = null)
         {
-            ulong palletInvDMA = PALLETMapping.Relations.GetInventory(palletMMD);
-            ulong palletLotDMA = PALLETMapping.Relations.GetLot(palletMMD);
+            ulong palletInvDMA = PALLETMapping.Relations.GetInventory(palletMMD, 0);
+            ulong palletLotDMA = PALLETMapping.Relations.GetLot(palletMMD, 0);
 
             var palletPackaging = PALLETMapping.Fields.GetPackaging(palletMMD, 0);
             var normalizedPalletPackaging = SedGet.NormalizeHowpak(palletPackaging);

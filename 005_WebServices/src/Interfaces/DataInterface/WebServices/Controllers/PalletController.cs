@@ -86,11 +86,11 @@ namespace WebServices.Controllers
                     var lotDMA = pallet.GetRelation((int)PALLETMapping.Relations.Lot);
                     var currentQty = (decimal)PALLETMapping.Fields.GetCurrentQuantity(pallet);
                     var originalQty = (decimal)PALLETMapping.Fields.GetOriginalQuantity(pallet);
-                    var uom = PALLETMapping.Fields.GetUom(pallet);
-                    var packaging = PALLETMapping.Fields.GetPackaging(pallet);
-                    var placard = PALLETMapping.Fields.GetLocation(pallet);
-                    var aisle = PALLETMapping.Fields.GetAisle(pallet);
-                    var shelf = PALLETMapping.Fields.GetShelf(pallet);
+                    var uom = PALLETMapping.Fields.GetUom(pallet, 0);
+                    var packaging = PALLETMapping.Fields.GetPackaging(pallet, 0);
+                    var placard = PALLETMapping.Fields.GetLocation(pallet, 0);
+                    var aisle = PALLETMapping.Fields.GetAisle(pallet, 0);
+                    var shelf = PALLETMapping.Fields.GetShelf(pallet, 0);
 
                     if (invDMA == 0) return Responses.CreateResponse<GetPalletInfoResponse>(new GetPalletInfoResponse($"Pallet inventory does not exist."));
 

@@ -11,15 +11,13 @@ using WebServices.Management;
 using WebServices.Models.OData;
 using WebServices.Services;
 using WebServices.Services.BlendsPicking;
-using WebServices.Services.Exceptions;
-using WebServices.Services.Multiple_Tables;
 using WebServices.Services.OData;
 using WebServices.Services.SalesOrderPicking;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
 using Belrelor;
-using Belrelor.WPFCalls;
+using static Belrelor.WPFCalls;
 
 namespace WebServices
 {
@@ -66,7 +64,8 @@ namespace WebServices
                     { "blendPickingController", new BlendPickingController(blendsPicking) },
                     { "shipmentService", new ShipmentController(shipmentService) },
                     { "pickingService", new SalesOrderPickingController(picking, shipmentService) },
-                    { "palletService", new PalletController() }
+                    { "palletService", new PalletController() },
+                    { "purchaseInvoice", new PurchaseInvoiceService() }
                 }, StringComparer.InvariantCultureIgnoreCase);
         }
 

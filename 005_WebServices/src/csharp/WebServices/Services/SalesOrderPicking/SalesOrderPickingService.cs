@@ -1,7 +1,6 @@
 using Newtonsoft.Json.Linq;
 using Pilot.Shared.Messages.SalesOrderPicking;
 using Pilot.Shared.Models;
-using Pilot.Shared.Services.DtoMapping;
 using Belrelor;
 using System;
 using System.Linq;
@@ -9,12 +8,11 @@ using System.Security.Claims;
 using System.Text;
 using System.Windows.Forms;
 using WebServices.Models;
-using WebServices.Models.Forms;
 using WebServices.Models.Mapping;
 using WebServices.Native;
 using WebServices.Native.Screens;
-using WebServices.Process;
 using WebServices.Services.Inventories;
+using WebServices.Services.BlendsPicking;
 using WebServices.Utilities;
 using static WebServices.Native.SedSO;
 
@@ -382,7 +380,7 @@ namespace WebServices.Services.SalesOrderPicking
                 var facilitiesData = facilityService.Data;
                 if (facilitiesData.HasFacilities)
                 {
-                    var palletLocationNumber = PALLETMapping.Fields.GetFacility(palletMMD);
+                    var palletLocationNumber = PALLETMapping.Fields.GetFacility(palletMMD, 0);
                     if (!string.IsNullOrEmpty(palletLocationNumber) && !facilitiesData.IsValidLocation(palletLocationNumber))
                     {
                         facility = true;
@@ -394,13 +392,13 @@ namespace WebServices.Services.SalesOrderPicking
                     stringBuilder.AppendLine(SalesOrderLineScannedErrorMessages.PalletHold);
                 }
 
-                var palletInventoryDMA = PALLETMapping.Relations.GetInventory(palletMMD);
+                var palletInventoryDMA = PALLETMapping.Relations.GetInventory(palletMMD, 0);
                 if (palletInventoryDMA == default(ulong))
                 {
                     stringBuilder.AppendLine(SalesOrderLineScannedErrorMessages.PalletNoInventory);
                 }
 
-                ulong palletLotDMA = PALLETMapping.Relations.GetLot(palletMMD);
+                ulong palletLotDMA = PALLETMapping.Relations.GetLot(palletMMD, 0);
                 if (palletLotDMA == default(ulong))
                 {
                     stringBuilder.AppendLine(SalesOrderLineScannedErrorMessages.PalletNoLot);
@@ -430,7 +428,7 @@ namespace WebServices.Services.SalesOrderPicking
                         return SalesOrderLineScannedErrorMessages.LotAllCommitted;
                     }
 
-                    PackagingUtility.SplitLocDesc(PALLETMapping.Fields.GetPackaging(palletMMD), out var palletPackaging, out string palletLocationDesc);
+                    PackagingUtility.SplitLocDesc(PALLETMapping.Fields.GetPackaging(palletMMD, 0), out var palletPackaging, out string palletLocationDesc);
 
                     using (var inventoryMMD = RefMMD.GetMMD(dbcur, palletInventoryDMA))
                     {
@@ -499,7 +497,7 @@ namespace WebServices.Services.SalesOrderPicking
                             return $"Pallet '{palletNumber}' has a blank packaging";
                         }
 
-                        string uomPallet = PALLETMapping.Fields.GetUom(palletMMD);
+                        string uomPallet = PALLETMapping.Fields.GetUom(palletMMD, 0);
                         var pallet = palletPackaging.TryParsePackaging();
                         var unitOn = uomPallet.GetUnitOfMeasure();
 
@@ -562,13 +560,13 @@ namespace WebServices.Services.SalesOrderPicking
                         return SalesOrderLineScannedErrorMessages.PalletHold;
                     }
 
-                    var palletInventoryDMA = PALLETMapping.Relations.GetInventory(palletMMD);
+                    var palletInventoryDMA = PALLETMapping.Relations.GetInventory(palletMMD, 0);
                     if (palletInventoryDMA == default(ulong))
                     {
                         return SalesOrderLineScannedErrorMessages.PalletNoInventory;
                     }
 
-                    lotDMA = PALLETMapping.Relations.GetLot(palletMMD);
+                    lotDMA = PALLETMapping.Relations.GetLot(palletMMD, 0);
                     if (lotDMA == default(ulong))
                     {
                         return SalesOrderLineScannedErrorMessages.PalletNoLot;
@@ -827,7 +825,7 @@ namespace WebServices.Services.SalesOrderPicking
 
                     using var palletMMD = Belrelor.RefMMD.GetMMD(dbcur, palletDMA);
 
-                    var locationDesc = PALLETMapping.Fields.GetPackaging(palletMMD);
+                    var locationDesc = PALLETMapping.Fields.GetPackaging(palletMMD, 0);
                     return ProcessLineSelection(ref so, targetLine, targetLineListIndex, locationDesc);
                 }
 
@@ -1021,7 +1019,7 @@ namespace WebServices.Services.SalesOrderPicking
 
         public bool ShowOnlyOneOffShip(RefMMD nameMMD, RefMMD soMMD)
         {
-            return string.Equals(NAMEMapping.Fields.GetName(nameMMD), "CASH CUSTOMER", StringComparison.InvariantCultureIgnoreCase);
+            return string.Equals(NAMEMapping.Fields.GetName(nameMMD, 0), "CASH CUSTOMER", StringComparison.InvariantCultureIgnoreCase);
         }
 
         /// <summary>

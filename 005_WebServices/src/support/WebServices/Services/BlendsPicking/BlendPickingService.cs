@@ -1,17 +1,14 @@
 using Pilot.Shared;
 using Pilot.Shared.Messages.BlendPicking;
 using Pilot.Shared.Models;
-using Pilot.Utilities.Common;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Security.Claims;
 using System.Text;
 using WebServices.Models.Mapping;
-using WebServices.Mvc.Httpets.BlendsPicking;
 using WebServices.Native;
 using WebServices.Services.Inventories;
-using WebServices.Services.Lines.SO;
 using WebServices.Utilities;
 
 namespace WebServices.Services.BlendsPicking
@@ -185,13 +182,13 @@ namespace WebServices.Services.BlendsPicking
 					palSb.AppendLine(BlendLineScannedErrorMessages.PalletHold);
 				}
 
-				ulong inventoryDMA = PALLETMapping.Relations.GetInventory(palMMD);
+				ulong inventoryDMA = PALLETMapping.Relations.GetInventory(palMMD, 0);
 				if (inventoryDMA == 0)
 				{
 					palSb.AppendLine(BlendLineScannedErrorMessages.PalletNoInventory);
 				}
 
-				ulong lotDMA = PALLETMapping.Relations.GetLot(palMMD);
+				ulong lotDMA = PALLETMapping.Relations.GetLot(palMMD, 0);
 				if (lotDMA == 0)
 				{
 					palSb.AppendLine(BlendLineScannedErrorMessages.PalletNoLot);
@@ -528,7 +525,8 @@ namespace WebServices.Services.BlendsPicking
 		{
 			var dbapl = pws.dbapl;
 
-			infoItem = new BlendValidationFields(blendNumber ?? PROCESSMapping.Fields.GetNumber(soMMD), PROCESSMapping.Fields.GetFlagString(soMMD), PROCESSMapping.Relations.GetFromInventory(soMMD));
+			infoItem = new BlendValidationFields(blendNumber ?? PROCESSMapping.Fields.GetNumber(soMMD), PROCESSMapping.Fields.GetFlagString(soMMD), PROCESSMapping.Relations.GetFromInventory(soMMD),
+				PROCESSMapping.Fields.GetItemPickQuantity(soMMD).Select(x => decimal.TryParse(x, out var y) ? y : (decimal?)null).ToArray());
 
 			if (infoItem.FlagString.CheckFlagStringAny("0, 1, S"))
 			{
@@ -625,13 +623,13 @@ namespace WebServices.Services.BlendsPicking
 						return BlendLineScannedErrorMessages.PalletHold;
 					}
 
-					ulong inventoryDMA = PALLETMapping.Relations.GetInventory(palletMMD);
+					ulong inventoryDMA = PALLETMapping.Relations.GetInventory(palletMMD, 0);
 					if (inventoryDMA == 0)
 					{
 						return BlendLineScannedErrorMessages.PalletNoInventory;
 					}
 
-					lotDMA = PALLETMapping.Relations.GetLot(palletMMD);
+					lotDMA = PALLETMapping.Relations.GetLot(palletMMD, 0);
 					if (lotDMA == 0)
 					{
 						return BlendLineScannedErrorMessages.PalletNoLot;
