@@ -206,7 +206,8 @@ EXPORT MMD_struct *ixopen(uint16_t db, uint16_t filnum, uint16_t ixnum)
     return h;
 }
 
-EXPORT uint64_t ixexac(uint16_t db, MMD_struct *handle, const unsigned char *key)
+/* the record of exactly key; none: 0, and the key is emptied */
+EXPORT uint64_t ixexac(uint16_t db, MMD_struct *handle, unsigned char *key)
 {
     (void)db;
     eng_lock();
@@ -216,6 +217,8 @@ EXPORT uint64_t ixexac(uint16_t db, MMD_struct *handle, const unsigned char *key
         int i = lower_bound(ix, key);
         if (i < ix->n && keycmp(ix->def, ix->e[i].key, key) == 0)
             dma = ix->e[i].dma;
+        else
+            key[0] = 0;
     }
     eng_unlock();
     return dma;
@@ -231,7 +234,9 @@ EXPORT uint64_t ixbest(uint16_t db, MMD_struct *handle, unsigned char *key)
     return dma;
 }
 
-/* step 0: the first key at or after key; 1: the next one; -1: the one before */
+/* step 0: the first key at or after key; 1: the next one; -1: the one before. A step goes from where the index
+ * stands when key is its key there or the start of it (a text key given again, as a search by a part of the key
+ * does), else from key. */
 EXPORT uint64_t ixstep(uint16_t db, MMD_struct *handle, unsigned char *key, int16_t step)
 {
     (void)db;
@@ -240,20 +245,22 @@ EXPORT uint64_t ixstep(uint16_t db, MMD_struct *handle, unsigned char *key, int1
     uint64_t dma = 0;
     if (ix && key) {
         struct cursor *c = cursor_of(ix, 0);
-        int at = c && keycmp(ix->def, c->key, key) == 0;
+        size_t part = is_text(&ix->def->el[0]) && ix->def->nel == 1 ? strnlen((const char *)key, KEYLEN) : 0;
+        int at = c && (keycmp(ix->def, c->key, key) == 0 || (part && strncasecmp((const char *)c->key, (const char *)key, part) == 0));
+        const unsigned char *from_key = at ? c->key : key;
         uint64_t from = at ? c->dma : 0;
         int i;
         if (step == 0) {
             i = lower_bound(ix, key);
         } else if (step > 0) {
             for (i = 0; i < ix->n; i++) {
-                int k = keycmp(ix->def, ix->e[i].key, key);
+                int k = keycmp(ix->def, ix->e[i].key, from_key);
                 if (k > 0 || (at && k == 0 && ix->e[i].dma > from))
                     break;
             }
         } else {
             for (i = ix->n - 1; i >= 0; i--) {
-                int k = keycmp(ix->def, ix->e[i].key, key);
+                int k = keycmp(ix->def, ix->e[i].key, from_key);
                 if (k < 0 || (at && k == 0 && ix->e[i].dma < from))
                     break;
             }

@@ -499,66 +499,267 @@ static uint64_t so_by_number(int db, const char *number)
     return 0;
 }
 
-/* the request MMD holds a sales order; 0 it was filed as a new order (its number set), 1 it was not */
+/* The dealer portal's calls take a web sales order: a temporary record laid out as the managed code's
+ * WebSalesOrderFields, header values in their fields and an order's lines as the subfields of the line fields; a
+ * list holds one order per subfield. Ids are the NAME and INVENTORY numbers. They file it as an SO record. */
+enum { W_NUMBER = 1, W_ORDER_DATE, W_CUSTOMER, W_SHIP_TO, W_SHIP_VIA, W_ORDERED_BY, W_SHIP_DATE, W_COMMENTS,
+       W_ZIPCODE, W_FINALIZED, W_VOIDED, W_ENDUSER, W_QTY, W_UOM, W_INVENTORY, W_HOWPAK, W_DESCRIPTION, W_PRICE,
+       W_SPECIES = 21, W_VARIETY = 22, W_TOTAL = 25, W_STATUS = 31 };
+
+/* the record of a file whose field holds value (no case), 0 if none */
+static uint64_t find_rec(int db, const char *file, const char *field, const char *value)
+{
+    dbfile_t *f = db_file(db, file_no(file));
+    int num = fld_no(file, field);
+    char b[128];
+    for (int k = f ? f->first : -1; value && *value && k >= 0 && k < g_db[db].nslots; k++) {
+        slot_t *s = &g_db[db].slots[k];
+        if (s->file == f && s->rec && strcasecmp(text(s->rec, num, 0, b, sizeof b), value) == 0)
+            return s->dma;
+    }
+    return 0;
+}
+
+static void date_text(uint16_t day, char *b, size_t size)
+{
+    int y = 1900, m = 1;
+    if (!day) {
+        b[0] = 0;
+        return;
+    }
+    for (long d = day - 2;; y++) {
+        int leap = (y % 4 == 0 && y % 100 != 0) || y % 400 == 0;
+        if (d < 365 + leap) {
+            static const int mdays[] = { 31, 28, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
+            for (; d >= mdays[m - 1] + (m == 2 && leap); m++)
+                d -= mdays[m - 1] + (m == 2 && leap);
+            snprintf(b, size, "%04d-%02d-%02d", y, m, (int)d + 1);
+            return;
+        }
+        d -= 365 + leap;
+    }
+}
+
+static void put_date(rec_t *so, const char *name, uint16_t day)
+{
+    fixdef_t *fx = fix_def("SO", name);
+    if (fx)
+        memcpy(fixed_at(so, -fx->offset, 2), &day, 2);
+}
+
+static uint16_t get_date(rec_t *so, const char *name)
+{
+    fixdef_t *fx = fix_def("SO", name);
+    uint16_t day = 0;
+    if (fx)
+        memcpy(&day, fixed_at(so, -fx->offset, 2), 2);
+    return day;
+}
+
+static int so_flagged(rec_t *so, const char *flag)
+{
+    char b[256];
+    return strstr(text(so, fld_no("SO", "FlagString"), 0, b, sizeof b), flag) != NULL;
+}
+
+/* the id (NAME number) of a record's relation at sub */
+static const char *name_id(int db, rec_t *r, int rel, int sub, char *b, size_t size)
+{
+    rec_t *n = stored(db, rel_get(r, rel, sub));
+    return n ? text(n, fld_no("NAME", "IdNumber"), 0, b, size) : (b[0] = 0, b);
+}
+
+/* one order into the web record: its header at subfield sub (0: the fields themselves), its lines as subfields
+ * when lines is set */
+static void web_from_so(int db, rec_t *w, int sub, rec_t *so, int lines)
+{
+    char b[256], q[64], p[64];
+    fld_put(w, W_NUMBER, sub, (unsigned char *)text(so, fld_no("SO", "OrderNumber"), 0, b, sizeof b));
+    date_text(get_date(so, "OrderDate"), b, sizeof b);
+    fld_put(w, W_ORDER_DATE, sub, (unsigned char *)b);
+    fld_put(w, W_CUSTOMER, sub, (unsigned char *)name_id(db, so, rel_no("SO", "Name"), 0, b, sizeof b));
+    fld_put(w, W_SHIP_TO, sub, (unsigned char *)name_id(db, so, rel_no("SO", "ShipTo"), 0, b, sizeof b));
+    fld_put(w, W_SHIP_VIA, sub, (unsigned char *)text(so, fld_no("SO", "ShipVia"), 0, b, sizeof b));
+    fld_put(w, W_ORDERED_BY, sub, (unsigned char *)text(so, fld_no("SO", "OrderedBy"), 1, b, sizeof b));
+    date_text(get_date(so, "ShipDate"), b, sizeof b);
+    fld_put(w, W_SHIP_DATE, sub, (unsigned char *)b);
+    fld_put(w, W_COMMENTS, sub, (unsigned char *)text(so, fld_no("SO", "Comments"), 1, b, sizeof b));
+    rec_t *to = stored(db, rel_get(so, rel_no("SO", "ShipTo"), 0));
+    if (!to)
+        to = stored(db, rel_get(so, rel_no("SO", "Name"), 0));
+    fld_put(w, W_ZIPCODE, sub, (unsigned char *)(to ? text(to, fld_no("NAME", "Zip"), 0, b, sizeof b) : ""));
+    int fin = so_flagged(so, "FIN"), voi = so_flagged(so, "VOI");
+    fld_put(w, W_FINALIZED, sub, (unsigned char *)(fin ? "Y" : "N"));
+    fld_put(w, W_VOIDED, sub, (unsigned char *)(voi ? "Y" : "N"));
+    fld_put(w, W_STATUS, sub, (unsigned char *)(voi ? "Voided" : fin ? "Finalized" : "Open"));
+    int eu = rel_no("SO", "EndUser");
+    if (lines)
+        for (int i = 1; i <= rel_count(so, eu); i++)
+            fld_put(w, W_ENDUSER, i, (unsigned char *)name_id(db, so, eu, i, b, sizeof b));
+    else
+        fld_put(w, W_ENDUSER, sub, (unsigned char *)name_id(db, so, eu, 1, b, sizeof b));
+    int inv = rel_no("SO", "Inventory");
+    double total = 0;
+    for (int i = 1; i <= rel_count(so, inv); i++) {
+        rec_t *item = stored(db, rel_get(so, inv, i));
+        double qty = strtod(text(so, fld_no("SO", "QuantityOrdered"), i, q, sizeof q), NULL);
+        double price = strtod(text(so, fld_no("SO", "UnitPrice"), i, p, sizeof p), NULL);
+        total += qty * price;
+        if (!lines)
+            continue;
+        fld_put(w, W_QTY, i, (unsigned char *)q);
+        fld_put(w, W_UOM, i, (unsigned char *)text(so, fld_no("SO", "UnitOfMeasure"), i, b, sizeof b));
+        fld_put(w, W_INVENTORY, i, (unsigned char *)(item ? text(item, fld_no("INVENTORY", "Number"), 0, b, sizeof b) : ""));
+        fld_put(w, W_HOWPAK, i, (unsigned char *)text(so, fld_no("SO", "Packaging"), i, b, sizeof b));
+        fld_put(w, W_DESCRIPTION, i, (unsigned char *)text(so, fld_no("SO", "Description"), i, b, sizeof b));
+        fld_put(w, W_PRICE, i, (unsigned char *)p);
+        fld_put(w, W_SPECIES, i, (unsigned char *)(item ? text(item, fld_no("INVENTORY", "Specie"), 0, b, sizeof b) : ""));
+        fld_put(w, W_VARIETY, i, (unsigned char *)(item ? text(item, fld_no("INVENTORY", "Variety"), 0, b, sizeof b) : ""));
+    }
+    snprintf(b, sizeof b, "%.2f", total);
+    fld_put(w, W_TOTAL, sub, (unsigned char *)b);
+}
+
+/* the web record's lines, after the order's first `from` lines (none: they replace its lines); 0 if an item
+ * is unknown */
+static int so_put_lines(int db, rec_t *so, int from, rec_t *w)
+{
+    const char *fields[] = { "QuantityOrdered", "UnitOfMeasure", "Packaging", "Description", "UnitPrice" };
+    const int wf[] = { W_QTY, W_UOM, W_HOWPAK, W_DESCRIPTION, W_PRICE };
+    const char *deflt[] = { NULL, "StringUom", "HowSold", "Variety", NULL };
+    int inv = rel_no("SO", "Inventory"), lot = rel_no("SO", "Lot"), n = fld_count(w, W_INVENTORY);
+    char b[256], id[64];
+    uint64_t items[200];
+    for (int i = 1; i <= n && i <= 200; i++)
+        if (!(items[i - 1] = find_rec(db, "INVENTORY", "Number", text(w, W_INVENTORY, i, id, sizeof id))))
+            return 0;
+    for (int r = 0; !from && r < 2; r++)
+        while (rel_count(so, r ? lot : inv))
+            rel_put(so, r ? lot : inv, rel_count(so, r ? lot : inv), 0);
+    for (size_t k = 0; !from && k < sizeof fields / sizeof fields[0]; k++)
+        fld_set_raw(so, fld_no("SO", fields[k]), (const unsigned char *)"", 0);
+    for (int i = 1; i <= n && i <= 200; i++) {
+        rec_t *item = stored(db, items[i - 1]);
+        rel_put(so, inv, from + i, items[i - 1]);
+        for (size_t k = 0; k < sizeof fields / sizeof fields[0]; k++) {
+            text(w, wf[k], i, b, sizeof b);
+            if (!b[0] && deflt[k])
+                text(item, fld_no("INVENTORY", deflt[k]), 0, b, sizeof b);
+            fld_put(so, fld_no("SO", fields[k]), from + i, (unsigned char *)b);
+        }
+    }
+    return 1;
+}
+
+/* the web record's header into the order: what it gives; 0 if a name it gives is unknown */
+static int so_put_header(int db, rec_t *so, rec_t *w)
+{
+    char b[256];
+    int y, m, d;
+    struct { int wf; const char *rel; } names[] = { { W_CUSTOMER, "Name" }, { W_SHIP_TO, "ShipTo" } };
+    for (size_t k = 0; k < 2; k++)
+        if (text(w, names[k].wf, 0, b, sizeof b)[0]) {
+            uint64_t dma = find_rec(db, "NAME", "IdNumber", b);
+            if (!dma)
+                return 0;
+            rel_put(so, rel_no("SO", names[k].rel), 1, dma);
+        }
+    for (int i = 1, eu = rel_no("SO", "EndUser"); i <= fld_count(w, W_ENDUSER); i++) {
+        uint64_t dma = find_rec(db, "NAME", "IdNumber", text(w, W_ENDUSER, i, b, sizeof b));
+        if (!dma)
+            return 0;
+        rel_put(so, eu, i, dma);
+    }
+    if (text(w, W_SHIP_VIA, 0, b, sizeof b)[0])
+        fld_put(so, fld_no("SO", "ShipVia"), 0, (unsigned char *)b);
+    if (text(w, W_ORDERED_BY, 0, b, sizeof b)[0])
+        fld_put(so, fld_no("SO", "OrderedBy"), 1, (unsigned char *)b);
+    if (text(w, W_COMMENTS, 0, b, sizeof b)[0])
+        fld_put(so, fld_no("SO", "Comments"), 1, (unsigned char *)b);
+    if (sscanf(text(w, W_SHIP_DATE, 0, b, sizeof b), "%d-%d-%d", &y, &m, &d) == 3)
+        put_date(so, "ShipDate", day_number(y, m, d));
+    return 1;
+}
+
+/* a new order of the customer (W_CUSTOMER) with the request's lines; the request then holds the filed order.
+ * 0 filed, 1 not (no such customer or item) */
 EXPORT int32_t dealer_create_salesorder2(MMD_struct *mmd)
 {
     eng_lock();
-    rec_t *r = mmd_rec(mmd);
+    rec_t *w = mmd_rec(mmd);
     uint16_t db = get_thread_dbcur();
-    int num = fld_no("SO", "OrderNumber"), result = 1;
-    if (r) {
-        char b[64];
-        if (!text(r, num, 0, b, sizeof b)[0]) {
+    int result = 1;
+    char b[64];
+    if (w && text(w, W_CUSTOMER, 0, b, sizeof b)[0]) {
+        rec_t *so = rec_new(db, (uint16_t)file_no("SO"));
+        if (so_put_header(db, so, w) && so_put_lines(db, so, 0, w)) {
             unsigned char next[200] = "";
             GetModscreenCounter(db, (const unsigned char *)"so", (const unsigned char *)"no", 0, NULL, next);
-            incdoc(next);
-            PutModscreenCounter(db, (const unsigned char *)"so", (const unsigned char *)"no", 0, NULL, next);
-            fld_put(r, num, 0, next);
+            while (find_rec(db, "SO", "OrderNumber", (char *)next))
+                incdoc(next);
+            fld_put(so, fld_no("SO", "OrderNumber"), 0, next);
+            put_date(so, "OrderDate", sum_date());
+            uint64_t dma = db_write(db, so);
+            if (dma) {
+                PutModscreenCounter(db, (const unsigned char *)"so", (const unsigned char *)"no", 0, NULL, incdoc(next));
+                rec_clear(w);
+                web_from_so(db, w, 0, stored(db, dma), 1);
+                result = 0;
+            }
         }
-        r->file = (uint16_t)file_no("SO");
-        rec_set_dma(r, 0);
-        result = db_write(db, r) ? 0 : 1;
+        rec_free(so);
     }
     eng_unlock();
     return result;
 }
 
-static int dealer_find(MMD_struct *mmd, rec_t **r, uint16_t *db, uint64_t *dma)
+/* the order named by the request's number, a copy to change (NULL if there is none) */
+static rec_t *dealer_find(MMD_struct *mmd, rec_t **w, uint16_t *db)
 {
     char b[64];
-    *r = mmd_rec(mmd);
+    *w = mmd_rec(mmd);
     *db = get_thread_dbcur();
-    *dma = *r ? so_by_number(*db, text(*r, fld_no("SO", "OrderNumber"), 0, b, sizeof b)) : 0;
-    return *dma != 0;
+    rec_t *so = *w ? stored(*db, find_rec(*db, "SO", "OrderNumber", text(*w, W_NUMBER, 0, b, sizeof b))) : NULL;
+    return so ? rec_clone(so) : NULL;
 }
 
-/* the order named by the request's order number is read into it */
+/* the order named by the request's number is read into it */
 EXPORT int dealer_get_salesorder(MMD_struct *mmd)
 {
     eng_lock();
-    rec_t *r; uint16_t db; uint64_t dma;
-    int ok = dealer_find(mmd, &r, &db, &dma);
-    if (ok) {
-        rec_copy(r, stored(db, dma));
-        r->file = (uint16_t)file_no("SO");
-        rec_set_dma(r, dma);
+    rec_t *w; uint16_t db;
+    rec_t *so = dealer_find(mmd, &w, &db);
+    if (so) {
+        rec_clear(w);
+        web_from_so(db, w, 0, so, 1);
+        rec_free(so);
     }
+    eng_unlock();
+    return so != NULL;
+}
+
+/* the order's header (what the request gives) and lines (replaced, or added to) are filed; an order that is
+ * final or void is not changed */
+static int dealer_change(MMD_struct *mmd, int add)
+{
+    eng_lock();
+    rec_t *w; uint16_t db;
+    rec_t *so = dealer_find(mmd, &w, &db);
+    int ok = so && !so_flagged(so, "FIN") && !so_flagged(so, "VOI") && so_put_header(db, so, w) &&
+             so_put_lines(db, so, add ? rel_count(so, rel_no("SO", "Inventory")) : 0, w) && db_write(db, so) != 0;
+    rec_free(so);
     eng_unlock();
     return ok;
 }
 
 EXPORT int dealer_update_salesorder(MMD_struct *mmd)
 {
-    eng_lock();
-    rec_t *r; uint16_t db; uint64_t dma;
-    int ok = dealer_find(mmd, &r, &db, &dma);
-    if (ok) {
-        r->file = (uint16_t)file_no("SO");
-        rec_set_dma(r, dma);
-        ok = db_write(db, r) != 0;
-    }
-    eng_unlock();
-    return ok;
+    return dealer_change(mmd, 0);
+}
+
+EXPORT int dealer_add_line_items(MMD_struct *mmd)
+{
+    return dealer_change(mmd, 1);
 }
 
 static int so_mark(int db, uint64_t dma, const char *flag)
@@ -579,12 +780,13 @@ static int so_mark(int db, uint64_t dma, const char *flag)
     return ok;
 }
 
-/* the order is final (FIN in its flags); with flag, it is also released for shipping (SHP) */
+/* the order is final (FIN in its flags); with flag, it is also released for shipping (SHP). A void order is not */
 EXPORT int dealer_finalize_salesorder(uint64_t orderDMA, int flag)
 {
     eng_lock();
     uint16_t db = get_thread_dbcur();
-    int ok = so_mark(db, orderDMA, "FIN") && (!flag || so_mark(db, orderDMA, "SHP"));
+    rec_t *so = stored(db, orderDMA);
+    int ok = so && !so_flagged(so, "VOI") && so_mark(db, orderDMA, "FIN") && (!flag || so_mark(db, orderDMA, "SHP"));
     eng_unlock();
     return ok;
 }
@@ -592,113 +794,65 @@ EXPORT int dealer_finalize_salesorder(uint64_t orderDMA, int flag)
 EXPORT int dealer_void_salesorder(MMD_struct *mmd)
 {
     eng_lock();
-    rec_t *r; uint16_t db; uint64_t dma;
-    int ok = dealer_find(mmd, &r, &db, &dma) && so_mark(db, dma, "VOI");
+    rec_t *w; uint16_t db;
+    rec_t *so = dealer_find(mmd, &w, &db);
+    int ok = so && so_mark(db, so->dma, "VOI");
+    rec_free(so);
     eng_unlock();
     return ok;
 }
 
-/* the request's lines (inventory, lot, quantity ordered) are added to the order's */
-EXPORT int dealer_add_line_items(MMD_struct *mmd)
+/* the orders (all, or those of the customer named by W_CUSTOMER) into the request: one per subfield */
+static int dealer_list(MMD_struct *mmd, int all)
 {
     eng_lock();
-    rec_t *r; uint16_t db; uint64_t dma;
-    int ok = dealer_find(mmd, &r, &db, &dma);
-    if (ok) {
-        rec_t *so = rec_clone(stored(db, dma));
-        int inv = rel_no("SO", "Inventory"), lot = rel_no("SO", "Lot"), qty = fld_no("SO", "QuantityOrdered");
-        int have = rel_count(so, inv);
-        for (int i = 1; i <= rel_count(r, inv); i++) {
-            rel_put(so, inv, have + i, rel_get(r, inv, i));
-            if (rel_get(r, lot, i))
-                rel_put(so, lot, have + i, rel_get(r, lot, i));
-            fld_put(so, qty, have + i, fld_get(r, qty, i));
+    rec_t *w = mmd_rec(mmd);
+    uint16_t db = get_thread_dbcur();
+    char b[64];
+    int n = 0;
+    uint64_t name = w && !all ? find_rec(db, "NAME", "IdNumber", text(w, W_CUSTOMER, 0, b, sizeof b)) : 0;
+    dbfile_t *f = db_file(db, file_no("SO"));
+    if (w && (all || name)) {
+        rec_clear(w);
+        for (int k = f ? f->first : -1; k >= 0 && k < g_db[db].nslots; k++) {
+            slot_t *s = &g_db[db].slots[k];
+            if (s->file == f && s->rec && (all || rel_get(s->rec, rel_no("SO", "Name"), 0) == name))
+                web_from_so(db, w, ++n, s->rec, 0);
         }
-        ok = db_write(db, so) != 0;
-        rec_free(so);
     }
     eng_unlock();
-    return ok;
-}
-
-/* lists into the request MMD: field 1 the numbers, relation 1 the records */
-static int list_into(rec_t *out, int db, const char *file, const char *field, int (*keep)(rec_t *, rec_t *), rec_t *req)
-{
-    dbfile_t *f = db_file(db, file_no(file));
-    int num = fld_no(file, field), n = 0;
-    for (int k = f ? f->first : -1; k >= 0 && k < g_db[db].nslots; k++) {
-        slot_t *s = &g_db[db].slots[k];
-        if (s->file != f || !s->rec || (keep && !keep(s->rec, req)))
-            continue;
-        n++;
-        fld_put(out, 1, n, fld_get(s->rec, num, 0));
-        rel_put(out, 1, n, s->dma);
-    }
-    return n;
-}
-
-static rec_t *request_copy(rec_t *r)
-{
-    rec_t *req = rec_clone(r);
-    rec_clear(r);
-    return req;
-}
-
-/* the orders of the customer (the NAME related as relation 1 of the request), or all of them */
-static int so_of_customer(rec_t *so, rec_t *req)
-{
-    uint64_t name = rel_get(req, 1, 0);
-    return !name || rel_get(so, rel_no("SO", "Name"), 0) == name;
+    return n > 0;
 }
 
 EXPORT int dealer_list_salesorders(MMD_struct *mmd)
 {
-    eng_lock();
-    rec_t *r = mmd_rec(mmd);
-    int n = 0;
-    if (r) {
-        rec_t *req = request_copy(r);
-        n = list_into(r, get_thread_dbcur(), "SO", "OrderNumber", so_of_customer, req);
-        rec_free(req);
-    }
-    eng_unlock();
-    return n > 0;
+    return dealer_list(mmd, 0);
 }
 
 EXPORT int dealer_list_all(MMD_struct *mmd)
 {
-    eng_lock();
-    rec_t *r = mmd_rec(mmd);
-    int n = 0;
-    if (r) {
-        rec_clear(r);
-        n = list_into(r, get_thread_dbcur(), "SO", "OrderNumber", NULL, NULL);
-    }
-    eng_unlock();
-    return n > 0;
+    return dealer_list(mmd, 1);
 }
 
-/* the end users of the customer (the AR related as relation 1 of the request) */
-static int enduser_of(rec_t *name, rec_t *req)
-{
-    uint64_t ar = rel_get(req, 1, 0);
-    return ar && rel_get(name, rel_no("NAME", "Customer"), 0) == ar;
-}
-
+/* the end users of the customer named by W_CUSTOMER (its A/R record's EndUser names), as W_ENDUSER's subfields */
 EXPORT int dealer_list_endusers(MMD_struct *mmd)
 {
     eng_lock();
-    rec_t *r = mmd_rec(mmd);
+    rec_t *w = mmd_rec(mmd);
+    uint16_t db = get_thread_dbcur();
+    char b[64];
     int n = 0;
-    if (r) {
-        rec_t *req = request_copy(r);
-        n = list_into(r, get_thread_dbcur(), "NAME", "IdNumber", enduser_of, req);
-        rec_free(req);
+    rec_t *name = w ? stored(db, find_rec(db, "NAME", "IdNumber", text(w, W_CUSTOMER, 0, b, sizeof b))) : NULL;
+    rec_t *ar = name ? stored(db, rel_get(name, rel_no("NAME", "Customer"), 0)) : NULL;
+    if (w && ar) {
+        rec_clear(w);
+        for (int i = 1, eu = rel_no("AR", "EndUser"); i <= rel_count(ar, eu); i++)
+            if (name_id(db, ar, eu, i, b, sizeof b)[0])
+                fld_put(w, W_ENDUSER, ++n, (unsigned char *)b);
     }
     eng_unlock();
     return n > 0;
 }
-
 /* the lots of the order's inventory lines, into the results MMD (field 1 numbers, relation 1 lots) */
 EXPORT int32_t AddLotsToWebSalesorder(uint64_t soDMA, MMD_struct *results)
 {
@@ -746,7 +900,8 @@ EXPORT char *make_alphaname(const unsigned char *name)
 }
 
 /* a new end-user (type 0) or ship-to (type 1) NAME of the customer arDMA, from the screen MMD: 1 name,
- * 2 nickname, 3-4 address, 5 city, 6 state, 7 zip, 8 phone. Its id goes into field 1, its address into nameDMA. */
+ * 2 nickname, 3-4 address, 5 city, 6 state, 7 zip, 8 phone. Its id goes into field 1, its address into nameDMA;
+ * the A/R record lists it last among its end users (EndUser) or ship-tos (ShipTo). */
 EXPORT void AddEnduserShipto(MMD_struct *screen, uint16_t type, uint64_t *nameDMA, uint64_t arDMA)
 {
     eng_lock();
@@ -778,7 +933,7 @@ EXPORT void AddEnduserShipto(MMD_struct *screen, uint16_t type, uint64_t *nameDM
     if (dma) {
         rec_t *a = rec_clone(ar);
         int rel = rel_no("AR", type ? "ShipTo" : "EndUser");
-        rel_put(a, rel, type ? rel_count(a, rel) + 1 : 1, dma);
+        rel_put(a, rel, rel_count(a, rel) + 1, dma);
         db_write(db, a);
         rec_free(a);
         fld_put(s, 1, 0, (unsigned char *)text(stored(db, dma), fld_no("NAME", "IdNumber"), 0, b, sizeof b));

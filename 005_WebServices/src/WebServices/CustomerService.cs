@@ -95,7 +95,7 @@ namespace WebServices.Services {
 						ar.PutField(AccountsReceivableFields.Fields.UserName, 0, userName);
 
 					ar.PutField(AccountsReceivableFields.Fields.Newterms, 0, "COD");
-					ar.PutField(AccountsReceivableFields.Fields.OpenedDate, 0, DateTime.Now.ToString("yyyyddMM"));
+					ar.PutField(AccountsReceivableFields.Fields.OpenedDate, 0, DateTime.Now.ToString("yyyyMMdd"));
 					ar.PutField(AccountsReceivableFields.Fields.AlphaName, 0, alphaName);
 					ar.PutRelation(AccountsReceivableFields.Rels.Name, 1, nameDma);
 					ulong arDma = ar.SaveMMD(dbapl);

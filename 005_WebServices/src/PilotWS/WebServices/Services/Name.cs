@@ -81,7 +81,7 @@ namespace WebServices.Services
                     ret.PutField(7, 0, request.Name.Zip);
                     //phone
                     var numberPhone = new string(request.Name.Phone.Where(c => Char.IsDigit(c) || c == '.' || c == '-').ToArray());
-                    ret.PutField(8, 0, request.Name.Phone);
+                    ret.PutField(8, 0, numberPhone);
 
                     ulong resultDma = 0;
                     Native.Names.AddEndUserShipTo(ret.Native, isShipTo, ref resultDma, CustomerARDMA);

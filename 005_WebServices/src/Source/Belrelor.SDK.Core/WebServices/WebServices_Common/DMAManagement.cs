@@ -77,7 +77,8 @@ namespace WebServices
 
             fixed (byte* bytes_ptr = &bytes[0])
             {
-                return WebServices.Native.Record.Native.ixbest(apl, ManagedGlobalDatabases.NameIx1(apl).Native, bytes_ptr);
+                var dma = WebServices.Native.Record.Native.ixbest(apl, ManagedGlobalDatabases.NameIx1(apl).Native, bytes_ptr);
+                return nameID.Equals(System.Text.Encoding.ASCII.GetString(bytes, 0, Strings.Len(bytes)), StringComparison.InvariantCultureIgnoreCase) ? dma : 0;
             }
         }
 
