@@ -64,14 +64,46 @@ screen_c *pws_create(screen_c *parent)
     memcpy((char *)p + PWS_DBAPL, &db, 2);
     strcpy((char *)p + PWS_SCREENNAME, parent ? "operation" : "web");
     slot32(p, PWS_PARENT, parent);
+    if (!parent)
+        pws_screen_load(p);
+    slot32(p, PWS_SOS, arena_alloc(SCREEN_STATIC_SIZE));
+    slot32(p, PWS_SEDSO, arena_alloc(SCREEN_STATIC_SIZE));
+    return p;
+}
+
+static void free_screen_mmd(MMD_struct *m);
+
+/* a screen loaded into the PWS: its screen MMD and its record (ScreenRCD), empty; an operation PWS has none
+ * until a screen is set up in it (SetupInvisiblePickingScreen) */
+MMD_struct *pws_screen_load(screen_c *p)
+{
+    uint16_t db = 1;
+    memcpy(&db, (char *)p + PWS_DBAPL, 2);
+    pws_screen_unload(p);
     MMD_struct *screen = mmd_wrap(rec_new(db, 0)), *rcd = mmd_wrap(rec_new(db, 0));
     screen->owning_pws = p;
     rcd->owning_pws = p;
     slot32(p, PWS_SCREENMMD, screen);
     slot32(p, PWS_SCREENRCD, rcd);
-    slot32(p, PWS_SOS, arena_alloc(SCREEN_STATIC_SIZE));
-    slot32(p, PWS_SEDSO, arena_alloc(SCREEN_STATIC_SIZE));
-    return p;
+    return rcd;
+}
+
+void pws_screen_unload(screen_c *p)
+{
+    free_screen_mmd(from_slot32(p, PWS_SCREENMMD));
+    free_screen_mmd(from_slot32(p, PWS_SCREENRCD));
+    slot32(p, PWS_SCREENMMD, NULL);
+    slot32(p, PWS_SCREENRCD, NULL);
+}
+
+MMD_struct *pws_screen(screen_c *p)
+{
+    return p ? from_slot32(p, PWS_SCREENRCD) : NULL;
+}
+
+void *pws_sedso(screen_c *p)
+{
+    return from_slot32(p, PWS_SEDSO);
 }
 
 screen_c *pws_current(void)
@@ -132,8 +164,7 @@ EXPORT int DestroyPWS(screen_c *pws, screen_c *prev)
         prev = tls_pws;
     if (pws) {
         lock_release_owner(pws);
-        free_screen_mmd(from_slot32(pws, PWS_SCREENMMD));
-        free_screen_mmd(from_slot32(pws, PWS_SCREENRCD));
+        pws_screen_unload(pws);
         arena_free(from_slot32(pws, PWS_SOS), SCREEN_STATIC_SIZE);
         arena_free(from_slot32(pws, PWS_SEDSO), SCREEN_STATIC_SIZE);
         memset(pws, 0, PWS_SIZE);

@@ -87,6 +87,26 @@ typedef void (*record_builder)(screen_c *pws, MMD_struct *mmd);
 typedef struct simple_params { MMD_struct *newmmd, *oldmmd; int32_t altered; } simple_params_t;
 typedef struct ship_params { MMD_struct *ship, *orig; MMD_struct **sos; int32_t count; int32_t altered; } ship_params_t;
 
+/* a process's pallet entries as its screen takes them, "quantity:action" (AddPalletToProcess), are filed as
+ * quantities in ten-thousandths (Util.RecordMultiplierM); no quantity is the pallet's current quantity */
+static void file_pallet_quantities(uint16_t db, rec_t *r)
+{
+    int qty = fld_no("PROCESS", "FromPalletQty"), pal = rel_no("PROCESS", "FromPallet");
+    fixdef_t *cur = fix_def("PALLET", "CurrentQuantity");
+    for (int i = 1; r->file == file_no("PROCESS") && i <= fld_count(r, qty); i++) {
+        char b[64], *colon = strchr(text(r, qty, i, b, sizeof b), ':');
+        if (!colon)
+            continue;
+        *colon = 0;
+        double q = strtod(b, NULL);
+        rec_t *pallet = stored(db, rel_get(r, pal, i));
+        if (!b[0] && pallet && cur)
+            memcpy(&q, fixed_at(pallet, -cur->offset, cur->size), sizeof q);
+        snprintf(b, sizeof b, "%.0f", q * 10000);
+        fld_put(r, qty, i, (unsigned char *)b);
+    }
+}
+
 /* 0 filed, 1 the file could not be locked */
 EXPORT int32_t file_simple(screen_c *pws, const simple_params_t *p, record_builder bld)
 {
@@ -102,6 +122,7 @@ EXPORT int32_t file_simple(screen_c *pws, const simple_params_t *p, record_build
     if (bld)
         bld(pws, p->newmmd);   /* managed code: it calls back into the engine */
     eng_lock();
+    file_pallet_quantities(db, mmd_rec(p->newmmd));
     uint64_t dma = (p->altered || bld) ? db_write(db, mmd_rec(p->newmmd)) : r->dma;
     lock_release(db, filelock);
     eng_unlock();
@@ -184,6 +205,7 @@ EXPORT void PrintShipmentLabelsFromSO(screen_c *pws, uint64_t soDMA, uint64_t sh
     eng_unlock();
 }
 
+/* given a sales order rather than a shipment (PrintSalesOrderDeliveryTickets), the order's delivery ticket */
 EXPORT void PrintManifestAndDeliveryTickets(screen_c *pws, uint64_t shipmentDMA)
 {
     eng_lock();
@@ -191,6 +213,11 @@ EXPORT void PrintManifestAndDeliveryTickets(screen_c *pws, uint64_t shipmentDMA)
     rec_t *sh = stored(db, shipmentDMA);
     char b[64] = "";
     int n = 0;
+    if (sh && sh->file == file_no("SO")) {
+        probe("print: delivery ticket of sales order %s", text(sh, fld_no("SO", "OrderNumber"), 0, b, sizeof b));
+        eng_unlock();
+        return;
+    }
     if (sh) {
         text(sh, fld_no("SHIPMENT", "Number"), 0, b, sizeof b);
         n = rel_count(sh, rel_no("SHIPMENT", "So"));
@@ -430,11 +457,50 @@ EXPORT unsigned char *NormalizeHowpak(unsigned char *pakloc, MMD_struct *lotMMD)
 
 /* ---- sales orders: picking on the handheld screen, the dealer portal ---- */
 
-/* 531: the screen holds the order, 223: it could not be set up */
+/* The sales-order screen that SetupInvisiblePickingScreen loads into the current PWS: a line of the order is a
+ * subfield (and relation) of each line prompt, prompts 20 to 54 (SalesOrderPrompts.p_WVL to p_LGF, which the
+ * PWS's SedSO static begins with). Each line prompt shows a per-line field and/or relation of the SO record;
+ * prompt 21's field shows the line's item number. ConfirmPicking files the lines back into the order. */
+#define SO_PROMPT_FIRST 20
+static const struct { int prompt; const char *field, *rel; } so_prompts[] = {
+    { 20, "WhichVarietyLine", NULL }, { 21, NULL, "Inventory" }, { 22, "Description", "Lot" },
+    { 23, "QuantityOrdered", NULL }, { 24, "OriginalQuantity", NULL }, { 25, "ItemPickQuantity", NULL },
+    { 26, "ItemScannedQuantity", NULL }, { 27, "Packaging", NULL }, { 28, "UnitOfMeasure", NULL },
+    { 29, NULL, "Pallet" }, { 30, "ItemShipDate", NULL }, { 31, "LineCode", NULL }, { 32, "ScannedDate", NULL },
+    { 33, "ScannedTime", NULL }, { 34, NULL, "LinePc" }, { 35, "Germ", "So" }, { 36, "Purity", "LineFolio" },
+    { 37, "TestDate", NULL }, { 38, "Treat", NULL }, { 39, "UnitPrice", NULL }, { 40, "Taxable", NULL },
+    { 41, "SeedCount", NULL }, { 42, "Pls", NULL }, { 43, "Quality", NULL }, { 44, "Coat", NULL },
+    { 45, "PlsPercent", NULL }, { 46, "Inert", NULL }, { 47, "Crop", NULL }, { 48, "Weed", NULL },
+    { 49, "LineDiscount", NULL }, { 50, "SoLineNumber", NULL }, { 51, "UnitCost", NULL }, { 52, "Program", NULL },
+    { 53, NULL, "LineGl" },
+};
+/* SalesOrderPrompts in its order: p_WVL, IN, QO, OQ, PQ, SQ, PA, UM, p_PLN, p_DS, p_LC, p_SCD, p_SCT, p_AG, p_LG, p_LGF */
+static const uint16_t so_pmt[16] = { 20, 21, 23, 24, 25, 26, 27, 28, 29, 30, 31, 32, 33, 34, 53, 54 };
+#define SO_PROMPT_IN 21
+
+static void copy_field(rec_t *to, int tf, rec_t *from, int ff)
+{
+    field_t *f = ff > 0 && (uint32_t)ff <= from->nfields ? &from->fields[ff - 1] : NULL;
+    fld_set_raw(to, tf, f && f->data ? f->data : (const unsigned char *)"", f ? f->len : 0);
+}
+
+static void copy_rel(rec_t *to, int tr, rec_t *from, int fr)
+{
+    int n = rel_count(from, fr);
+    while (rel_count(to, tr) > n)
+        rel_put(to, tr, rel_count(to, tr), 0);
+    for (int i = 1; i <= n; i++)
+        rel_put(to, tr, i, rel_get(from, fr, i));
+}
+
+static uint64_t so_by_number(int db, const char *number);
+
+/* 531: the order is on the screen of the current PWS (and locked), 223: it could not be set up */
 EXPORT int32_t SetupInvisiblePickingScreen(MMD_struct *handheld, const unsigned char *orderNumber, uint64_t soDMA,
                                            uint64_t *errors)
 {
     eng_lock();
+    screen_c *pws = pws_current();
     uint16_t db = get_thread_dbcur();
     rec_t *so = stored(db, soDMA), *h = mmd_rec(handheld);
     char num[64] = "";
@@ -442,48 +508,94 @@ EXPORT int32_t SetupInvisiblePickingScreen(MMD_struct *handheld, const unsigned 
         text(so, fld_no("SO", "OrderNumber"), 0, num, sizeof num);
     if (errors)
         *errors = 0;
-    int ok = so && h && orderNumber && strcasecmp(num, (const char *)orderNumber) == 0 && lock_take(db, soDMA);
+    int ok = pws && so && orderNumber && strcasecmp(num, (const char *)orderNumber) == 0 && lock_take(db, soDMA);
     if (ok) {
-        rec_copy(h, so);
-        h->file = so->file;
-        h->db = db;
-        rec_set_dma(h, soDMA);
-    }
+        rec_t *scr = mmd_rec(pws_screen_load(pws));
+        for (size_t i = 0; i < sizeof so_prompts / sizeof so_prompts[0]; i++) {
+            if (so_prompts[i].field)
+                copy_field(scr, so_prompts[i].prompt, so, fld_no("SO", so_prompts[i].field));
+            if (so_prompts[i].rel)
+                copy_rel(scr, so_prompts[i].prompt, so, rel_no("SO", so_prompts[i].rel));
+        }
+        int inv = rel_no("SO", "Inventory"), invnum = fld_no("INVENTORY", "Number");
+        for (int line = 1; line <= rel_count(so, inv); line++) {
+            rec_t *item = stored(db, rel_get(so, inv, line));
+            fld_put(scr, SO_PROMPT_IN, line, item ? fld_get(item, invnum, 0) : (const unsigned char *)"?");
+        }
+        memcpy(pws_sedso(pws), so_pmt, sizeof so_pmt);
+        if (h) {   /* the handheld screen: the order it drives */
+            fld_put(h, 1, 0, (const unsigned char *)num);
+            rel_put(h, 1, 0, soDMA);
+        }
+    } else if (errors)
+        *errors = so ? 0x4 : 0;   /* NotPickable */
     eng_unlock();
     return ok ? 531 : 223;
 }
 
-/* the picked order on the handheld screen is filed */
+/* the lines on the screen of the current PWS are filed into the order: a line with a lot and no item gets the
+ * lot's item, and each line's lot is committed to the order (the lot's CommittedSo). The order is unlocked. */
 EXPORT int ConfirmPicking(MMD_struct *handheld, const unsigned char *orderNumber, uint64_t *errors)
 {
-    (void)orderNumber;
+    (void)handheld;
     eng_lock();
-    rec_t *h = mmd_rec(handheld);
-    uint16_t db = h && h->db ? h->db : get_thread_dbcur();
-    uint64_t dma = h && h->dma ? db_write(db, h) : 0;
-    if (dma)
-        lock_release(db, dma);
+    screen_c *pws = pws_current();
+    uint16_t db = get_thread_dbcur();
+    rec_t *scr = mmd_rec(pws_screen(pws));
+    uint64_t dma = orderNumber ? so_by_number(db, (const char *)orderNumber) : 0;
+    uint64_t written = 0;
     if (errors)
-        *errors = 0;
+        *errors = dma ? 0 : 0x4;   /* NotPickable */
+    if (scr && dma) {
+        rec_t *so = rec_clone(stored(db, dma));
+        for (size_t i = 0; i < sizeof so_prompts / sizeof so_prompts[0]; i++) {
+            if (so_prompts[i].field)
+                copy_field(so, fld_no("SO", so_prompts[i].field), scr, so_prompts[i].prompt);
+            if (so_prompts[i].rel)
+                copy_rel(so, rel_no("SO", so_prompts[i].rel), scr, so_prompts[i].prompt);
+        }
+        int inv = rel_no("SO", "Inventory"), lot = rel_no("SO", "Lot");
+        int lotinv = rel_no("LOT", "Inventory"), commit = rel_no("LOT", "CommittedSo");
+        for (int line = 1; line <= rel_count(so, lot); line++) {
+            rec_t *l = stored(db, rel_get(so, lot, line));
+            if (!l)
+                continue;
+            if (!rel_get(so, inv, line))
+                rel_put(so, inv, line, rel_get(l, lotinv, 0));
+            if (!has_rel(l, commit, dma)) {
+                rec_t *c = rec_clone(l);
+                rel_put(c, commit, rel_count(c, commit) + 1, dma);
+                db_write(db, c);
+                rec_free(c);
+            }
+        }
+        written = db_write(db, so);
+        rec_free(so);
+        if (written)
+            lock_release(db, dma);
+        else if (errors)
+            *errors = 0x4;
+    }
     eng_unlock();
-    return dma != 0;
+    return written != 0;
 }
 
+/* the screen of the current PWS is dropped unfiled and the order unlocked */
 EXPORT int DiscardPicking(MMD_struct *handheld, const unsigned char *orderNumber, uint64_t *errors)
 {
-    (void)orderNumber;
+    (void)handheld;
     eng_lock();
-    rec_t *h = mmd_rec(handheld);
-    if (h) {
-        if (h->dma)
-            lock_release(h->db ? h->db : get_thread_dbcur(), h->dma);
-        rec_clear(h);
-        rec_set_dma(h, 0);
-    }
+    screen_c *pws = pws_current();
+    uint16_t db = get_thread_dbcur();
+    uint64_t dma = orderNumber ? so_by_number(db, (const char *)orderNumber) : 0;
+    if (dma)
+        lock_release(db, dma);
+    if (pws && pws_screen(pws))
+        pws_screen_unload(pws);
     if (errors)
         *errors = 0;
     eng_unlock();
-    return h != NULL;
+    return 1;
 }
 
 static uint64_t so_by_number(int db, const char *number)

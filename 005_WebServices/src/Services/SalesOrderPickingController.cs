@@ -1412,7 +1412,7 @@ namespace WebServices.Controllers
               in parameters,
               new ShipmentBuilder((nint _, nint _) =>
               {
-                Mapping.SHIPPERMapping.Fields.SetNumber(shipmentMMD, 0, number);
+                Mapping.SHIPMENTMapping.Fields.SetNumber(shipmentMMD, 0, number);
                 Mapping.SHIPMENTMapping.Relations.SetSo(shipmentMMD, soDMAs);
                 Mapping.SHIPMENTMapping.Fields.SetDateTime(shipmentMMD, DateTime.Now);
 

@@ -95,7 +95,7 @@ namespace WebServices.Controllers
                     var lines = new List<BlendLine>();
                     var inventoryLookup = new Dictionary<string, BlendInventory>();
                     var inventoryDmas = RelationView.Create(mmd, PROCESSMapping.Relations.FromInventory);
-                    var lotDmas = INVENTORYMapping.Relations.GetLot((Belrelor.IMMD)mmd);
+                    var lotDmas = PROCESSMapping.Relations.GetFromLot(mmd);
                     var quantities = FieldView.Create(mmd, PROCESSMapping.Fields.FromQuantity);
                     var uoms = FieldView.Create(mmd, PROCESSMapping.Fields.FromUnitOfMeasure);
                     var howPackagedRaw = FieldView.Create(mmd, PROCESSMapping.Fields.FromHowPackaged);

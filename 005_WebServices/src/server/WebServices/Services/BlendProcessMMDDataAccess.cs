@@ -23,7 +23,7 @@ namespace WebServices.Services
 
         public int InventoryCount => PROCESSMapping.Relations.FromInventoryCount(mmd);
 
-        public int LineCount { get; }
+        public int LineCount => Math.Max(PROCESSMapping.Relations.FromInventoryCount(mmd), PROCESSMapping.Fields.FromQuantityCount(mmd));
 
         public int ScanCount { get; }
 

@@ -529,7 +529,7 @@ namespace WebServices.Services
                     PROCESSMapping.Fields.SetFromPalletLineno(processMMD, count, lineNumber.ToString());
                     if (lineNumber == unsetLotLine)
                     {
-                        PROCESSMapping.Relations.SetFromLot(processMMD, count, palletLotDMA);
+                        PROCESSMapping.Relations.SetFromLot(processMMD, lineNumber, palletLotDMA);
                     }
                 }));
 

@@ -122,7 +122,7 @@ namespace WebServices.Controllers
             try
             {
                 var number = request.PalletId;
-                var palletDMA = WebServices.Native.Record.IndexBest(pws.dbapl, ManagedGlobalDatabases.PalletIx1(pws.dbapl).Native, request.PalletId);
+                var palletDMA = WebServices.Native.Record.IndexExact(pws.dbapl, ManagedGlobalDatabases.PalletIx1(pws.dbapl).Native, request.PalletId);
                 return Responses.CreateResponse(JObject.FromObject(new CheckPalletExistsResponse { Exists = palletDMA != 0, Success = true }));
 
             }
@@ -173,7 +173,7 @@ namespace WebServices.Controllers
                 operationPWS.dbapl = pws.dbapl;
                 var dbapl = pws.dbapl;
                 var palletDbA = ManagedGlobalDatabases.PalletIx1(pws.dbapl);
-                var palletDMA = WebServices.Native.Record.IndexBest(dbapl, palletDbA.Native, request.PalletId);
+                var palletDMA = WebServices.Native.Record.IndexExact(dbapl, palletDbA.Native, request.PalletId);
 
                 if (palletDMA == 0) return Responses.CreateResponse(JObject.FromObject(new SetPalletLocationResponse { Success = false, Message = "Not a valid pallet id" }));
 

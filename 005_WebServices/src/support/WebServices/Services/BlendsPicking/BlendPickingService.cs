@@ -400,7 +400,7 @@ namespace WebServices.Services.BlendsPicking
 			for (int i = 0; i < scans.Count; i++)
 			{
 				var sd = scans[i];
-				if (sd.Status == ScanStatus.Original) continue;
+				if (sd.Status == ScanStatus.Original || sd.PalletDMA == 0) continue;
 
 				var lineIndex = new LineIndex(sd.LineIndex);
 
