@@ -1,6 +1,7 @@
 /* Stand-in for the host's native record engine (Belrelor), part 6: the host's business calls that the managed
  * code makes (the _sed*.dll calls, name.dll, get.dll). Each does the plain thing its callers need, on the
  * records of this engine: filing a process or a shipment calls the caller's builder and writes the records;
+ * a sales order being picked is loaded into a sales-order screen of the PWS and filed back from it;
  * unit conversion and a lot's committed quantity come from the lot's own fields and relations; the printing
  * calls say on standard error what they would print. Field numbers are looked up by name in the dictionary. */
 #define _GNU_SOURCE

@@ -1244,7 +1244,7 @@ namespace WebServices.Controllers
                   string scannedTimeString = scannedTime[i];
 
                   if(int.TryParse(scannedDateString, out int scannedDateYearsOrDays) && int.TryParse(scannedTimeString, out int scannedDateSeconds)) {
-                    DateTime scannedDateAndTime = new DateTime(1900,1,1) + TimeSpan.FromDays(scannedDateYearsOrDays - 2) + TimeSpan.FromSeconds(scannedDateSeconds);
+                    DateTime scannedDateAndTime = new DateTime(1900,1,1) + TimeSpan.FromDays(scannedDateYearsOrDays - 2) + TimeSpan.FromMinutes(scannedDateSeconds);
 
                     if(DateTime.Now - scannedDateAndTime < pickLimit) {
                       isInProcess = true;
