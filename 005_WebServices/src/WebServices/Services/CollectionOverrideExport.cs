@@ -36,11 +36,13 @@ namespace WebServices.Services {
             var classODataBuilder = new CodeTypeDeclaration("ODataBuilder") {
                 IsPartial = true,
                 Attributes = MemberAttributes.Private,
+                TypeAttributes = System.Reflection.TypeAttributes.NotPublic,
             };
             nsWebServices.Types.Add(classODataBuilder);
 
             var classAutoOverrides = new CodeTypeDeclaration("AutoOverrides") {
                 Attributes = MemberAttributes.Private | MemberAttributes.Static,
+                TypeAttributes = System.Reflection.TypeAttributes.NestedPrivate,
             };
             classODataBuilder.Members.Add(classAutoOverrides);
 
@@ -95,6 +97,7 @@ namespace WebServices.Services {
 
                 var mth = new CodeMemberMethod {
                     Name = "AddOverrides_" + fe.Name,
+                    Attributes = MemberAttributes.Public | MemberAttributes.Static,
                 };
                 mth.Parameters.Add(new CodeParameterDeclarationExpression(typeof(Dictionary<string, TableOverrideInfo>), "overrides"));
 
@@ -156,7 +159,7 @@ namespace WebServices.Services {
                         tableOverrideRef.Method(
                             "AddPropertyOverride",
                             new CodePrimitiveExpression(rd.RelationName),
-                            new CodeObjectCreateExpression(typeof(RelationOverride), new CodePrimitiveExpression(false)))));
+                            new CodeObjectCreateExpression(typeof(RelationOverride), new CodeSnippetExpression(nameof(RelationCollectionFlag) + "." + nameof(RelationCollectionFlag.Singular))))));
                 }
 
                 // AddOverrides_PODetail(overrides)
@@ -165,7 +168,7 @@ namespace WebServices.Services {
                     new CodeMethodInvokeExpression(
                         new CodeTypeReferenceExpression(classAutoOverrides.Name),
                         mth.Name,
-                        new CodeFieldReferenceExpression(new CodeThisReferenceExpression(), "overrides"))));
+                        new CodeFieldReferenceExpression(new CodeTypeReferenceExpression(classODataBuilder.Name), "overrides"))));
             }
 
             var compileUnit = new CodeCompileUnit {

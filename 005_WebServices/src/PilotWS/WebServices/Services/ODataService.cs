@@ -26,7 +26,7 @@ namespace WebServices.Services
         private Dictionary<string, FileEntryEntity> entityTypes;
         private Dictionary<FileEntry, FileEntryEntity> entriesToEntities;
 
-        const string overridesPath = "DataModel\\ODataBuilder.Overrides.Generated.cs";
+        const string overridesPath = "DataModel/ODataBuilder.Overrides.Generated.cs";
 
         public ODataService(Dictionary<string, List<FileEntry>> rawEntityTypes)
         {
@@ -58,17 +58,17 @@ namespace WebServices.Services
             if (!Directory.Exists("DataModel"))
                 Directory.CreateDirectory("DataModel");
 
-            RecordIndexExport.Export(entityTypes, "DataModel\\FieldIndices.cs");
+            RecordIndexExport.Export(entityTypes, "DataModel/FieldIndices.cs");
             if (!File.Exists(overridesPath))
                 CollectionOverrideExport.Export(entityTypes, overridesPath);
 
-            WriteModelToCsdl(edmModel, "DataModel\\csdl.xml");
-            ModelAndServiceGenerator.Export(entityTypes, "DataModel\\FullModel\\");
+            WriteModelToCsdl(edmModel, "DataModel/csdl.xml");
+            ModelAndServiceGenerator.Export(entityTypes, "DataModel/FullModel/");
         }
         public void ExportRecordFields()
         {
-            ModelAndServiceGenerator.Export(entityTypes, "DataModel\\FullModel\\");
-            string path = Path.Combine(Path.GetFullPath("DataModel\\FullModel\\Models"), "Fields.h");
+            ModelAndServiceGenerator.Export(entityTypes, "DataModel/FullModel/");
+            string path = Path.Combine(Path.GetFullPath("DataModel/FullModel/Models"), "Fields.h");
             MessageBox.Show("Record field and relation indices saved to " + path);
         }
 
@@ -78,6 +78,10 @@ namespace WebServices.Services
 
         public static void WriteModelToCsdl(IEdmModel model, string fileName)
         {
+            using (var writer = System.Xml.XmlWriter.Create(fileName, new System.Xml.XmlWriterSettings { Indent = true }))
+            {
+                CsdlWriter.TryWriteCsdl(model, writer, CsdlTarget.OData, out var errors);
+            }
         }
 
         public string Route(ManagedPWS pws, string method, JToken data, ClaimsPrincipal claimsPrincipal)

@@ -21,7 +21,7 @@ namespace WebServices.Services
         }
 
 
-        static Dictionary<string, string> recordNames = new Dictionary<string, string>
+        static Dictionary<string, string> recordNames = new Dictionary<string, string>(StringComparer.InvariantCultureIgnoreCase)
         {
             { "DEALERS", "Dealers" },
             { "DEALERCITY", "DealerCity" },
