@@ -2,27 +2,27 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using WebServices.Services;
+using WebServices;
 using Xunit;
 
 namespace Backend.Tests
 {
-    // Job 15: the host's export of the data model (ODataService.ExportStuff, as WebResponder.ExportPilotRecords runs
-    // it) over the stand-in's dictionary and database 1, into DataModel/ under the current folder.
+    // Job 15: the host's export of the data model (WebResponder.ExportPilotRecords, which runs ODataService.ExportStuff)
+    // over the stand-in's dictionary and database 1, into DataModel/ under the current folder.
     public class ExportTests
     {
         [Fact]
         public void ExportWritesTheFieldIndicesModelsMappingsAndOverridesOfTheDictionary()
         {
             var files = Host.EntityTypes.Load(Host.EntityTypes.DataPath());
-            var odata = new ODataService(files);
+            WebResponder.Initialize(files);
             var folder = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             var current = Environment.CurrentDirectory;
             Environment.CurrentDirectory = folder;
             try
             {
-                odata.ExportStuff();
+                WebResponder.ExportPilotRecords();
             }
             finally
             {
