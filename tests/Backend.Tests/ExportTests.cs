@@ -35,6 +35,7 @@ namespace Backend.Tests
             var indices = Regex.Match(Read("FieldIndices.cs"), @"class ProcessFields \{.*?class Fields \{(.*?)\}", RegexOptions.Singleline).Groups[1].Value;
             foreach (var field in process.ElasticProperties.Values)
                 Assert.Contains($"public static int {field.PublicName} => {field.Index};", indices);
+            Assert.Contains("public static ushort GetObsFlag(Belrelor.IMMD record) {\n                return record.GetFixedFieldU16(FixedFields.ObsFlag);", Read("FieldIndices.cs"));
 
             // the model and mapping of NAME: its fields at their indices
             var name = files["NAME"].Single();

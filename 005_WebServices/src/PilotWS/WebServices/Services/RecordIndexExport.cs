@@ -163,13 +163,13 @@ namespace WebServices.Services
                         {
                             case Format.FMT_UC:
                             case Format.FMT_UDEC:
-                                getMethod = "GetFixedField8";
-                                putMethod = "PutFixedField8";
+                                getMethod = "GetFixedFieldU8";
+                                putMethod = "PutFixedFieldU8";
                                 break;
                             case Format.FMT_US:
                             case Format.FMT_UPERCENT:
-                                getMethod = "GetFixedField16";
-                                putMethod = "PutFixedField16";
+                                getMethod = "GetFixedFieldU16";
+                                putMethod = "PutFixedFieldU16";
                                 break;
                             case Format.FMT_UL:
                             case Format.FMT_UFRAC:
