@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace Belrelor
 {
@@ -7,6 +8,12 @@ namespace Belrelor
         private unsafe ServerStatusWatcher(Server.IWebServerStatus* serverStatus)
         {
             this.serverStatus = serverStatus;
+
+            // the native observer that the server calls back (Module1.OnServerStatus): a gcroot to this watcher at +4
+            watcher = (WatcherObs*)Marshal.AllocHGlobal(8);
+            *(int*)watcher = 0;
+            *(int*)((byte*)watcher + 4) = (int)GCHandle.ToIntPtr(GCHandle.Alloc(this));
+            subToken = serverStatus->Subscribe(watcher);
         }
 
         /// <summary>The web server's current status.</summary>
@@ -21,9 +28,18 @@ namespace Belrelor
 
         private unsafe void OnDispose(bool disposing)
         {
+            if (subToken != null)
+            {
+                Server.IStatusSubToken.Release(subToken);
+                subToken = null;
+            }
+            if (watcher != null)
+            {
+                Module1.FreeWatcherHandle((ei*)((byte*)watcher + 4));
+                Marshal.FreeHGlobal((IntPtr)watcher);
+                watcher = null;
+            }
             serverStatus = null;
-            watcher = null;
-            subToken = null;
         }
     }
 }

@@ -3,10 +3,13 @@
 // pilotdb.txt, or $PILOT_ENGINE_DATA, on its first call) as it creates the web PWS, hands WebResponder.Initialize the
 // entity types of the same file's dictionary (EntityTypes), serves HTTP on 127.0.0.1 at the port of the WebServerPort
 // preference, hands each POST body to WebResponder.ReceiveRequest and writes back what it returns, and calls
-// WebResponder.Shutdown when stopped (Ctrl+C or SIGTERM). A verb on the command line makes one other host call instead.
+// WebResponder.Shutdown when stopped (Ctrl+C or SIGTERM). It reports its server's status (Server.IWebServerStatus:
+// Starting, Running, Stopping, Stopped) to the managed side, which watches it through a ServerStatusWatcher; the host
+// writes the status it sees there. A verb on the command line makes one other host call instead.
 using System;
 using System.IO;
 using System.Net;
+using System.Reactive;
 using System.Text;
 using System.Threading;
 using Belrelor;
@@ -43,17 +46,24 @@ namespace Host
             return 0;
         }
 
-        static void Serve(ManagedPWS webPWS)
+        static unsafe void Serve(ManagedPWS webPWS)
         {
             var port = ushort.TryParse(WebServices.Native.Defusr.GetPref(IntPtr.Zero, 0, PrefKeys.WebServerPort_Key), out var p) ? p : DefaultPort;
+            var status = Server.IWebServerStatus.Create();
+            using var watcher = ServerStatusWatcher.Create((IntPtr)status);
+            using var statusLog = watcher.Subscribe(Observer.Create<RunningStatus>(s => Console.WriteLine($"Web server: {s}")));
+
+            status->SetStatus(Server.ServerStatus.Starting);
             var listener = new HttpListener();
             listener.Prefixes.Add($"http://127.0.0.1:{port}/");
             listener.Start();
+            status->SetStatus(Server.ServerStatus.Running);
 
             var stopSignals = new[] { new UnixSignal(Signum.SIGINT), new UnixSignal(Signum.SIGTERM) };
             new Thread(() =>
             {
                 UnixSignal.WaitAny(stopSignals);
+                status->SetStatus(Server.ServerStatus.Stopping);
                 listener.Stop();
             }) { IsBackground = true }.Start();
 
@@ -73,7 +83,7 @@ namespace Host
                 Answer(context, webPWS);
             }
             listener.Close();
-            Console.WriteLine("Stopped");
+            status->SetStatus(Server.ServerStatus.Stopped);
         }
 
         // the requests are answered one at a time, on the thread whose current PWS is the web PWS
