@@ -44,6 +44,7 @@ namespace WebServices.Management
 
             var items2 = nameUsages.AddMulti(newName, item);
             CheckForConflicts(items2);
+            CheckForSingles(items2);
         }
     }
 }
