@@ -1244,7 +1244,7 @@ namespace WebServices.Controllers
                   string scannedTimeString = scannedTime[i];
 
                   if(int.TryParse(scannedDateString, out int scannedDateYearsOrDays) && int.TryParse(scannedTimeString, out int scannedDateSeconds)) {
-                    DateTime scannedDateAndTime = new DateTime(1900,1,1) + TimeSpan.FromDays(scannedDateYearsOrDays - 2) + TimeSpan.FromSeconds(scannedDateSeconds);
+                    DateTime scannedDateAndTime = new DateTime(1900,1,1) + TimeSpan.FromDays(scannedDateYearsOrDays - 2) + TimeSpan.FromMinutes(scannedDateSeconds);
 
                     if(DateTime.Now - scannedDateAndTime < pickLimit) {
                       isInProcess = true;
@@ -1412,7 +1412,7 @@ namespace WebServices.Controllers
               in parameters,
               new ShipmentBuilder((nint _, nint _) =>
               {
-                Mapping.SHIPPERMapping.Fields.SetNumber(shipmentMMD, 0, number);
+                Mapping.SHIPMENTMapping.Fields.SetNumber(shipmentMMD, 0, number);
                 Mapping.SHIPMENTMapping.Relations.SetSo(shipmentMMD, soDMAs);
                 Mapping.SHIPMENTMapping.Fields.SetDateTime(shipmentMMD, DateTime.Now);
 
