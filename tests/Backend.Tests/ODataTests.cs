@@ -30,11 +30,11 @@ namespace Backend.Tests
         [Fact]
         public void GetWithFilterSkipTopAndSelectGivesTheMatchingRecordsWithTheSelectedFields()
         {
-            var lots = (JArray)Route("get", "LOT?$filter=OnHand gt 3500 and UnitOfMeasure eq 512&$select=Number,OnHand&$skip=1&$top=1")["data"]["value"];
+            var lots = (JArray)Route("get", "LOT?$filter=OnHand gt 35000000 and UnitOfMeasure eq 512&$select=Number,OnHand&$skip=1&$top=1")["data"]["value"];
 
             var lot = (JObject)Assert.Single(lots);
             Assert.Equal("L1003", (string)lot["Number"]);
-            Assert.Equal(4000, (long)lot["OnHand"]);
+            Assert.Equal(40000000, (long)lot["OnHand"]);
             Assert.Equal(new[] { "Number", "OnHand" }, lot.Properties().Select(p => p.Name).Where(n => !n.StartsWith("@")));
         }
 
