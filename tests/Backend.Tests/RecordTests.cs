@@ -48,15 +48,19 @@ namespace Backend.Tests
             ulong arDMA = Record.IndexExact(Db, ManagedGlobalDatabases.ArIx1(Db).Native, "baker");
             Assert.NotEqual(0UL, nameDMA);
 
+            int before; // other tests may give this customer ship-tos first
             using (var ar = RefMMD.GetMMD(Db, arDMA))
             {
-                Assert.Equal(0, ar.RelationCount(ARMapping.Relations.ShipTo));
+                before = ar.RelationCount(ARMapping.Relations.ShipTo);
                 ar.AddRelation(ARMapping.Relations.ShipTo, nameDMA);
                 Assert.Equal(arDMA, ar.SaveMMD(Db));
             }
 
             using (var ar = RefMMD.GetMMD(Db, arDMA))
+            {
+                Assert.Equal(before + 1, ar.RelationCount(ARMapping.Relations.ShipTo));
                 Assert.Equal(nameDMA, ar.GetRelation(ARMapping.Relations.ShipTo));
+            }
         }
     }
 }
