@@ -67,6 +67,8 @@ namespace WebServices.Services.OData
     {
       if (odataUri.QueryCount == true)
       {
+        var countEntity = new EntityItem();
+        countEntity.SetProcessors(odataUri.Filter, odataUri.Search, context);
         long rCount = -(odataUri.Skip ?? 0);
         for (ulong dma = FileEntry.MasterLinkDMA; dma != 0;)
         {
@@ -78,7 +80,7 @@ namespace WebServices.Services.OData
           {
             using (var recordMMD = RefMMD.GetMMD(context.DBcur, dma))
             {
-              if (recordMMD.Native != IntPtr.Zero)
+              if (recordMMD.Native != IntPtr.Zero && entityBuilder.FilterEntity(countEntity, dma, recordMMD))
               {
                 rCount++;
               }

@@ -36,6 +36,7 @@ namespace Backend.Tests
             Assert.Equal("L1003", (string)lot["Number"]);
             Assert.Equal(40000000, (long)lot["OnHand"]);
             Assert.Equal(new[] { "Number", "OnHand" }, lot.Properties().Select(p => p.Name).Where(n => !n.StartsWith("@")));
+            Assert.Equal(2, (long)Route("get", "LOT?$filter=OnHand gt 35000000 and UnitOfMeasure eq 512&$count=true")["data"]);
         }
 
         [Fact]
