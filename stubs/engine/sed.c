@@ -350,7 +350,8 @@ static char lot_uom(rec_t *lot)
     return b[0] ? b[0] : 'U';
 }
 
-/* convert units (and the cost of one unit) from fum to tum; returns the units */
+/* convert units (and the cost of one unit) from fum to tum; returns the units, 0 when there is no conversion
+ * (LotPackagingChecker.Matches takes 0 for "no conversion to the lot's unit") */
 EXPORT double to_uomf(double *units, const unsigned char *fum, const unsigned char *tum, double *cost,
                       uint64_t lotDMA, MMD_struct *lotMMD, int64_t *sc, const unsigned char *fromHowPack,
                       const unsigned char *toHowPack, double *pls)
@@ -366,7 +367,7 @@ EXPORT double to_uomf(double *units, const unsigned char *fum, const unsigned ch
         if (cost)
             *cost /= k;
     }
-    double u = units ? *units : 0;
+    double u = units && k > 0 ? *units : 0;
     eng_unlock();
     return u;
 }
