@@ -48,15 +48,19 @@ namespace Backend.Tests
             ulong arDMA = Record.IndexExact(Db, ManagedGlobalDatabases.ArIx1(Db).Native, "baker");
             Assert.NotEqual(0UL, nameDMA);
 
+            int shipTos;    // other tests may have given baker a ship-to already
             using (var ar = RefMMD.GetMMD(Db, arDMA))
             {
-                Assert.Equal(0, ar.RelationCount(ARMapping.Relations.ShipTo));
+                shipTos = ar.RelationCount(ARMapping.Relations.ShipTo);
                 ar.AddRelation(ARMapping.Relations.ShipTo, nameDMA);
                 Assert.Equal(arDMA, ar.SaveMMD(Db));
             }
 
             using (var ar = RefMMD.GetMMD(Db, arDMA))
+            {
+                Assert.Equal(shipTos + 1, ar.RelationCount(ARMapping.Relations.ShipTo));
                 Assert.Equal(nameDMA, ar.GetRelation(ARMapping.Relations.ShipTo));
+            }
         }
     }
 }
