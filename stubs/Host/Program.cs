@@ -93,8 +93,10 @@ namespace Host
             status->SetStatus(Server.ServerStatus.Stopped);
         }
 
-        // the host charges a sales order by card: the order's number and customer, the amount in cents; the
-        // payment control's answer lands in a result record (fields 1 to 13), printed here
+        // the host charges a sales order by card: the order's number and customer, the amount in cents; the payment
+        // control's answer lands in a result record (fields 1 to 13), printed here. ChargeSalesOrder returns false only
+        // when no amount is given or it fails; a declined charge is a result. The order record is not written (its
+        // fields 1 to 13 are its own).
         static void Charge(ushort db, string orderNumber, string cents)
         {
             ulong so = WebServices.Native.Record.IndexExact(db, ManagedGlobalDatabases.SoIx1(db).Native, orderNumber);
@@ -102,7 +104,7 @@ namespace Host
             using (var result = RefMMD.MakeMMD())
             {
                 var request = new SyviDor.ChargeRequest { OrderId = order.GetFieldString(1), CreditAmount = cents, CustomerRelation = (uint)order.GetRelation(1) };
-                Console.WriteLine($"{orderNumber}: charged {SyviDor.SalesOrderService.ChargeSalesOrder(request, result)}");
+                Console.WriteLine($"{orderNumber}: ChargeSalesOrder returned {SyviDor.SalesOrderService.ChargeSalesOrder(request, result)}");
                 for (int i = 1; i <= 13; i++)
                     Console.WriteLine($"  {i}: {result.GetFieldString(i)}");
             }

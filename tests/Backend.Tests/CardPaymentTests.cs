@@ -1,4 +1,5 @@
 using ATSSecurePostUILib;
+using System.Reflection;
 using Belrelor;
 using SyviDor;
 using Xunit;
@@ -7,7 +8,7 @@ using Record = WebServices.Native.Record;
 namespace Backend.Tests
 {
     // A sales order charged by card through SalesOrderService.ChargeSalesOrder: the payment control is the stand-in
-    // of stubs/Managed/ATSSecurePostUI (declines every charge unless a test sets its approval code), the customer is
+    // of stubs/Managed/ATSSecurePostUI (declines every charge unless a test sets its private approval code), the customer is
     // a NAME record of the engine stand-in's database 1, and the result goes into a temporary host record.
     public class CardPaymentTests
     {
@@ -37,7 +38,8 @@ namespace Backend.Tests
         [Fact]
         public void ApprovedChargeWritesTheApprovalCodeLastFourDigitsAndAmount()
         {
-            ATSSecurePostUI.ApprovalCode = "AP7731";
+            var approvalCode = typeof(ATSSecurePostUI).GetField("ApprovalCode", BindingFlags.NonPublic | BindingFlags.Static);
+            approvalCode.SetValue(null, "AP7731");
             try
             {
                 using (var result = RefMMD.MakeMMD())
@@ -53,7 +55,7 @@ namespace Backend.Tests
             }
             finally
             {
-                ATSSecurePostUI.ApprovalCode = null;
+                approvalCode.SetValue(null, null);
             }
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for the vendor's card-payment control ATSSecurePostUILib.ATSSecurePostUI (the "ATS SecurePost" COM/ActiveX
 // card form), which can't be had here. It takes the control's "/KEY:value" parameters and answers in its "KEY=value"
 // CR-LF reply format. There is no payment service behind it: every charge is answered DECLINED (nothing is paid).
-// Only a test may have it approve, by setting ApprovalCode; nothing in the program or the host sets it.
+// Only a test may have it approve, by setting the private ApprovalCode through reflection: the program can't, nor can
+// the host (stubs/Host), which sees Backend's internals.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -11,7 +12,7 @@ namespace ATSSecurePostUILib
     public class ATSSecurePostUI
     {
         /// <summary>Set by tests only: while null every charge is declined; else charges are approved with this code.</summary>
-        internal static string ApprovalCode;
+        private static string ApprovalCode;
 
         private static string settings = "";
         private static int lastTransactionId;
