@@ -556,8 +556,9 @@ EXPORT double sbtof(const unsigned char *p)
     return strtod(b, NULL);
 }
 
-/* copy at most n characters and end them */
-EXPORT unsigned char *cpc(unsigned char *dst, const unsigned char *src, uint16_t n)
+/* copy at most n characters of src into dst and end them (source first, as ManagedPWS.ScreenName and
+ * ManagedGlobal.StationId call it) */
+EXPORT unsigned char *cpc(const unsigned char *src, unsigned char *dst, uint16_t n)
 {
     uint16_t i = 0;
     if (src)

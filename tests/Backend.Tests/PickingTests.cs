@@ -152,7 +152,8 @@ namespace Backend.Tests
         {
             var session = (string)Call("web", "pickingService", "GetSalesOrderForPicking", new { DesiredSO = "SO2004" })["SessionId"];
             Call("web", "pickingService", "LineScanned", new { SessionId = session, OrderNumber = "SO2004", LotNumber = "L2001", Quanitity = 200 });
-            Assert.Single(Call("ADMIN", "pickingService", "CreateShipment", new { SalesOrderNumbers = new[] { new { SalesOrderNumber = "SO2004", NumPallets = 1 } } })["LockedBys"]);
+            var holder = (string)Assert.Single(Call("ADMIN", "pickingService", "CreateShipment", new { SalesOrderNumbers = new[] { new { SalesOrderNumber = "SO2004", NumPallets = 1 } } })["LockedBys"]);
+            Assert.EndsWith("WebService-op", holder);
             Call("web", "pickingService", "ConfirmPicking", new { SessionId = session });
 
             Assert.True((bool)Call("ADMIN", "pickingService", "CreateShipment", new { DriverName = "Kim Lee", SalesOrderNumbers = new[] { new { SalesOrderNumber = "SO2004", NumPallets = 2, NumLooseBags = 3 }, new { SalesOrderNumber = "SO2005", NumPallets = 1, NumLooseBags = 0 } } })["Success"]);
@@ -164,6 +165,8 @@ namespace Backend.Tests
             Assert.Equal(1, (int)Call("ADMIN", "shipmentService", "GetLoadingShipment", new { OrderNumber = "SO2005", ShipmentId = shipment })["Value"]["Stop"]);
             Assert.True((bool)Call("ADMIN", "shipmentService", "ConfirmOrderLoaded", new { OrderNumber = "SO2004", ShipmentId = shipment })["Success"]);
             Assert.StartsWith("The order SO2003 is not part of shipment", (string)Call("ADMIN", "shipmentService", "ConfirmOrderLoaded", new { OrderNumber = "SO2003", ShipmentId = shipment })["Message"]);
+            Assert.Equal($"An error occurred when setting the shipment pallets: The order SO2003 is not part of shipment {shipment}.",
+                (string)Call("ADMIN", "shipmentService", "SetShipmentPallets", new { OrderNumber = "SO2003", ShipmentNumber = shipment, PalletCount = 1 })["Message"]);
             using (var so = Read(ManagedGlobalDatabases.SoIx1(Db), "SO2004"))
                 Assert.Equal(shipment, Number(SOMapping.Relations.GetShipment(so, 0), m => SHIPMENTMapping.Fields.GetNumber(m, 0)));
         }

@@ -43,7 +43,7 @@ namespace WebServices.Services
                     }
                 }
 
-                error = "The order " + orderNumber + " is not part of shipment " + SHIPMENTMapping.Fields.GetNumber(shipmentMMD) + ".";
+                error = "The order " + orderNumber + " is not part of shipment " + SHIPMENTMapping.Fields.GetNumber(shipmentMMD, 0) + ".";
                 return false;
             }
             finally
