@@ -234,9 +234,7 @@ EXPORT uint64_t ixbest(uint16_t db, MMD_struct *handle, unsigned char *key)
     return dma;
 }
 
-/* step 0: the first key at or after key; 1: the next one; -1: the one before. A step goes from where the index
- * stands when key is its key there or the start of it (a text key given again, as a search by a part of the key
- * does), else from key. */
+/* step 0: the first key at or after key; 1: the next one; -1: the one before */
 EXPORT uint64_t ixstep(uint16_t db, MMD_struct *handle, unsigned char *key, int16_t step)
 {
     (void)db;
@@ -245,22 +243,20 @@ EXPORT uint64_t ixstep(uint16_t db, MMD_struct *handle, unsigned char *key, int1
     uint64_t dma = 0;
     if (ix && key) {
         struct cursor *c = cursor_of(ix, 0);
-        size_t part = is_text(&ix->def->el[0]) && ix->def->nel == 1 ? strnlen((const char *)key, KEYLEN) : 0;
-        int at = c && (keycmp(ix->def, c->key, key) == 0 || (part && strncasecmp((const char *)c->key, (const char *)key, part) == 0));
-        const unsigned char *from_key = at ? c->key : key;
+        int at = c && keycmp(ix->def, c->key, key) == 0;
         uint64_t from = at ? c->dma : 0;
         int i;
         if (step == 0) {
             i = lower_bound(ix, key);
         } else if (step > 0) {
             for (i = 0; i < ix->n; i++) {
-                int k = keycmp(ix->def, ix->e[i].key, from_key);
+                int k = keycmp(ix->def, ix->e[i].key, key);
                 if (k > 0 || (at && k == 0 && ix->e[i].dma > from))
                     break;
             }
         } else {
             for (i = ix->n - 1; i >= 0; i--) {
-                int k = keycmp(ix->def, ix->e[i].key, from_key);
+                int k = keycmp(ix->def, ix->e[i].key, key);
                 if (k < 0 || (at && k == 0 && ix->e[i].dma < from))
                     break;
             }

@@ -114,6 +114,8 @@ namespace Backend.Tests
             var byVariety = Send("inventory", "select", new { Keywords = new[] { "ROBUST" } })["data"];
             Assert.Equal(32.5, (double)Assert.Single(byVariety)["UnitPrice"]);
             Assert.Equal("ALFALFA-606", (string)Assert.Single(Send("inventory", "select", new { ById = true, Keywords = new[] { "ALFALFA-606", "NONE-1" } })["data"])["ItemId"]);
+            // an empty keyword matches every web item: the search steps on from the key it lands on, to the end
+            Assert.Equal(new[] { "BARLEY-505", "ALFALFA-606" }, Send("inventory", "select", new { Keywords = new[] { "" } })["data"].Select(i => (string)i["ItemId"]));
 
             var barley = Send("inventory", "select_quantities", new { @for = new[] { "BARLEY-505" } })["data"][0];
             Assert.Equal(5500, (long)barley["quantity"]);                       // L3001: 6000 on hand, 500 on SO3001

@@ -121,9 +121,9 @@ namespace WebServices.Controllers
                     int ln = Math.Min(keyword.Length, 8);
                     ManagedMMD mmd = ManagedGlobalDatabases.InventoryIx9(db);
                     short opt = 0;
+                    byte[] idBytes = ToKeyBuffer(keyword);
                     while (true)
                     {
-                        byte[] idBytes = ToKeyBuffer(keyword);
                         var record = IndexStep(db, mmd.Native, idBytes, opt);
                         
                         if (record == 0 ||
