@@ -1014,8 +1014,9 @@ EXPORT char *make_alphaname(const unsigned char *name)
 }
 
 /* a new end-user (type 0) or ship-to (type 1) NAME of the customer arDMA, from the screen MMD: 1 name,
- * 2 nickname, 3-4 address, 5 city, 6 state, 7 zip, 8 phone. Its id goes into field 1, its address into nameDMA;
- * the A/R record lists it last among its end users (EndUser) or ship-tos (ShipTo). */
+ * 2 nickname, 3-4 address, 5 city, 6 state, 7 zip, 8 phone. Its id (the number the name id counter holds, which
+ * then moves on) goes into field 1, its address into nameDMA; the A/R record lists it last among its end users
+ * (EndUser) or ship-tos (ShipTo). */
 EXPORT void AddEnduserShipto(MMD_struct *screen, uint16_t type, uint64_t *nameDMA, uint64_t arDMA)
 {
     eng_lock();
@@ -1030,9 +1031,8 @@ EXPORT void AddEnduserShipto(MMD_struct *screen, uint16_t type, uint64_t *nameDM
     rec_t *n = rec_new(db, (uint16_t)file_no("NAME"));
     char id[200] = "", b[256];
     GetModscreenCounter(db, (const unsigned char *)"name", (const unsigned char *)"id", 0, NULL, (unsigned char *)id);
-    incdoc((unsigned char *)id);
-    PutModscreenCounter(db, (const unsigned char *)"name", (const unsigned char *)"id", 0, NULL, (unsigned char *)id);
     fld_put(n, fld_no("NAME", "IdNumber"), 0, (unsigned char *)id);
+    PutModscreenCounter(db, (const unsigned char *)"name", (const unsigned char *)"id", 0, NULL, incdoc((unsigned char *)id));
     fld_put(n, fld_no("NAME", "Name"), 1, fld_get(s, 1, 0));
     fld_put(n, fld_no("NAME", "AlphaName"), 1, (unsigned char *)make_alphaname(fld_get(s, 1, 0)));
     fld_put(n, fld_no("NAME", "Address"), 1, fld_get(s, 3, 0));
