@@ -1,6 +1,6 @@
 /* Stand-in for the host's native record engine (Belrelor), part 5: what the host program itself offers the
  * managed code: work/screen spaces (PWS: CreatePWS, GetPWS, TryGetPWS, PutPWS, DestroyPWS), the thread's
- * database (get_thread_dbcur), preferences (get_pref, get_user_pref, PutPref), users and their privileges
+ * database (get_thread_dbcur), preferences (get_pref, PutPref), users and their privileges
  * (GetPriv, GetTokenPriv), screen counters (GetModscreenCounter, PutModscreenCounter), the probe window
  * (outprobe, to standard error), message boxes (message, to standard error), and the Acstuf, error, query and
  * entrypoint calls. */
@@ -241,20 +241,6 @@ EXPORT unsigned char *get_pref(void *defaults, int16_t subfield, const unsigned 
     (void)defaults;
     eng_lock();
     pref_copy(pref_get((const char *)token), subfield, pref);
-    eng_unlock();
-    return pref;
-}
-
-/* a user's preference ("user:key"), else the global one */
-EXPORT unsigned char *get_user_pref(MMD_struct *defaults, int16_t subfield, const unsigned char *user,
-                                    const unsigned char *token, unsigned char *pref)
-{
-    (void)defaults;
-    eng_lock();
-    char key[160];
-    snprintf(key, sizeof key, "%s:%s", user ? (const char *)user : "", token ? (const char *)token : "");
-    pref_t *p = pref_find(key);
-    pref_copy(p ? p->value : pref_get((const char *)token), subfield, pref);
     eng_unlock();
     return pref;
 }

@@ -1,5 +1,5 @@
 /* Stand-in for the host's native record engine (Belrelor), part 6: the host's business calls that the managed
- * code makes (the _sed*.dll calls, name.dll, get.dll). Each does the plain thing its callers need, on the
+ * code makes (the _sed*.dll calls, name.dll). Each does the plain thing its callers need, on the
  * records of this engine: filing a process or a shipment calls the caller's builder and writes the records;
  * a sales order being picked is loaded into a sales-order screen of the PWS and filed back from it;
  * unit conversion and a lot's committed quantity come from the lot's own fields and relations; the printing
@@ -967,28 +967,6 @@ EXPORT int dealer_list_endusers(MMD_struct *mmd)
     eng_unlock();
     return n > 0;
 }
-/* the lots of the order's inventory lines, into the results MMD (field 1 numbers, relation 1 lots) */
-EXPORT int32_t AddLotsToWebSalesorder(uint64_t soDMA, MMD_struct *results)
-{
-    eng_lock();
-    uint16_t db = get_thread_dbcur();
-    rec_t *so = stored(db, soDMA), *out = mmd_rec(results);
-    int n = 0, inv = rel_no("SO", "Inventory"), invlot = rel_no("INVENTORY", "Lot"), num = fld_no("LOT", "Number");
-    for (int i = 1; so && out && i <= rel_count(so, inv); i++) {
-        rec_t *item = stored(db, rel_get(so, inv, i));
-        for (int k = 1; item && k <= rel_count(item, invlot); k++) {
-            uint64_t lotdma = rel_get(item, invlot, k);
-            rec_t *lot = stored(db, lotdma);
-            if (!lot || has_rel(out, 1, lotdma))
-                continue;
-            n++;
-            fld_put(out, 1, n, fld_get(lot, num, 0));
-            rel_put(out, 1, n, lotdma);
-        }
-    }
-    eng_unlock();
-    return n;
-}
 
 /* ---- names ---- */
 
@@ -1098,21 +1076,4 @@ EXPORT void LookupEnduserShipto(MMD_struct *screen)
             put_name_row(s, ++rows, sl->rec);
     }
     eng_unlock();
-}
-
-/* the ship-to names of the customer (the AR related as relation 1 of the screen MMD), as rows */
-EXPORT int web_list_shipto(MMD_struct *screen)
-{
-    eng_lock();
-    uint16_t db = get_thread_dbcur();
-    rec_t *s = mmd_rec(screen);
-    rec_t *ar = s ? stored(db, rel_get(s, 1, 0)) : NULL;
-    int rows = 0, shipto = rel_no("AR", "ShipTo");
-    for (int i = 1; ar && i <= rel_count(ar, shipto); i++) {
-        rec_t *name = stored(db, rel_get(ar, shipto, i));
-        if (name)
-            put_name_row(s, ++rows, name);
-    }
-    eng_unlock();
-    return rows > 0;
 }
