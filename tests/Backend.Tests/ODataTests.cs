@@ -50,6 +50,15 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ExpandWithoutSelectCarriesTheRelatedRecordBesideAllFields()
+        {
+            var pallet = Route("get", "PALLET('P7002')?$expand=Lot")["data"];
+
+            Assert.Equal("N4", (string)pallet["Location"][0]);
+            Assert.Equal("L3002", (string)pallet["Lot"][0]["Number"]);
+        }
+
+        [Fact]
         public void PostedRecordIsFiledWithTheNextNumberAndFoundByItsKey()
         {
             var posted = Route("post", JObject.Parse("{ 'path': 'LOT', 'content': { 'HowPackaged': '40U', 'OnHand': 100 } }"));

@@ -12,8 +12,9 @@ using Record = WebServices.Native.Record;
 namespace Backend.Tests
 {
     // Jobs 9 to 13: the handheld's requests through WebResponder.ReceiveRequest, as Pilot users with the tokens of
-    // system/login, over the stand-in's seed records (pilotdb.txt: orders SO2002-SO2005 of WHEAT-303 and OAT-404,
-    // blends B200, B201, B203, lots L2001-L2004, pallets P6001-P6004); each test changes records of its own.
+    // system/login, over the stand-in's seed records (pilotdb.txt: orders SO2001-SO2005 of WHEAT-303 and OAT-404,
+    // SO2001 ready for picking, blends B200, B201, B203, lots L2001-L2004, pallets P6001-P6004); each test changes
+    // records of its own.
     public class PickingTests
     {
         const ushort Db = 1;
@@ -64,6 +65,26 @@ namespace Backend.Tests
                 using (var lot = Read(ManagedGlobalDatabases.LotIx1(Db), "L2001"))
                     Assert.Contains(so.GetDMA(), LOTMapping.Relations.GetCommittedSo(lot));
             }
+        }
+
+        [Fact]
+        public void AnOrderWithALineLeftUnscannedIsAnsweredNotEnoughStockScanned()
+        {
+            var session = (string)Call("ADMIN", "pickingService", "GetSalesOrderForPicking", new { DesiredSO = "SO2005" })["SessionId"];
+            Call("ADMIN", "pickingService", "LineScanned", new { SessionId = session, OrderNumber = "SO2005", LotNumber = "L2001", Quanitity = 200 });
+
+            var confirmed = Call("ADMIN", "pickingService", "ConfirmPicking", new { SessionId = session });
+
+            Assert.Equal((int)OrderConfirmStatus.NotEnoughStockScanned, (int)confirmed["OrderStatus"]);
+        }
+
+        [Fact]
+        public void APickerWithNothingInHandIsHandedTheNextOrderReadyForPicking()
+        {
+            var next = Call("web", "pickingService", "GetSalesOrderForPicking", new { Next = true });
+
+            Assert.Equal("SO2001", (string)next["Value"]["OrderNumber"]);
+            Call("web", "pickingService", "DiscardPicking", new { SessionId = (string)next["SessionId"], OrderNumber = "SO2001" });
         }
 
         [Fact]

@@ -22,5 +22,11 @@ namespace WebServices.Management
         {
             this.viewModel.ScannerLocationsPage.CurrentLocation = e.NewValue as ActualLocationViewModel;
         }
+
+        private void OnKeyTyped(object sender, RoutedEventArgs e)
+        {
+            var box = (System.Windows.Controls.TextBox)sender;
+            ((JWTKeyViewModel)box.DataContext).TrySetTokenKey(box.Text);
+        }
     }
 }

@@ -85,6 +85,17 @@ namespace WebServices.Services.OData
                         props.Add(field);
                     }
                 }
+                if (entityItem.SelectExpand != null)
+                {
+                    PropertyTranslator translator = new PropertyTranslator(currentFileEntry, context, recordMMD, subIndex);
+                    foreach (var item in entityItem.SelectExpand.SelectedItems.OfType<ExpandedNavigationSelectItem>())
+                    {
+                        if (item.TranslateWith(translator) is EntityDeferredProperty edp)
+                        {
+                            writeNested.Add(edp.Finish);
+                        }
+                    }
+                }
             }
             return (props, writeNested);
         }

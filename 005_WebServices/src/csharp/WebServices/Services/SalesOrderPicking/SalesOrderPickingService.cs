@@ -1004,7 +1004,7 @@ namespace WebServices.Services.SalesOrderPicking
                     }
 
                     var pickQuantity = soData.GetItemPickQuantity(i) ?? soData.GetOriginalQuantity(i);
-                    var scannedQuantity = soData.GetItemScannedQuantity(i);
+                    var scannedQuantity = soData.GetItemScannedQuantity(i) ?? 0;
                     if (pickQuantity > scannedQuantity)
                     {
                         return new OrderPickingConfirmation(Pilot.Shared.Messages.SalesOrderPicking.OrderConfirmStatus.NotEnoughStockScanned);
