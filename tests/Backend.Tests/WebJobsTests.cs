@@ -109,6 +109,20 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void DealerOrderLineQuantitiesAndTotalAreReadBack()
+        {
+            var orderId = (string)Send("salesOrders", "insert", new
+            {
+                CustomerID = "D500",
+                LineItems = new[] { new { InventoryItem = new { Id = "BARLEY-505" }, Quantity = 10m, UnitPrice = 30.25m }, new { InventoryItem = new { Id = "ALFALFA-606" }, Quantity = 2m, UnitPrice = 180m } }
+            })["data"]["orderID"];
+
+            var order = Send("salesOrders", "get", new { Id = orderId, RequiredFields = new[] { "SO_total_dollars" } })["data"];
+            Assert.Equal(new[] { 10m, 2m }, order["LineItems"].Select(l => (decimal)l["Quantity"]));
+            Assert.Equal("662.50", (string)order["Fields"]["SO_total_dollars"][0]);
+        }
+
+        [Fact]
         public void InventoryLookUpsGiveWhatTheLotsHoldLessWhatOrdersCommit()
         {
             var byVariety = Send("inventory", "select", new { Keywords = new[] { "ROBUST" } })["data"];

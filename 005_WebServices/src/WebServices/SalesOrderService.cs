@@ -56,6 +56,9 @@ namespace WebServices.Services {
 			if (request == null || !request.IsValid()) {
 				return Responses.CreateError(ServiceStatusCode.RequestError, "No customer given");
 			}
+			if (!request.LineItems.TrueForAll(LineItemExtensions.IsValid)) {
+				return Responses.CreateError(ServiceStatusCode.RequestError, "A line has no item");
+			}
 
 			ManagedPWS operationPWS = null;
 			try {
@@ -109,6 +112,9 @@ namespace WebServices.Services {
 			if (request == null || !request.IsValid()) {
 				return Responses.CreateError(ServiceStatusCode.RequestError, "No order given");
 			}
+			if (!request.LineItems.TrueForAll(LineItemExtensions.IsValid)) {
+				return Responses.CreateError(ServiceStatusCode.RequestError, "A line has no item");
+			}
 
 			ManagedPWS operationPWS = null;
 			try {
@@ -139,6 +145,9 @@ namespace WebServices.Services {
 			var request = data?.ToObject<SalesOrder>();
 			if (request == null || !request.IsValid()) {
 				return Responses.CreateError(ServiceStatusCode.RequestError, "No order given");
+			}
+			if (!request.LineItems.TrueForAll(LineItemExtensions.IsValid)) {
+				return Responses.CreateError(ServiceStatusCode.RequestError, "A line has no item");
 			}
 
 			ManagedPWS operationPWS = null;
@@ -249,6 +258,7 @@ namespace WebServices.Services {
 		private static void PutLineItems(RefMMD mmd, List<LineItem> lineItems) {
 			for (int i = 0; i < lineItems.Count; i++) {
 				mmd.PutField(WebSalesOrderFields.SO_inventory, i + 1, lineItems[i].InventoryItem?.Id ?? "");
+				mmd.PutField(WebSalesOrderFields.SO_qty_ordered, i + 1, lineItems[i].Quantity.ToString(CultureInfo.InvariantCulture));
 				mmd.PutField(WebSalesOrderFields.SO_unit_price, i + 1, lineItems[i].UnitPrice.ToString(CultureInfo.InvariantCulture));
 			}
 		}
@@ -257,9 +267,11 @@ namespace WebServices.Services {
 			var order = new SalesOrder { OrderId = mmd.GetFieldString(WebSalesOrderFields.SO_number, 0) };
 			var inventory = mmd.GetSubfieldArray(WebSalesOrderFields.SO_inventory);
 			var prices = mmd.GetSubfieldArray(WebSalesOrderFields.SO_unit_price);
+			var quantities = mmd.GetSubfieldArray(WebSalesOrderFields.SO_qty_ordered);
 			for (int i = 0; i < inventory.Length; i++) {
 				decimal.TryParse(i < prices.Length ? prices[i] : null, NumberStyles.Number, CultureInfo.InvariantCulture, out var price);
-				order.LineItems.Add(new LineItem { InventoryItem = new LineItemInventory { Id = inventory[i] }, UnitPrice = price });
+				decimal.TryParse(i < quantities.Length ? quantities[i] : null, NumberStyles.Number, CultureInfo.InvariantCulture, out var quantity);
+				order.LineItems.Add(new LineItem { InventoryItem = new LineItemInventory { Id = inventory[i] }, Quantity = quantity, UnitPrice = price });
 			}
 			return order;
 		}

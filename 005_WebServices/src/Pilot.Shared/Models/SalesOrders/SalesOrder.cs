@@ -20,6 +20,8 @@ namespace Pilot.Shared.Models.SalesOrders
     {
         public LineItemInventory InventoryItem { get; set; }
 
+        public decimal Quantity { get; set; }
+
         public decimal UnitPrice { get; set; }
     }
 
