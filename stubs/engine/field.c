@@ -1,13 +1,11 @@
 /* Stand-in for the host's native record engine (Belrelor), part 2: the field and relation calls of a record
- * buffer (Field.dll and the bridge's natives: fdget, fdput, fdbin, fdpt, fdaddb, fdadda, fddel, fdlin, fdcount,
- * fdfnd, rlget, rlput, rladda, rladdb, rldel, rllin) and the number and string conversions (len, sbtos, sbtol,
- * sbtof, cpc, stodt, nulls).
+ * buffer (Field.dll and the bridge's natives: fdget, fdput, fdbin, fdadda, fddel, fdlin, fdcount, rlget, rlput,
+ * rladda, rladdb, rldel, rllin) and the number and string conversions (len, sbtos, sbtol, sbtof, cpc).
  * A field index below 0 addresses the fixed area: -index is the end offset and the "subfield" the size.
  * Elastic fields 1..N hold subfields joined by 0xFF; subfield 0 is the whole field, 1..n one subfield.
  * Relations 1..M hold lists of record addresses; subscript 0 is the first. */
 #include "engine.h"
 #include <ctype.h>
-#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 
@@ -352,30 +350,6 @@ EXPORT uint16_t fdbin(MMD_struct *m, int16_t field, uint16_t sub, const unsigned
     return 1;
 }
 
-EXPORT void fdpt(MMD_struct *m, int16_t field, uint16_t sub, const unsigned char *datum, uint16_t flag, uint32_t count)
-{
-    (void)flag;
-    if (count)
-        fdbin(m, field, sub, datum, count);
-    else
-        fdput(m, field, sub, datum);
-}
-
-/* add a subfield before subfield sub (0 or 1: in front) */
-EXPORT uint16_t fdaddb(MMD_struct *m, int16_t field, uint16_t sub, const unsigned char *datum)
-{
-    eng_lock();
-    REC_OR(m, 0)
-    int at = sub ? sub : 1;
-    if (fld_count(r, field) < at)
-        fld_put(r, field, at, datum);
-    else
-        sub_replace(r, field, at, datum ? datum : empty, datum_len(datum), 1);
-    int n = fld_count(r, field);
-    eng_unlock();
-    return (uint16_t)n;
-}
-
 /* add a subfield after subfield sub (0: in front) */
 EXPORT uint16_t fdadda(MMD_struct *m, int16_t field, uint16_t sub, const unsigned char *datum)
 {
@@ -409,11 +383,6 @@ EXPORT uint16_t fdlin(MMD_struct *m, int16_t field)
     return (uint16_t)n;
 }
 
-EXPORT uint32_t fdlin_fast(MMD_struct *m, int16_t field)
-{
-    return fdlin(m, field);
-}
-
 /* sizes of the record: fixed area, relations, fields (the dictionary's, or more when more are used) */
 EXPORT void fdcount(MMD_struct *m, uint16_t *rcdsize, uint16_t *relcount, uint16_t *fldcount)
 {
@@ -438,22 +407,6 @@ EXPORT void fdcount(MMD_struct *m, uint16_t *rcdsize, uint16_t *relcount, uint16
         *relcount = (uint16_t)rels;
     if (fldcount)
         *fldcount = (uint16_t)flds;
-    eng_unlock();
-}
-
-/* whether field/subfield holds something */
-EXPORT void fdfnd(MMD_struct *m, int16_t *field, uint16_t *sub, int16_t *result, uint16_t is_fdput)
-{
-    (void)is_fdput;
-    eng_lock();
-    rec_t *r = mmd_rec(m);
-    int found = 0;
-    if (r && field && *field > 0)
-        found = sub && *sub ? fld_count(r, *field) >= *sub : fld_count(r, *field) > 0;
-    else if (r && field && *field < 0)
-        found = 1;
-    if (result)
-        *result = (int16_t)found;
     eng_unlock();
 }
 
@@ -566,40 +519,4 @@ EXPORT unsigned char *cpc(const unsigned char *src, unsigned char *dst, uint16_t
             dst[i] = src[i];
     dst[i] = 0;
     return dst;
-}
-
-EXPORT unsigned char *nulls(void *p, uint16_t n)
-{
-    memset(p, 0, n);
-    return p;
-}
-
-/* a day number (days from 1900-01-01 plus 2; 0 = none) as MM/DD/YYYY */
-EXPORT unsigned char *stodt(uint16_t day, unsigned char *out)
-{
-    if (day == 0) {
-        out[0] = 0;
-        return out;
-    }
-    long days = (long)day - 2;   /* days since 1900-01-01 */
-    int y = 1900, m = 1;
-    static const int mdays[] = { 31, 28, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
-    for (;;) {
-        int leap = (y % 4 == 0 && y % 100 != 0) || y % 400 == 0;
-        int yd = 365 + leap;
-        if (days < yd)
-            break;
-        days -= yd;
-        y++;
-    }
-    for (;;) {
-        int leap = (y % 4 == 0 && y % 100 != 0) || y % 400 == 0;
-        int md = mdays[m - 1] + (m == 2 && leap);
-        if (days < md)
-            break;
-        days -= md;
-        m++;
-    }
-    sprintf((char *)out, "%02d/%02d/%04d", m, (int)days + 1, y);
-    return out;
 }

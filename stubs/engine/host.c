@@ -1,9 +1,9 @@
 /* Stand-in for the host's native record engine (Belrelor), part 5: what the host program itself offers the
- * managed code: work/screen spaces (PWS: CreatePWS, GetPWS, TryGetPWS, PutPWS, DestroyPWS), the thread's
+ * managed code: work/screen spaces (PWS: CreatePWS, GetPWS, PutPWS, DestroyPWS), the thread's
  * database (get_thread_dbcur), preferences (get_pref, PutPref), users and their privileges
  * (GetPriv, GetTokenPriv), screen counters (GetModscreenCounter, PutModscreenCounter), the probe window
- * (outprobe, to standard error), message boxes (message, to standard error), and the Acstuf, error, query and
- * entrypoint calls. */
+ * (outprobe, to standard error), message boxes (message, to standard error), and the Acstuf, error and query
+ * calls. */
 #define _GNU_SOURCE
 #include "engine.h"
 #include <ctype.h>
@@ -128,13 +128,6 @@ EXPORT void GetPWS(screen_c **out)
     if (out)
         *out = tls_pws;
     eng_unlock();
-}
-
-EXPORT int TryGetPWS(screen_c **out)
-{
-    if (out)
-        *out = tls_pws;
-    return tls_pws != NULL;
 }
 
 EXPORT void PutPWS(screen_c *pws)
@@ -428,7 +421,7 @@ EXPORT void FileExceptionalEvent(MMD_struct *orig, MMD_struct *changed, const ch
     eng_unlock();
 }
 
-/* ---- error, query, entrypoint, GetInErrorMessage ---- */
+/* ---- error, query ---- */
 
 /* whether the managed code's version differs from the host's (then it says so) */
 EXPORT int version_error(const char *version, const char *app)
@@ -458,19 +451,4 @@ EXPORT unsigned char *query(uint64_t dma, const unsigned char *file, uint16_t fi
     }
     eng_unlock();
     return out;
-}
-
-static __thread uint16_t in_error_message;
-
-EXPORT uint16_t *GetInErrorMessage(void)
-{
-    return &in_error_message;
-}
-
-/* a host entry point run by name: there is none here to run */
-EXPORT uint16_t entrypoint(const unsigned char *dll, const unsigned char *name, const unsigned char *arg)
-{
-    (void)arg;
-    probe("entrypoint %s!%s: not in this host", dll ? (const char *)dll : "", name ? (const char *)name : "");
-    return 0;
 }

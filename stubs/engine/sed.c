@@ -262,11 +262,6 @@ EXPORT int32_t RelocatePallet(screen_c *pws, uint64_t palletDMA, const unsigned 
     return dma ? 0 : 2;
 }
 
-/* the host checks the pallet of its current screen; a web request has no such screen */
-EXPORT void CheckPalletValid(void)
-{
-}
-
 /* ---- units of measure ---- */
 
 /* grams, liters or seeds per unit, by code; group: 1 mass, 2 volume, 3 count, 4 package */
