@@ -92,6 +92,7 @@ void rec_clear(rec_t *r);
 void rec_copy(rec_t *to, const rec_t *from);
 MMD_struct *mmd_wrap(rec_t *r);
 rec_t *mmd_rec(const MMD_struct *m);
+EXPORT uint16_t fremod(MMD_struct *m);
 void mmd_sync(MMD_struct *m);
 void rec_set_dma(rec_t *r, uint64_t dma);
 filedef_t *dict_file(const char *name);

@@ -71,8 +71,6 @@ screen_c *pws_create(screen_c *parent)
     return p;
 }
 
-static void free_screen_mmd(MMD_struct *m);
-
 /* a screen loaded into the PWS: its screen MMD and its record (ScreenRCD), empty; an operation PWS has none
  * until a screen is set up in it (SetupInvisiblePickingScreen) */
 MMD_struct *pws_screen_load(screen_c *p)
@@ -90,8 +88,8 @@ MMD_struct *pws_screen_load(screen_c *p)
 
 void pws_screen_unload(screen_c *p)
 {
-    free_screen_mmd(from_slot32(p, PWS_SCREENMMD));
-    free_screen_mmd(from_slot32(p, PWS_SCREENRCD));
+    fremod(from_slot32(p, PWS_SCREENMMD));
+    fremod(from_slot32(p, PWS_SCREENRCD));
     slot32(p, PWS_SCREENMMD, NULL);
     slot32(p, PWS_SCREENRCD, NULL);
 }
@@ -133,17 +131,6 @@ EXPORT void GetPWS(screen_c **out)
 EXPORT void PutPWS(screen_c *pws)
 {
     tls_pws = pws;
-}
-
-static void free_screen_mmd(MMD_struct *m)
-{
-    rec_t *r = mmd_rec(m);
-    if (r) {
-        rec_free(r);
-        m->handle = NULL;
-        arena_free(m->mod, sizeof *m->mod);
-        arena_free(m, sizeof *m);
-    }
 }
 
 /* destroy pws and release the locks it holds; prev (else, when pws was the thread's PWS, its parent) becomes

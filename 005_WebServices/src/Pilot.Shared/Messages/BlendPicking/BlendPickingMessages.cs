@@ -129,33 +129,13 @@ namespace Pilot.Shared.Messages.BlendPicking
             public bool IsNew { get; }
         }
 
-        public class InventoryInfo
+        public class InventoryInfo : SalesOrderPicking.PickingInventoryInfo
         {
             public InventoryInfo(string inventoryId, string species, string variety, string howSold, string howPurchased,
                 UnitOfMeasure unitOfMeasure, string category, bool nonScannable, List<AvailablePalletInfo> pallets, List<AvailableLotInfo> lots)
+                : base(inventoryId, species, variety, howSold, howPurchased, unitOfMeasure, category, nonScannable, pallets, lots)
             {
-                InventoryId = inventoryId;
-                Species = species;
-                Variety = variety;
-                HowSold = howSold;
-                HowPurchased = howPurchased;
-                UnitOfMeasure = unitOfMeasure;
-                Category = category;
-                NonScannable = nonScannable;
-                Pallets = pallets;
-                Lots = lots;
             }
-
-            public string InventoryId { get; }
-            public string Species { get; }
-            public string Variety { get; }
-            public string HowSold { get; }
-            public string HowPurchased { get; }
-            public UnitOfMeasure UnitOfMeasure { get; }
-            public string Category { get; }
-            public bool NonScannable { get; }
-            public List<AvailablePalletInfo> Pallets { get; }
-            public List<AvailableLotInfo> Lots { get; }
         }
     }
 
