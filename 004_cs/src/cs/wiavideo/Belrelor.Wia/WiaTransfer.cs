@@ -56,6 +56,14 @@ namespace Belrelor.Wia
             }
         }
 
+        protected override unsafe void Dispose(bool disposing)
+        {
+            Com.Release(wiaTransfer);
+            wiaTransfer = null;
+
+            base.Dispose(disposing);
+        }
+
         /// <summary>
         /// Uploads the provided stream to the device associated with this transfer
         /// </summary>
