@@ -140,34 +140,34 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutFixedFieldU16(Fields.MoveTime, item.MoveTime);
             if((includeAll || requiredFields.Contains(Fields.PalletDepositId)))
                 recordMMD.PutFixedFieldU32(Fields.PalletDeposit, item.PalletDeposit);
-            if((includeAll || requiredFields.Contains(Fields.NumberId)))
+            if((includeAll || requiredFields.Contains(Fields.NumberId)) && item.Number != null)
                 for(int index = 0; index < item.Number.Count; index++)
                     recordMMD.PutField(Fields.Number, index + 1, item.Number[index]);
-            if((includeAll || requiredFields.Contains(Fields.LocationId)))
+            if((includeAll || requiredFields.Contains(Fields.LocationId)) && item.Location != null)
                 for(int index = 0; index < item.Location.Count; index++)
                     recordMMD.PutField(Fields.Location, index + 1, item.Location[index]);
-            if((includeAll || requiredFields.Contains(Fields.UomId)))
+            if((includeAll || requiredFields.Contains(Fields.UomId)) && item.Uom != null)
                 for(int index = 0; index < item.Uom.Count; index++)
                     recordMMD.PutField(Fields.Uom, index + 1, item.Uom[index]);
-            if((includeAll || requiredFields.Contains(Fields.PackagingId)))
+            if((includeAll || requiredFields.Contains(Fields.PackagingId)) && item.Packaging != null)
                 for(int index = 0; index < item.Packaging.Count; index++)
                     recordMMD.PutField(Fields.Packaging, index + 1, item.Packaging[index]);
-            if((includeAll || requiredFields.Contains(Fields.WarehouseId)))
+            if((includeAll || requiredFields.Contains(Fields.WarehouseId)) && item.Warehouse != null)
                 for(int index = 0; index < item.Warehouse.Count; index++)
                     recordMMD.PutField(Fields.Warehouse, index + 1, item.Warehouse[index]);
-            if((includeAll || requiredFields.Contains(Fields.AisleId)))
+            if((includeAll || requiredFields.Contains(Fields.AisleId)) && item.Aisle != null)
                 for(int index = 0; index < item.Aisle.Count; index++)
                     recordMMD.PutField(Fields.Aisle, index + 1, item.Aisle[index]);
-            if((includeAll || requiredFields.Contains(Fields.ShelfId)))
+            if((includeAll || requiredFields.Contains(Fields.ShelfId)) && item.Shelf != null)
                 for(int index = 0; index < item.Shelf.Count; index++)
                     recordMMD.PutField(Fields.Shelf, index + 1, item.Shelf[index]);
-            if((includeAll || requiredFields.Contains(Fields.FacilityId)))
+            if((includeAll || requiredFields.Contains(Fields.FacilityId)) && item.Facility != null)
                 for(int index = 0; index < item.Facility.Count; index++)
                     recordMMD.PutField(Fields.Facility, index + 1, item.Facility[index]);
-            if((includeAll || requiredFields.Contains(Fields.CommentsId)))
+            if((includeAll || requiredFields.Contains(Fields.CommentsId)) && item.Comments != null)
                 for(int index = 0; index < item.Comments.Count; index++)
                     recordMMD.PutField(Fields.Comments, index + 1, item.Comments[index]);
-            if((includeAll || requiredFields.Contains(Fields.PalletTypeId)))
+            if((includeAll || requiredFields.Contains(Fields.PalletTypeId)) && item.PalletType != null)
                 for(int index = 0; index < item.PalletType.Count; index++)
                     recordMMD.PutField(Fields.PalletType, index + 1, item.PalletType[index]);
             if((includeAll || requiredRelations.Contains(Relations.InventoryId)))
