@@ -319,9 +319,12 @@ namespace WebServices.Native
 
             if (newFlag.Length != 0)
             {
-                if (!CheckFlagStringAny(retVal, newFlag))
-                    retVal = retVal + "," +
-                            Convert.ToString(newFlag);
+                foreach (var part in newFlag.Split(flagSep, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    string flag = part.Trim();
+                    if (flag.Length != 0 && !CheckFlagStringAny(retVal, flag))
+                        retVal = retVal + "," + flag;
+                }
             }
 
             return retVal;
@@ -357,12 +360,12 @@ namespace WebServices.Native
             var removals = flagsToRemove.Split(flagSep, StringSplitOptions.RemoveEmptyEntries);
 
             //optimize removing all flag
-            var hashSet = new HashSet<string>(flags, StringComparer.InvariantCultureIgnoreCase);
+            var hashSet = new HashSet<string>(flags.Select(f => f.Trim()).Where(f => f.Length > 0), StringComparer.InvariantCultureIgnoreCase);
 
             // remove anything that matches, ignoring case
             foreach (var removal in removals)
             {
-                hashSet.Remove(removal);
+                hashSet.Remove(removal.Trim());
             }
 
             //join them back together
