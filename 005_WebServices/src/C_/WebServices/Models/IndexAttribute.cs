@@ -8,6 +8,6 @@ namespace WebServices.Models
         public int Number { get; }
 
         public IndexAttribute(int number)
-        { }
+        { Number = number; }
     }
 }
