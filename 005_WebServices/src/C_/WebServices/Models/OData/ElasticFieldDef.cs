@@ -82,7 +82,7 @@ namespace WebServices.Models.OData {
                             .Where(f => f != null)
                             .Select(f => f.Name)
                             .ToArray();
-                    } else {
+                    } else if (str.Length > 0) {
                         var num = int.TryParse(str, out var n) ? n : (char.ToUpper(str[0]) - 'A' + 10);
                         var res = this.EnumType.Members.FirstOrDefault(m => m.Value.Value == num);
                         if (res != null) {
