@@ -100,8 +100,9 @@ namespace WebServices.Management
 
                 this.facilityService.SetFacilities(this.pws, rootLocations.ToImmutable());
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                Native.Tile0.OutProbe("Could not save the scanner locations: " + e.Message);
             }
         }
 
