@@ -225,12 +225,14 @@ namespace WebServices.Models.Mapping
 			// Field OneOffName
 			if (includeAll || requiredFields.Contains(Fields.OneOffNameId))
 			{
+				item.OneOffName = item.OneOffName ?? new List<string>();
 				for (int index = 0; index < item.OneOffName.Count; index++) { recordMMD.PutField(2, index + 1, item.OneOffName[index]); }
 			}
 			
 			// Field Description
 			if (includeAll || requiredFields.Contains(Fields.DescriptionId))
 			{
+				item.Description = item.Description ?? new List<string>();
 				for (int index = 0; index < item.Description.Count; index++) { recordMMD.PutField(3, index + 1, item.Description[index]); }
 			}
 			
@@ -243,12 +245,14 @@ namespace WebServices.Models.Mapping
 			// Field LineTransNum
 			if (includeAll || requiredFields.Contains(Fields.LineTransNumId))
 			{
+				item.LineTransNum = item.LineTransNum ?? new List<string>();
 				for (int index = 0; index < item.LineTransNum.Count; index++) { recordMMD.PutField(5, index + 1, item.LineTransNum[index]); }
 			}
 			
 			// Field DiscountPercent
 			if (includeAll || requiredFields.Contains(Fields.DiscountPercentId))
 			{
+				item.DiscountPercent = item.DiscountPercent ?? new List<string>();
 				for (int index = 0; index < item.DiscountPercent.Count; index++) { recordMMD.PutField(6, index + 1, item.DiscountPercent[index]); }
 			}
 			
