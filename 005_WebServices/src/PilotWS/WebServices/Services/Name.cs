@@ -148,6 +148,10 @@ namespace WebServices.Services
             }
 
             var nameId = DmaManagement.GetNameDMA(pws, request.NameID);
+            if(nameId == 0)
+            {
+                return Responses.CreateError("Could not find name " + request.NameID);
+            }
             var customerNameId = DmaManagement.GetNameDMA(pws, request.CustomerID);
             if(customerNameId == 0)
             {
@@ -258,7 +262,7 @@ namespace WebServices.Services
             public SimpleEntity Name { get; set; }
 
             public bool IsValid(){
-                return Name.IsValid();
+                return Name?.IsValid() ?? false;
             }
         }
         class AssociateRequest
