@@ -126,8 +126,9 @@ namespace WebServices
                     return Responses.CreateError("No function given.");
                 }
 
-                if (!ConfirmDBConnection(json, out var claimsPrincipal) && destination.Class != "system" &&
-                    destination.Method != "login" && AuthenticationService.HasTokenService)
+                if (!ConfirmDBConnection(json, out var claimsPrincipal) &&
+                    !(string.Equals(destination.Class, "system", StringComparison.InvariantCultureIgnoreCase) &&
+                      (destination.Method == "login" || destination.Method == "refresh")) && AuthenticationService.HasTokenService)
                 {
                     if (LogWeb)
                     {
