@@ -925,6 +925,7 @@ namespace WebServices.Models.Mapping
             }
             if (includeAll || requiredFields.Contains(Fields.AlphaNameId))
             {
+                item.AlphaName = item.AlphaName ?? new List<string>();
                 for (var subIndex = 0; subIndex < item.AlphaName.Count; subIndex++)
                 {
                     recordMMD.PutField(1, subIndex + 1, item.AlphaName[subIndex]);
@@ -960,6 +961,7 @@ namespace WebServices.Models.Mapping
             }
             if (includeAll || requiredFields.Contains(Fields.DeductionFormulaId))
             {
+                item.DeductionFormula = item.DeductionFormula ?? new List<string>();
                 for (var subIndex = 0; subIndex < item.DeductionFormula.Count; subIndex++)
                 {
                     recordMMD.PutField(9, subIndex + 1, item.DeductionFormula[subIndex]);
@@ -967,6 +969,7 @@ namespace WebServices.Models.Mapping
             }
             if (includeAll || requiredFields.Contains(Fields.DeductionFrequencyId))
             {
+                item.DeductionFrequency = item.DeductionFrequency ?? new List<string>();
                 for (var subIndex = 0; subIndex < item.DeductionFrequency.Count; subIndex++)
                 {
                     recordMMD.PutField(10, subIndex + 1, item.DeductionFrequency[subIndex]);
@@ -982,6 +985,7 @@ namespace WebServices.Models.Mapping
             }
             if (includeAll || requiredFields.Contains(Fields.CommentsId))
             {
+                item.Comments = item.Comments ?? new List<string>();
                 for (var subIndex = 0; subIndex < item.Comments.Count; subIndex++)
                 {
                     recordMMD.PutField(13, subIndex + 1, item.Comments[subIndex]);
@@ -1009,6 +1013,7 @@ namespace WebServices.Models.Mapping
             }
             if (includeAll || requiredFields.Contains(Fields.DeductionWhenId))
             {
+                item.DeductionWhen = item.DeductionWhen ?? new List<string>();
                 for (var subIndex = 0; subIndex < item.DeductionWhen.Count; subIndex++)
                 {
                     recordMMD.PutField(19, subIndex + 1, item.DeductionWhen[subIndex]);
@@ -1020,6 +1025,7 @@ namespace WebServices.Models.Mapping
             }
             if (includeAll || requiredFields.Contains(Fields.DeductionAccumulationId))
             {
+                item.DeductionAccumulation = item.DeductionAccumulation ?? new List<string>();
                 for (var subIndex = 0; subIndex < item.DeductionAccumulation.Count; subIndex++)
                 {
                     recordMMD.PutField(21, subIndex + 1, item.DeductionAccumulation[subIndex]);
@@ -1027,6 +1033,7 @@ namespace WebServices.Models.Mapping
             }
             if (includeAll || requiredFields.Contains(Fields.DeductionTaxTypeId))
             {
+                item.DeductionTaxType = item.DeductionTaxType ?? new List<string>();
                 for (var subIndex = 0; subIndex < item.DeductionTaxType.Count; subIndex++)
                 {
                     recordMMD.PutField(22, subIndex + 1, item.DeductionTaxType[subIndex]);
@@ -1086,6 +1093,7 @@ namespace WebServices.Models.Mapping
             }
             if (includeAll || requiredFields.Contains(Fields.FormulaDescriptionId))
             {
+                item.FormulaDescription = item.FormulaDescription ?? new List<string>();
                 for (var subIndex = 0; subIndex < item.FormulaDescription.Count; subIndex++)
                 {
                     recordMMD.PutField(36, subIndex + 1, item.FormulaDescription[subIndex]);
@@ -1093,6 +1101,7 @@ namespace WebServices.Models.Mapping
             }
             if (includeAll || requiredFields.Contains(Fields.YtdMiscDeductionId))
             {
+                item.YtdMiscDeduction = item.YtdMiscDeduction ?? new List<string>();
                 for (var subIndex = 0; subIndex < item.YtdMiscDeduction.Count; subIndex++)
                 {
                     recordMMD.PutField(37, subIndex + 1, item.YtdMiscDeduction[subIndex]);
@@ -1148,6 +1157,7 @@ namespace WebServices.Models.Mapping
             }
             if (includeAll || requiredFields.Contains(Fields.CompanyOwnedEquipmentId))
             {
+                item.CompanyOwnedEquipment = item.CompanyOwnedEquipment ?? new List<string>();
                 for (var subIndex = 0; subIndex < item.CompanyOwnedEquipment.Count; subIndex++)
                 {
                     recordMMD.PutField(50, subIndex + 1, item.CompanyOwnedEquipment[subIndex]);
