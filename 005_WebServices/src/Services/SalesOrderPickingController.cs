@@ -766,7 +766,7 @@ namespace WebServices.Controllers
         // on a new session, create a PWS and set it to the sales order pick screen and so PWS, doesn't set anything up just prepares a returnable datastructure based support
         if (session.SessionPWS is null)
         {
-          if (session.HandheldScannerMMD.Native == IntPtr.Zero)
+          if (session.HandheldScannerMMD is null || session.HandheldScannerMMD.Native == IntPtr.Zero)
           {
             // this will need to be shared if the screen can change
             session.HandheldScannerMMD = RefMMD.MakeMMD();
@@ -1007,7 +1007,7 @@ namespace WebServices.Controllers
 
         if (session.SessionPWS is null || session.SessionPWS.ScreenRCD.Native == IntPtr.Zero)
         {
-          if (session.HandheldScannerMMD.Native == IntPtr.Zero)
+          if (session.HandheldScannerMMD is null || session.HandheldScannerMMD.Native == IntPtr.Zero)
           {
             // this will need to be shared if the screen can change
 
@@ -2031,9 +2031,7 @@ namespace WebServices.Controllers
           }
         }
 
-        return Mapping.SOMapping.Fields.GetItemShipDate(soMMD)
-          .Select(x => DateTime.TryParse(x, out var dt) ? dt as DateTime? : null)
-          .ToArray();
+        return shipDates;
       }
 
       public string GetPackaging(int index)
@@ -2252,9 +2250,7 @@ namespace WebServices.Controllers
           }
         }
 
-        return Mapping.SOMapping.Fields.GetItemShipDate(soMMD)
-          .Select(x => DateTime.TryParse(x, out var dt) ? dt as DateTime? : null)
-          .ToArray();
+        return shipDates;
       }
 
       public string GetPackaging(int index)
