@@ -92,11 +92,11 @@ namespace WebServices.Controllers {
                 }
 
                 using(RefMMD soMMD = RefMMD.GetMMD(pws.dbapl, soDMA)) {
-                    ulong shipmentDMA = SOMapping.Relations.GetShipment(soMMD, 0);
+                    ulong shipmentDMA = Record.IndexExact(pws.dbapl, ManagedGlobalDatabases.ShipmentIx1(pws.dbapl).Native, loadingShipmentRequest.ShipmentId);
                     if(shipmentDMA == 0) {
-                        shipmentDMA = Record.IndexExact(pws.dbapl, ManagedGlobalDatabases.ShipmentIx1(pws.dbapl).Native, loadingShipmentRequest.ShipmentId);
+                        shipmentDMA = SOMapping.Relations.GetShipment(soMMD, 0);
                         if(shipmentDMA != 0) {
-                            Tile0.OutProbe("GetLoadingShipment: Attempted to get the shipment " + loadingShipmentRequest.ShipmentId + " from sales order " + loadingShipmentRequest.OrderNumber + " but it did not have it. Found shipment via id search.");
+                            Tile0.OutProbe("GetLoadingShipment: Attempted to find the shipment " + loadingShipmentRequest.ShipmentId + " via id search but it was not found. Using the shipment of sales order " + loadingShipmentRequest.OrderNumber + ".");
                         }
                         else {
                             return Responses.CreateError("No Shipment \"" + loadingShipmentRequest.ShipmentId + "\"");
@@ -123,7 +123,7 @@ namespace WebServices.Controllers {
 
                         int stop = soRelations.Count - shipmentIndex + 1;
                         return Responses.CreateResponse(JObject.FromObject(new GetLoadingShipmentResponse(new LoadingShipment() {
-                            ShipmentId = loadingShipmentRequest.ShipmentId,
+                            ShipmentId = SHIPMENTMapping.Fields.GetNumber(shipmentMMD, 0),
                             OrderNumber = loadingShipmentRequest.OrderNumber,
                             PalletCount = currentPalletCount,
                             Stop = stop
