@@ -88,7 +88,7 @@ namespace WebServices
             }
             else
             {
-                jObj = JObject.FromObject(obj, serializer);
+                jObj = JToken.FromObject(obj, serializer);
             }
             return new JObject(
                 new JProperty("status", "success"),
