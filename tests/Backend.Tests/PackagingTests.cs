@@ -39,10 +39,10 @@ namespace Backend.Tests
         {
             // units as the records hold them
             var cwtToLbs = PackagingUtility.ConvertFromOrderToLot(0, null, "", "CWT".GetUnitOfMeasure(), "", "LBS".GetUnitOfMeasure());
-            Assert.Equal(1000 * 0.00220462 / 2.20462, cwtToLbs(1000), 9);
+            Assert.Equal(1000 * 2.20462 / 0.0220462, cwtToLbs(1000), 9); // 100000 lb
 
             var tneToKgs = PackagingUtility.ConvertFromOrderToLot(0, null, "", UnitOfMeasure.TNE, "", UnitOfMeasure.KGS);
-            Assert.Equal(3 * 1.0 / 2000.0, tneToKgs(3), 12);
+            Assert.Equal(3 * 1.0 / 0.001, tneToKgs(3), 12); // 3000 kg
 
             var thousandsToSeeds = PackagingUtility.ConvertFromOrderToLot(0, null, "", "/KS".GetUnitOfMeasure(), "", "/S".GetUnitOfMeasure());
             Assert.Equal(2.0 * 1 / 1000, thousandsToSeeds(2), 12);

@@ -172,16 +172,16 @@ namespace WebServices.Utilities
             switch (toUom)
             {
                 case UnitOfMeasure.LBS:
-                    convertTo = 0.00220462;
+                    convertTo = 2.20462;
                     break;
                 case UnitOfMeasure.CWT:
-                    convertTo = 2.20462;
+                    convertTo = 0.0220462;
                     break;
                 case UnitOfMeasure.KGS:
                     convertTo = 1.0;
                     break;
                 case UnitOfMeasure.TNE:
-                    convertTo = 2000.0;
+                    convertTo = 0.001;
                     break;
                 default:
                     throw new ArgumentException($"toUom is not a weight uom type");
@@ -190,16 +190,16 @@ namespace WebServices.Utilities
             switch (fromUom)
             {
                 case UnitOfMeasure.LBS:
-                    convertFrom = 0.00220462;
+                    convertFrom = 2.20462;
                     break;
                 case UnitOfMeasure.CWT:
-                    convertFrom = 2.20462;
+                    convertFrom = 0.0220462;
                     break;
                 case UnitOfMeasure.KGS:
                     convertFrom = 1.0;
                     break;
                 case UnitOfMeasure.TNE:
-                    convertFrom = 2000.0;
+                    convertFrom = 0.001;
                     break;
                 default:
                     throw new ArgumentException($"toUom is not a weight uom type");
@@ -280,7 +280,7 @@ namespace WebServices.Utilities
 
                             unitNewSourceQty = casePackaging.GetEachCount(unitNewSourceQty);
                         }
-                        else if (convertedUom == UnitOfMeasure.PerEA && convertedRemainingQty >= convertedOrigQuantity) // ea -> ce
+                        else if (convertedUom == UnitOfMeasure.PerEA && convertedRemainingQty >= unitOriginalSourceQuantity) // ea -> ce
                         {
                             convertedUom = UnitOfMeasure.PerCS;
                             convertedQuantity = casePackaging.GetUnitCount(convertedQuantity);
