@@ -335,8 +335,11 @@ namespace WebServices.Services {
 
 				if (def.PublicName.All(c => char.IsLetterOrDigit(c) || c == '_')) {
 					var relationPropName = def.PublicName;
+					var relationFieldName = relationPropName.ToFieldName();
+					bool claimed = fileEntryEntity.FileEntry.FixedProperties.Values.Any(f => !(tableOverrideInfo?.FixedOverrides != null && tableOverrideInfo.FixedOverrides.TryGetValue(f.FieldName, out var ffo) && ffo.Skip) && f.PublicName.All(c => char.IsLetterOrDigit(c) || c == '_') && string.Equals(f.PublicName.ToFieldName(), relationFieldName, StringComparison.InvariantCultureIgnoreCase))
+						|| fileEntryEntity.FileEntry.ElasticProperties.Values.Any(f => !(tableOverrideInfo?.ElasticOverrides != null && tableOverrideInfo.ElasticOverrides.TryGetValue(f.FieldName, out var efo) && efo.Skip) && f.PublicName.All(c => char.IsLetterOrDigit(c) || c == '_') && string.Equals(f.PublicName.ToFieldName(), relationFieldName, StringComparison.InvariantCultureIgnoreCase));
 
-					var propRef = new CodePropertyReferenceExpression(itemRef, relationPropName);
+					var propRef = new CodePropertyReferenceExpression(itemRef, claimed ? relationPropName + "Rel" : relationPropName);
 
 					relationIdsType.Members.Add(new CodeSnippetTypeMember($"      public static string {relationPropName}Id => \"{relationPropName}\";"));
 					relationIdsType.Members.Add(new CodeSnippetTypeMember($"      public static short {relationPropName} => {def.Index};"));
@@ -760,8 +763,12 @@ namespace WebServices.Services {
 					_ => null
 				};
 
-				headerSB.AppendLine($"inline {type} Get{fieldPropName}(MMD* mmd) {{ return *({type}*)fdget(mmd, {def.Offset}, {def.FieldSize}); }}");
-				headerSB.AppendLine($"inline void Set{fieldPropName}(MMD* mmd, {type} value) {{ fdput(mmd, {def.Offset}, {def.FieldSize}, &value); }}");
+				bool isPointer = type == "uchar*";
+				var datum = isPointer ? "value" : "&value";
+				headerSB.AppendLine(isPointer
+					? $"inline {type} Get{fieldPropName}(MMD* mmd) {{ return ({type})fdget(mmd, {def.Offset}, {def.FieldSize}); }}"
+					: $"inline {type} Get{fieldPropName}(MMD* mmd) {{ return *({type}*)fdget(mmd, {def.Offset}, {def.FieldSize}); }}");
+				headerSB.AppendLine($"inline void Set{fieldPropName}(MMD* mmd, {type} value) {{ fdput(mmd, {def.Offset}, {def.FieldSize}, {datum}); }}");
 				headerSB.AppendLine();
 
 				var contains = CodeDomEx.Method(requiredFieldsRef, "Contains", CodeDomEx.Prop(fieldIdsTypeRef, $"{fieldPropName}Id"));
@@ -1073,6 +1080,7 @@ namespace WebServices.Services {
 					mmdRef, 
 					itemRef, 
 					new CodeBinaryOperatorExpression(CodeDomEx.Prop(request, "RequiredFields"), CodeBinaryOperatorType.ValueEquality, new CodePrimitiveExpression(null)),
+					new CodeSnippetExpression("request.RequiredFields != null ? new HashSet<string>(request.RequiredFields) : null"),
 					new CodeSnippetExpression("request.RequiredFields != null ? new HashSet<string>(request.RequiredFields) : null")
 				)
 			));
@@ -1163,7 +1171,7 @@ namespace WebServices.Services {
 			CodeConditionStatement foundCondition = new CodeConditionStatement(CodeDomEx.Method(StringTRef, "Equals", foundIdRef, CodeDomEx.Prop(request, "Id"), CodeDomEx.Field(StringCompTRef, "InvariantCultureIgnoreCase")));
 			paramCheck.TrueStatements.Add(foundCondition);
 
-			foundCondition.TrueStatements.Add(new CodeVariableDeclarationStatement(typeof(RefMMD), "mmd"));
+			foundCondition.TrueStatements.Add(new CodeVariableDeclarationStatement(typeof(RefMMD), "mmd", new CodeSnippetExpression("default")));
 			var mmdRef = new CodeVariableReferenceExpression("mmd");
 
 			CodeTryCatchFinallyStatement tryCatch = new CodeTryCatchFinallyStatement();
@@ -1178,6 +1186,7 @@ namespace WebServices.Services {
 			tryCatch.TryStatements.Add(CodeDomEx.Method(mappingRef, "Retrieve",
 				mmdRef, itemRef,
 				new CodeBinaryOperatorExpression(CodeDomEx.Prop(request, "RequiredFields"), CodeBinaryOperatorType.ValueEquality, new CodePrimitiveExpression(null)),
+				new CodeSnippetExpression("request.RequiredFields != null ? new HashSet<string>(request.RequiredFields) : null"),
 				new CodeSnippetExpression("request.RequiredFields != null ? new HashSet<string>(request.RequiredFields) : null")
 			));
 
@@ -1226,7 +1235,7 @@ namespace WebServices.Services {
 			method.Statements.Add(new CodeVariableDeclarationStatement(typeof(ushort), "dbcur", CodeDomEx.Prop(pwsRef, "dbapl")));
 			var dbcurRef = new CodeVariableReferenceExpression("dbcur");
 
-			method.Statements.Add(new CodeVariableDeclarationStatement(typeof(RefMMD), "itemMMD"));
+			method.Statements.Add(new CodeVariableDeclarationStatement(typeof(RefMMD), "itemMMD", new CodeSnippetExpression("default")));
 			var mmdRef = new CodeVariableReferenceExpression("itemMMD");
 
 			CodeTryCatchFinallyStatement tryCatch = new CodeTryCatchFinallyStatement();
@@ -1245,7 +1254,7 @@ namespace WebServices.Services {
 				foreach (var def in fileEntry.IndexDefs.Values) {
 					if (def.Type == IndexType.Elastic) {
 						ElasticFieldDef fdef = fileEntry.ElasticProperties[def.FieldName];
-						if (fdef.IsCollection == ElasticCollectionType.Collection) {
+						if (fdef.IsCollection == ElasticCollectionType.Collection || fdef.IsCollection == ElasticCollectionType.ComplexType) {
 
 							CodeConditionStatement condition = new CodeConditionStatement(
 								new CodeBinaryOperatorExpression(
@@ -1332,7 +1341,7 @@ namespace WebServices.Services {
 							),
 							new CodeAssignStatement(
 								CodeDomEx.Prop(item, fdef.PublicName),
-								new CodeObjectCreateExpression(typeof(List<String>))
+								CodeDomEx.EmptyString
 							)
 						));
 						condition.TrueStatements.Add(new CodeAssignStatement(
@@ -1347,10 +1356,9 @@ namespace WebServices.Services {
 							)
 						));
 
-						condition.TrueStatements.Add(new CodeExpressionStatement(
-							CodeDomEx.Method(CodeDomEx.Prop(item, fdef.PublicName), "Add",
-								idRef
-							)
+						condition.TrueStatements.Add(new CodeAssignStatement(
+							CodeDomEx.Prop(item, fdef.PublicName),
+							idRef
 						));
 						condition.FalseStatements.Add(new CodeAssignStatement(
 							idRef,
@@ -1381,6 +1389,7 @@ namespace WebServices.Services {
 				mmdRef,
 				item,
 				CodeDomEx.False,
+				fieldsRef,
 				fieldsRef
 			));
 
