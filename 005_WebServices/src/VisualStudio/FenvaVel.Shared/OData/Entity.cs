@@ -23,7 +23,7 @@ namespace WebServices.Services.OData
                     return Boolean.TryParse(str, out Boolean b) ? b : false;
 
                 case EdmPrimitiveTypeKind.Byte:
-                    return Byte.TryParse(str, out Byte by) ? by : 0;
+                    return Byte.TryParse(str, out Byte by) ? by : (Byte)0;
 
                 case EdmPrimitiveTypeKind.DateTimeOffset:
                     return DateTimeOffset.TryParse(str, out DateTimeOffset dto) ? dto : default(DateTimeOffset);
@@ -38,7 +38,7 @@ namespace WebServices.Services.OData
                     return Guid.TryParse(str, out Guid guid) ? guid : Guid.Empty;
 
                 case EdmPrimitiveTypeKind.Int16:
-                    return Int16.TryParse(str, out Int16 int16) ? int16 : 0;
+                    return Int16.TryParse(str, out Int16 int16) ? int16 : (Int16)0;
 
                 case EdmPrimitiveTypeKind.Int32:
                     return Int32.TryParse(str, out Int32 int32) ? int32 : 0;
@@ -47,7 +47,7 @@ namespace WebServices.Services.OData
                     return Int64.TryParse(str, out Int64 int64) ? int64 : 0;
 
                 case EdmPrimitiveTypeKind.SByte:
-                    return SByte.TryParse(str, out SByte sb) ? sb : 0;
+                    return SByte.TryParse(str, out SByte sb) ? sb : (SByte)0;
 
                 case EdmPrimitiveTypeKind.Single:
                     return Single.TryParse(str, out Single s) ? s : 0;
@@ -70,7 +70,7 @@ namespace WebServices.Services.OData
                 case EdmPrimitiveTypeKind.DateTimeOffset:
                 case EdmPrimitiveTypeKind.Date:
                 case EdmPrimitiveTypeKind.TimeOfDay:
-                    return ((DateTime)value).ToString();
+                    return value.ToString();
                 case EdmPrimitiveTypeKind.Boolean:
                 case EdmPrimitiveTypeKind.Byte:
                 case EdmPrimitiveTypeKind.Decimal:
