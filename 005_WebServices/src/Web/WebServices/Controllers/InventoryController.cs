@@ -279,7 +279,7 @@ namespace WebServices.Controllers
                             {
                                 var v = weights.First(t => (t.weight != String.Empty));
                                 newHowSold = v.weight;
-                                howSoldAmount = v.weightAmt;
+                                weight = v.weightAmt;
                             }
                             else
                             {
@@ -305,7 +305,8 @@ namespace WebServices.Controllers
                             // Convert LB and OZ to Ea
                             if (stringUOM == "L" || stringUOM == "O")
                             {
-                                long n = (long)Math.Floor((os / howSoldAmount));
+                                double perUnit = weight > 0 ? weight : howSoldAmount;
+                                long n = perUnit > 0 ? (long)Math.Floor((os / perUnit)) : 0;
                                 soldQuantityInMetrics_obj.Quantity += n;
                             }
                             else
@@ -412,7 +413,8 @@ namespace WebServices.Controllers
                 List<LotSummary> lots = new List<LotSummary>();
                 foreach (ulong lotDma in lotRelations)
                 {
-                    RefMMD lotMMD = RefMMD.GetMMD(db, lotDma);
+                    using (RefMMD lotMMD = RefMMD.GetMMD(db, lotDma))
+                    {
                     decimal onHand = (decimal)LOTMapping.Fields.GetOnHand(lotMMD) / Util.RecordMultiplierM;
                     UnitOfMeasure unitOfMeasure = UnitOfMeasureEx.GetUnitOfMeasure(LOTMapping.Fields.GetStringUom(lotMMD));
                     string howPackaged = LOTMapping.Fields.GetHowPackaged(lotMMD);
@@ -441,6 +443,7 @@ namespace WebServices.Controllers
                         }
 
                         return false;
+                    }
                     }
                 }
 
@@ -505,7 +508,7 @@ namespace WebServices.Controllers
 
         public string GetWebInventoryQuantitiesFor(ManagedPWS pws, List<string> ids)
         {
-            ushort db = 1;
+            ushort db = pws.dbapl;
             Tile0.OutProbe($"Getting inventory quantities for {String.Join(", ", ids)}");
             JArray entries = new JArray();
             foreach (string id in ids)
@@ -515,7 +518,7 @@ namespace WebServices.Controllers
                 byte[] itemId = new byte[Math.Max(Encoding.ASCII.GetByteCount(id) + 1, 40)];
                 Encoding.ASCII.GetBytes(id.ToUpper(), 0, id.Length, itemId, 0);
 
-                var record = IndexExact(1, mmd.Native, itemId);
+                var record = IndexExact(db, mmd.Native, itemId);
 
                 if (!id.Equals(Encoding.ASCII.GetString(itemId, 0, Helpers.Strlen(itemId)),
                     StringComparison.InvariantCultureIgnoreCase))
@@ -525,7 +528,7 @@ namespace WebServices.Controllers
                 {
                     var fl = inventory.GetFieldString(InventoryFields.Fields.FlagString);
                     
-                    if (fl.CheckFlagStringAny("W,WEB,DRM"))
+                    if (fl.CheckFlagStringAny("W,WEB") && !fl.CheckFlagStringAny("DRM"))
                     {
                         if (CheckLots(db, inventory, out JToken o))
                         {
