@@ -1366,7 +1366,7 @@ namespace WebServices.Controllers
 
             public decimal? []GetFromQuantities(int minCount = 0)
             {
-                return this.GetValues(PROCESSMapping.Fields.GetFromQuantity(this.blendMMD), "FromQuantities", minCount);
+                return this.GetValues(PROCESSMapping.Fields.GetFromQuantity(this.blendMMD), "FromQuantities", minCount).Select(v => v / Util.RecordMultiplierM).ToArray();
             }
 
             public string GetLineCode(LineIndex index)
@@ -1838,14 +1838,13 @@ namespace WebServices.Controllers
 
             public string SetupForPicking(ManagedPWS pws)
             {
-                this.Scans = new ScanData();
-
                 var mmdReult = this.GetLockedMMD(pws);
                 if (mmdReult.IsFailure)
                 {
                     return mmdReult.AsFailure;
                 }
                 var blendMMD = mmdReult.AsSuccess;
+                this.Scans = new ScanData();
 
 
                 var lineCount = PROCESSMapping.Relations.FromInventoryCount(blendMMD);
