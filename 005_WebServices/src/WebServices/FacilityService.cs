@@ -46,7 +46,7 @@ namespace WebServices.Services {
 		}
 
 		private void SetFacilityLocations(ManagedPWS pws, string value) {
-			if (value.All(Char.IsLetterOrDigit)) {
+			if (string.IsNullOrEmpty(value)) {
 				ManagedDefUser.PutPref(pws.dbapl, 0, "Encoded Scanner Facilities", PrefKeys.SCANFacilities_Key, string.Empty, Belrelor.PrefScope.Station);
 				return;
 			}
@@ -101,7 +101,7 @@ namespace WebServices.Services {
 		}
 
 		private static string PackLocations(IReadOnlyList<FacilityLocation> locations) {
-			if (locations.Count == 1 && locations[0].ChildLocations.Count == 0) {
+			if (locations.Count == 1 && (locations[0].ChildLocations?.Count ?? 0) == 0) {
 				return locations[0].Name;
 			}
 
