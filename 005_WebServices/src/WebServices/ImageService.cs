@@ -59,7 +59,9 @@ namespace WebServices.Services {
 							ImageScanningService.FillData(imageMmd, reencodedBytes, fileData.Name, fileData.Description, "png");
 						}
 					}
-				} catch (Exception) { }
+				} catch (Exception) {
+					return Responses.CreateError(ImageStatusCode.BadRequest, "Invalid image");
+				}
 
 				ImageManagementService.FileImage(pws, imageMmd);
 			} finally {
