@@ -20,7 +20,11 @@ namespace WebServices.Management
 
         public override DataTemplate SelectTemplate(object item, DependencyObject container)
         {
-            Type type = item.GetType();
+            Type type = item?.GetType();
+            if (type == null)
+            {
+                return null;
+            }
             return TypeTemplates.FirstOrDefault(tt => tt.TargetType == type)?.Template;
         }
     }
