@@ -85,25 +85,25 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutFixedFieldU16(Fields.Flag, item.Flag);
             if (includeAll || requiredFields.Contains(Fields.ImageQualityId))
                 recordMMD.PutFixedFieldU16(Fields.ImageQuality, item.ImageQuality);
-            if (includeAll || requiredFields.Contains(Fields.IdId))
+            if ((includeAll || requiredFields.Contains(Fields.IdId)) && item.Id != null)
                 for (int index = 0; index < item.Id.Count; ++index)
                     recordMMD.PutField(Fields.Id, index+1, item.Id[index]);
-            if (includeAll || requiredFields.Contains(Fields.NameId))
+            if ((includeAll || requiredFields.Contains(Fields.NameId)) && item.Name != null)
                 for (int index = 0; index < item.Name.Count; ++index)
                     recordMMD.PutField(Fields.Name, index+1, item.Name[index]);
-            if (includeAll || requiredFields.Contains(Fields.DescriptionId))
+            if ((includeAll || requiredFields.Contains(Fields.DescriptionId)) && item.Description != null)
                 for (int index = 0; index < item.Description.Count; ++index)
                     recordMMD.PutField(Fields.Description, index+1, item.Description[index]);
-            if (includeAll || requiredFields.Contains(Fields.TypeId))
+            if ((includeAll || requiredFields.Contains(Fields.TypeId)) && item.Type != null)
                 for (int index = 0; index < item.Type.Count; ++index)
                     recordMMD.PutField(Fields.Type, index+1, item.Type[index]);
-            if (includeAll || requiredFields.Contains(Fields.WhereUsedId))
+            if ((includeAll || requiredFields.Contains(Fields.WhereUsedId)) && item.WhereUsed != null)
                 for (int index = 0; index < item.WhereUsed.Count; ++index)
                     recordMMD.PutField(Fields.WhereUsed, index+1, item.WhereUsed[index]);
-            if (includeAll || requiredFields.Contains(Fields.ImageFilenameId))
+            if ((includeAll || requiredFields.Contains(Fields.ImageFilenameId)) && item.ImageFilename != null)
                 for (int index = 0; index < item.ImageFilename.Count; ++index)
                     recordMMD.PutField(Fields.ImageFilename, index+1, item.ImageFilename[index]);
-            if (includeAll || requiredFields.Contains(Fields.ImageDataId))
+            if ((includeAll || requiredFields.Contains(Fields.ImageDataId)) && item.ImageData != null)
                 for (int index = 0; index < item.ImageData.Count; ++index)
                     recordMMD.PutField(Fields.ImageData, index+1, item.ImageData[index]);
             if (includeAll || requiredRelations.Contains(Relations.DocumentId))
