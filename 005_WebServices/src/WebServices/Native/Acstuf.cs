@@ -6,11 +6,11 @@ namespace WebServices.Native
 {
     internal static class Acstuf
     {
-        private static Regex numInc = new Regex(@"(\d+)");
+        private static Regex numInc = new Regex(@"(\d+)", RegexOptions.RightToLeft);
 
         public static string IncDoc(string docNo)
         {
-            var ret = numInc.Replace(docNo, s => (long.Parse(s.Groups[1].Value) + 1).ToString());
+            var ret = numInc.Replace(docNo, s => (long.Parse(s.Groups[1].Value) + 1).ToString().PadLeft(s.Groups[1].Value.Length, '0'), 1);
             if (ret == docNo)
                 return docNo + "2";
             else
