@@ -10,7 +10,7 @@ namespace WebServices.Services.OData.Filter.Visitors
 
         public override IPilotProcessor<string> Visit(ConstantNode nodeIn)
         {
-            return new Constant<string>(nodeIn.LiteralText);
+            return new Constant<string>(nodeIn.Value as string);
         }
     }
 }
