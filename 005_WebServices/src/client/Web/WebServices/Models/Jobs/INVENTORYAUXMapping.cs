@@ -190,114 +190,133 @@ namespace WebServices.Models.Mapping {
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.NumberId)) {
+                        item.Number = item.Number ?? new List<string>();
                         for(var i = 0; i < item.Number.Count; i++) {
                             recordMMD.PutField(Fields.Number, i + 1, item.Number[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.DescriptionId)) {
+                        item.Description = item.Description ?? new List<string>();
                         for(var i = 0; i < item.Description.Count; i++) {
                             recordMMD.PutField(Fields.Description, i + 1, item.Description[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.SerialLotNumberId)) {
+                        item.SerialLotNumber = item.SerialLotNumber ?? new List<string>();
                         for(var i = 0; i < item.SerialLotNumber.Count; i++) {
                             recordMMD.PutField(Fields.SerialLotNumber, i + 1, item.SerialLotNumber[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.SizeId)) {
+                        item.Size = item.Size ?? new List<string>();
                         for(var i = 0; i < item.Size.Count; i++) {
                             recordMMD.PutField(Fields.Size, i + 1, item.Size[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.ColorId)) {
+                        item.Color = item.Color ?? new List<string>();
                         for(var i = 0; i < item.Color.Count; i++) {
                             recordMMD.PutField(Fields.Color, i + 1, item.Color[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.AisleId)) {
+                        item.Aisle = item.Aisle ?? new List<string>();
                         for(var i = 0; i < item.Aisle.Count; i++) {
                             recordMMD.PutField(Fields.Aisle, i + 1, item.Aisle[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.ShelfId)) {
+                        item.Shelf = item.Shelf ?? new List<string>();
                         for(var i = 0; i < item.Shelf.Count; i++) {
                             recordMMD.PutField(Fields.Shelf, i + 1, item.Shelf[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.BinId)) {
+                        item.Bin = item.Bin ?? new List<string>();
                         for(var i = 0; i < item.Bin.Count; i++) {
                             recordMMD.PutField(Fields.Bin, i + 1, item.Bin[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.CommentsId)) {
+                        item.Comments = item.Comments ?? new List<string>();
                         for(var i = 0; i < item.Comments.Count; i++) {
                             recordMMD.PutField(Fields.Comments, i + 1, item.Comments[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.VarVar0Id)) {
+                        item.VarVar0 = item.VarVar0 ?? new List<string>();
                         for(var i = 0; i < item.VarVar0.Count; i++) {
                             recordMMD.PutField(Fields.VarVar0, i + 1, item.VarVar0[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.VarVar1Id)) {
+                        item.VarVar1 = item.VarVar1 ?? new List<string>();
                         for(var i = 0; i < item.VarVar1.Count; i++) {
                             recordMMD.PutField(Fields.VarVar1, i + 1, item.VarVar1[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.VarVar2Id)) {
+                        item.VarVar2 = item.VarVar2 ?? new List<string>();
                         for(var i = 0; i < item.VarVar2.Count; i++) {
                             recordMMD.PutField(Fields.VarVar2, i + 1, item.VarVar2[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.VarVar3Id)) {
+                        item.VarVar3 = item.VarVar3 ?? new List<string>();
                         for(var i = 0; i < item.VarVar3.Count; i++) {
                             recordMMD.PutField(Fields.VarVar3, i + 1, item.VarVar3[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.VarVar4Id)) {
+                        item.VarVar4 = item.VarVar4 ?? new List<string>();
                         for(var i = 0; i < item.VarVar4.Count; i++) {
                             recordMMD.PutField(Fields.VarVar4, i + 1, item.VarVar4[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.VarVar5Id)) {
+                        item.VarVar5 = item.VarVar5 ?? new List<string>();
                         for(var i = 0; i < item.VarVar5.Count; i++) {
                             recordMMD.PutField(Fields.VarVar5, i + 1, item.VarVar5[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.VarVar6Id)) {
+                        item.VarVar6 = item.VarVar6 ?? new List<string>();
                         for(var i = 0; i < item.VarVar6.Count; i++) {
                             recordMMD.PutField(Fields.VarVar6, i + 1, item.VarVar6[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.VarVar7Id)) {
+                        item.VarVar7 = item.VarVar7 ?? new List<string>();
                         for(var i = 0; i < item.VarVar7.Count; i++) {
                             recordMMD.PutField(Fields.VarVar7, i + 1, item.VarVar7[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.VarVar8Id)) {
+                        item.VarVar8 = item.VarVar8 ?? new List<string>();
                         for(var i = 0; i < item.VarVar8.Count; i++) {
                             recordMMD.PutField(Fields.VarVar8, i + 1, item.VarVar8[i]);
                         }
                     }
 
                      if(includeAll || requiredFields.Contains(Fields.VarVar9Id)) {
+                        item.VarVar9 = item.VarVar9 ?? new List<string>();
                         for(var i = 0; i < item.VarVar9.Count; i++) {
                             recordMMD.PutField(Fields.VarVar9, i + 1, item.VarVar9[i]);
                         }
