@@ -664,7 +664,7 @@ namespace WebServices.Services.SalesOrderPicking
                 using (var inventoryMMD = RefMMD.GetMMD(dbcur, inventoryDMA))
                 {
                     var inventoryNumber = INVENTORYMapping.Fields.GetNumber(inventoryMMD);
-                    if (totalRequestedQuantity - totalScannedQuantity <= 0)
+                    if (sentQuantity != 0m && totalRequestedQuantity - totalScannedQuantity <= 0)
                     {
                         return $"Inventory {inventoryNumber} already filled for this order.";
                     }
@@ -910,7 +910,7 @@ namespace WebServices.Services.SalesOrderPicking
                         var quantityOrderedChange = totalQuantitySet - oldQuantityToPick;
                         foreach (var line in matchingLines)
                         {
-                            if (line.QuantityRemaining <= 0)
+                            if (line.LineNumber == targetLine || line.QuantityRemaining <= 0)
                             {
                                 continue;
                             }
