@@ -522,7 +522,7 @@ namespace WebServices.Services
                 }
             }
 
-            SedProc.FileSimple(pws, in parameters,
+            int addRet = (int)SedProc.FileSimple(pws, in parameters,
                 new ProcessBuilder((handle, mmd) => {
                     PROCESSMapping.Relations.SetFromPallet(processMMD, count, palletDMA);
                     PROCESSMapping.Fields.SetFromPalletQty(processMMD, count, quantityValue);
@@ -532,6 +532,11 @@ namespace WebServices.Services
                         PROCESSMapping.Relations.SetFromLot(processMMD, lineNumber, palletLotDMA);
                     }
                 }));
+
+            if (addRet != 0)
+            {
+                return AddPalletToProcessError.Error;
+            }
 
             return new AddPalletToProcessResult()
             {
