@@ -825,11 +825,20 @@ namespace WebServices.Services.BlendsPicking
 
 						if (scanInfo.PalletDMA == palletDMA)
 						{
-							tScanIndex = new ScanIndex(scanInfo.ScanIndex);
+							tScanIndex = new ScanIndex(blendData.AllScans().IndexOf(scanInfo));
 							tLineScanIndex = new LineScanIndex(x);
 							break;
 						}
 					}
+				}
+
+				if (tScanIndex != -1)
+				{
+					line1 = line;
+					lineIndex = new LineIndex(line.LineNumber);
+					scanIndex = tScanIndex;
+					lineScanIndex = tLineScanIndex;
+					break;
 				}
 
 				if (line.UnfulfilledQuantity > (line1?.UnfulfilledQuantity ?? 0.0000M))
