@@ -404,7 +404,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutFixedFieldU32(-12, item.TimeStamp);
             }
-            if (includeAll || requiredFields.Contains(Fields.AmountId))
+            if ((includeAll || requiredFields.Contains(Fields.AmountId)) && item.Amount != null)
             {
                 for (int i = 0; i < item.Amount.Count; i++)
                 {

@@ -266,175 +266,175 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutFixedFieldU16(TIMETICKETMapping.Fields.Flag, item.Flag);
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.DateId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.DateId)) && item.Date != null)
             {
                 for(int s=1; s <= item.Date.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.Date, s, item.Date[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.TimeFromId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.TimeFromId)) && item.TimeFrom != null)
             {
                 for(int s=1; s <= item.TimeFrom.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.TimeFrom, s, item.TimeFrom[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.TimeToId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.TimeToId)) && item.TimeTo != null)
             {
                 for(int s=1; s <= item.TimeTo.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.TimeTo, s, item.TimeTo[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.UnitsId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.UnitsId)) && item.Units != null)
             {
                 for(int s=1; s <= item.Units.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.Units, s, item.Units[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.RateId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.RateId)) && item.Rate != null)
             {
                 for(int s=1; s <= item.Rate.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.Rate, s, item.Rate[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.DepartmentId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.DepartmentId)) && item.Department != null)
             {
                 for(int s=1; s <= item.Department.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.Department, s, item.Department[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.DeductionId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.DeductionId)) && item.Deduction != null)
             {
                 for(int s=1; s <= item.Deduction.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.Deduction, s, item.Deduction[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.DescriptionId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.DescriptionId)) && item.Description != null)
             {
                 for(int s=1; s <= item.Description.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.Description, s, item.Description[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.AdvanceId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.AdvanceId)) && item.Advance != null)
             {
                 for(int s=1; s <= item.Advance.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.Advance, s, item.Advance[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.LineCodeId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.LineCodeId)) && item.LineCode != null)
             {
                 for(int s=1; s <= item.LineCode.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.LineCode, s, item.LineCode[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.WorkCompId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.WorkCompId)) && item.WorkComp != null)
             {
                 for(int s=1; s <= item.WorkComp.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.WorkComp, s, item.WorkComp[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar0Id))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar0Id)) && item.VarVar0 != null)
             {
                 for(int s=1; s <= item.VarVar0.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.VarVar0, s, item.VarVar0[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar1Id))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar1Id)) && item.VarVar1 != null)
             {
                 for(int s=1; s <= item.VarVar1.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.VarVar1, s, item.VarVar1[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar2Id))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar2Id)) && item.VarVar2 != null)
             {
                 for(int s=1; s <= item.VarVar2.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.VarVar2, s, item.VarVar2[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar3Id))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar3Id)) && item.VarVar3 != null)
             {
                 for(int s=1; s <= item.VarVar3.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.VarVar3, s, item.VarVar3[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar4Id))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar4Id)) && item.VarVar4 != null)
             {
                 for(int s=1; s <= item.VarVar4.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.VarVar4, s, item.VarVar4[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar5Id))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar5Id)) && item.VarVar5 != null)
             {
                 for(int s=1; s <= item.VarVar5.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.VarVar5, s, item.VarVar5[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar6Id))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar6Id)) && item.VarVar6 != null)
             {
                 for(int s=1; s <= item.VarVar6.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.VarVar6, s, item.VarVar6[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar7Id))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar7Id)) && item.VarVar7 != null)
             {
                 for(int s=1; s <= item.VarVar7.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.VarVar7, s, item.VarVar7[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar8Id))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar8Id)) && item.VarVar8 != null)
             {
                 for(int s=1; s <= item.VarVar8.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.VarVar8, s, item.VarVar8[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar9Id))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.VarVar9Id)) && item.VarVar9 != null)
             {
                 for(int s=1; s <= item.VarVar9.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.VarVar9, s, item.VarVar9[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.WageCodeId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.WageCodeId)) && item.WageCode != null)
             {
                 for(int s=1; s <= item.WageCode.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.WageCode, s, item.WageCode[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.JobCostId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.JobCostId)) && item.JobCost != null)
             {
                 for(int s=1; s <= item.JobCost.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.JobCost, s, item.JobCost[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.JobAmountId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.JobAmountId)) && item.JobAmount != null)
             {
                 for(int s=1; s <= item.JobAmount.Count; s++)
                 {
                     recordMMD.PutField(TIMETICKETMapping.Fields.JobAmount, s, item.JobAmount[s - 1]);
                 }
             }
-            if(includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.JobBillDateId))
+            if((includeAll || requiredFields.Contains(TIMETICKETMapping.Fields.JobBillDateId)) && item.JobBillDate != null)
             {
                 for(int s=1; s <= item.JobBillDate.Count; s++)
                 {

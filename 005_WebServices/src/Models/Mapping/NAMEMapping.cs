@@ -159,21 +159,21 @@ public class NAMEMapping
         {
             recordMMD.PutField((short)1, (short)0, item.IdNumber);
         }
-        if (includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.NameId))
+        if ((includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.NameId)) && item.Name != null)
         {
             for (int i = 0; i < item.Name.Count; i++)
             {
                 recordMMD.PutField((short)2, (short)(i + 1), item.Name[i]);
             }
         }
-        if (includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.AlphaNameId))
+        if ((includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.AlphaNameId)) && item.AlphaName != null)
         {
             for (int i = 0; i < item.AlphaName.Count; i++)
             {
                 recordMMD.PutField((short)3, (short)(i + 1), item.AlphaName[i]);
             }
         }
-        if (includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.AddressId))
+        if ((includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.AddressId)) && item.Address != null)
         {
             for (int i = 0; i < item.Address.Count; i++)
             {
@@ -196,14 +196,14 @@ public class NAMEMapping
         {
             recordMMD.PutField((short)8, (short)0, item.Country);
         }
-        if (includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.TelephoneId))
+        if ((includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.TelephoneId)) && item.Telephone != null)
         {
             for (int i = 0; i < item.Telephone.Count; i++)
             {
                 recordMMD.PutField((short)9, (short)(i + 1), item.Telephone[i]);
             }
         }
-        if (includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.CommentsId))
+        if ((includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.CommentsId)) && item.Comments != null)
         {
             for (int i = 0; i < item.Comments.Count; i++)
             {
@@ -222,7 +222,7 @@ public class NAMEMapping
         {
             recordMMD.PutField((short)13, (short)0, item.VarVar2);
         }
-        if (includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.VarVar3Id))
+        if ((includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.VarVar3Id)) && item.VarVar3 != null)
         {
             for (int i = 0; i < item.VarVar3.Count; i++)
             {
@@ -253,14 +253,14 @@ public class NAMEMapping
         {
             recordMMD.PutField((short)20, (short)0, item.VarVar9);
         }
-        if (includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.TelephoneLabelId))
+        if ((includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.TelephoneLabelId)) && item.TelephoneLabel != null)
         {
             for (int i = 0; i < item.TelephoneLabel.Count; i++)
             {
                 recordMMD.PutField((short)21, (short)(i + 1), item.TelephoneLabel[i]);
             }
         }
-        if (includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.EmailId))
+        if ((includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.EmailId)) && item.Email != null)
         {
             for (int i = 0; i < item.Email.Count; i++)
             {
@@ -271,14 +271,14 @@ public class NAMEMapping
         {
             recordMMD.PutField((short)23, (short)0, item.Internet);
         }
-        if (includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.TelephoneExtensionId))
+        if ((includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.TelephoneExtensionId)) && item.TelephoneExtension != null)
         {
             for (int i = 0; i < item.TelephoneExtension.Count; i++)
             {
                 recordMMD.PutField((short)24, (short)(i + 1), item.TelephoneExtension[i]);
             }
         }
-        if (includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.TelephoneCountryId))
+        if ((includeAll || requiredFields.Contains(WebServices.Models.Mapping.NAMEMapping.Fields.TelephoneCountryId)) && item.TelephoneCountry != null)
         {
             for (int i = 0; i < item.TelephoneCountry.Count; i++)
             {

@@ -641,97 +641,97 @@ namespace WebServices.Models.Mapping
             if (includeAll || requiredFields.Contains(Fields.DepartureTimeId))
                 recordMMD.PutFixedFieldU16(-8, (ushort)item.DepartureTime);
 
-            if (includeAll || requiredFields.Contains(Fields.NumberId))
+            if ((includeAll || requiredFields.Contains(Fields.NumberId)) && item.Number != null)
             {
                 for (int i = 0; i < item.Number.Count; i++)
                     recordMMD.PutField(1, i + 1, item.Number[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.FacilityId))
+            if ((includeAll || requiredFields.Contains(Fields.FacilityId)) && item.Facility != null)
             {
                 for (int i = 0; i < item.Facility.Count; i++)
                     recordMMD.PutField(2, i + 1, item.Facility[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.FlagStringId))
+            if ((includeAll || requiredFields.Contains(Fields.FlagStringId)) && item.FlagString != null)
             {
                 for (int i = 0; i < item.FlagString.Count; i++)
                     recordMMD.PutField(3, i + 1, item.FlagString[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.TruckId))
+            if ((includeAll || requiredFields.Contains(Fields.TruckId)) && item.Truck != null)
             {
                 for (int i = 0; i < item.Truck.Count; i++)
                     recordMMD.PutField(4, i + 1, item.Truck[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DriverId))
+            if ((includeAll || requiredFields.Contains(Fields.DriverId)) && item.Driver != null)
             {
                 for (int i = 0; i < item.Driver.Count; i++)
                     recordMMD.PutField(5, i + 1, item.Driver[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.LoaderId))
+            if ((includeAll || requiredFields.Contains(Fields.LoaderId)) && item.Loader != null)
             {
                 for (int i = 0; i < item.Loader.Count; i++)
                     recordMMD.PutField(6, i + 1, item.Loader[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.CommonCarrierId))
+            if ((includeAll || requiredFields.Contains(Fields.CommonCarrierId)) && item.CommonCarrier != null)
             {
                 for (int i = 0; i < item.CommonCarrier.Count; i++)
                     recordMMD.PutField(7, i + 1, item.CommonCarrier[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.CommentsId))
+            if ((includeAll || requiredFields.Contains(Fields.CommentsId)) && item.Comments != null)
             {
                 for (int i = 0; i < item.Comments.Count; i++)
                     recordMMD.PutField(8, i + 1, item.Comments[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.LoadDateId))
+            if ((includeAll || requiredFields.Contains(Fields.LoadDateId)) && item.LoadDate != null)
             {
                 for (int i = 0; i < item.LoadDate.Count; i++)
                     recordMMD.PutField(9, i + 1, item.LoadDate[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.LoadTimeId))
+            if ((includeAll || requiredFields.Contains(Fields.LoadTimeId)) && item.LoadTime != null)
             {
                 for (int i = 0; i < item.LoadTime.Count; i++)
                     recordMMD.PutField(10, i + 1, item.LoadTime[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DeliveryDateId))
+            if ((includeAll || requiredFields.Contains(Fields.DeliveryDateId)) && item.DeliveryDate != null)
             {
                 for (int i = 0; i < item.DeliveryDate.Count; i++)
                     recordMMD.PutField(11, i + 1, item.DeliveryDate[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DeliveryTimeId))
+            if ((includeAll || requiredFields.Contains(Fields.DeliveryTimeId)) && item.DeliveryTime != null)
             {
                 for (int i = 0; i < item.DeliveryTime.Count; i++)
                     recordMMD.PutField(12, i + 1, item.DeliveryTime[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.OrderCommentsId))
+            if ((includeAll || requiredFields.Contains(Fields.OrderCommentsId)) && item.OrderComments != null)
             {
                 for (int i = 0; i < item.OrderComments.Count; i++)
                     recordMMD.PutField(13, i + 1, item.OrderComments[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.OrderDeliveryAddressId))
+            if ((includeAll || requiredFields.Contains(Fields.OrderDeliveryAddressId)) && item.OrderDeliveryAddress != null)
             {
                 for (int i = 0; i < item.OrderDeliveryAddress.Count; i++)
                     recordMMD.PutField(14, i + 1, item.OrderDeliveryAddress[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.PalletsId))
+            if ((includeAll || requiredFields.Contains(Fields.PalletsId)) && item.Pallets != null)
             {
                 for (int i = 0; i < item.Pallets.Count; i++)
                     recordMMD.PutField(15, i + 1, item.Pallets[i]);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.LooseBagsId))
+            if ((includeAll || requiredFields.Contains(Fields.LooseBagsId)) && item.LooseBags != null)
             {
                 for (int i = 0; i < item.LooseBags.Count; i++)
                     recordMMD.PutField(16, i + 1, item.LooseBags[i]);

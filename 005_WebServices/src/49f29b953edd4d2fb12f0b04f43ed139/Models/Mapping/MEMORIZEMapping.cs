@@ -199,12 +199,12 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutFixedFieldU16(-8, item.NextIssueDate);
             if (includeAll || requiredFields.Contains(Fields.LastIssuedDateId))
                 recordMMD.PutFixedFieldU16(-10, item.LastIssuedDate);
-            if (includeAll || requiredFields.Contains(Fields.IssueIntervalId))
+            if ((includeAll || requiredFields.Contains(Fields.IssueIntervalId)) && item.IssueInterval != null)
             {
                 for (var i = 0; i < item.IssueInterval.Count; ++i)
                     recordMMD.PutField(1, (i + 1), item.IssueInterval[i]);
             }
-            if (includeAll || requiredFields.Contains(Fields.DescriptionId))
+            if ((includeAll || requiredFields.Contains(Fields.DescriptionId)) && item.Description != null)
             {
                 for (var i = 0; i < item.Description.Count; ++i)
                     recordMMD.PutField(2, (i + 1), item.Description[i]);

@@ -601,7 +601,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(1, 0, item.UserId);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.OriginalDataId))
+            if ((includeAll || requiredFields.Contains(Fields.OriginalDataId)) && item.OriginalData != null)
             {
                 for (int i1 = 0; i1 < item.OriginalData.Count; i1++)
                 {
@@ -609,7 +609,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.NewDataId))
+            if ((includeAll || requiredFields.Contains(Fields.NewDataId)) && item.NewData != null)
             {
                 for (int i1 = 0; i1 < item.NewData.Count; i1++)
                 {

@@ -162,10 +162,10 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.Certified, 0, item.Certified);
             if (includeAll || requiredFields.Contains(Fields.PercentOtherRyegrassId))
                 recordMMD.PutField(Fields.PercentOtherRyegrass, 0, item.PercentOtherRyegrass);
-            if (includeAll || requiredFields.Contains(Fields.TotalAcresId))
+            if ((includeAll || requiredFields.Contains(Fields.TotalAcresId)) && item.TotalAcres != null)
                 for (int i = 0; i < item.TotalAcres.Count; i++)
                     recordMMD.PutField(Fields.TotalAcres, i + 1, item.TotalAcres[i]);
-            if (includeAll || requiredFields.Contains(Fields.TotalQuantityId))
+            if ((includeAll || requiredFields.Contains(Fields.TotalQuantityId)) && item.TotalQuantity != null)
                 for (int i = 0; i < item.TotalQuantity.Count; i++)
                     recordMMD.PutField(Fields.TotalQuantity, i + 1, item.TotalQuantity[i]);
             if (includeAll || requiredFields.Contains(Fields.PurityId))
@@ -184,7 +184,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.Restrictions, 0, item.Restrictions);
             if (includeAll || requiredFields.Contains(Fields.PackagingId))
                 recordMMD.PutField(Fields.Packaging, 0, item.Packaging);
-            if (includeAll || requiredFields.Contains(Fields.PriceId))
+            if ((includeAll || requiredFields.Contains(Fields.PriceId)) && item.Price != null)
                 for (int i = 0; i < item.Price.Count; i++)
                     recordMMD.PutField(Fields.Price, i + 1, item.Price[i]);
             if (includeAll || requiredFields.Contains(Fields.TermsId))
@@ -193,7 +193,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.SharePct, 0, item.SharePct);
             if (includeAll || requiredFields.Contains(Fields.MemberFlagId))
                 recordMMD.PutField(Fields.MemberFlag, 0, item.MemberFlag);
-            if (includeAll || requiredFields.Contains(Fields.UnitOfMeasureId))
+            if ((includeAll || requiredFields.Contains(Fields.UnitOfMeasureId)) && item.UnitOfMeasure != null)
                 for (int i = 0; i < item.UnitOfMeasure.Count; i++)
                     recordMMD.PutField(Fields.UnitOfMeasure, i + 1, item.UnitOfMeasure[i]);
             if (includeAll || requiredFields.Contains(Fields.CleanPctId))
@@ -218,12 +218,12 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.GrowerAccountingNotes, 0, item.GrowerAccountingNotes);
             if (includeAll || requiredFields.Contains(Fields.ProductionLotTextId))
                 recordMMD.PutField(Fields.ProductionLotText, 0, item.ProductionLotText);
-            if (includeAll || requiredFields.Contains(Fields.UnitPriceId))
+            if ((includeAll || requiredFields.Contains(Fields.UnitPriceId)) && item.UnitPrice != null)
                 for (int i = 0; i < item.UnitPrice.Count; i++)
                     recordMMD.PutField(Fields.UnitPrice, i + 1, item.UnitPrice[i]);
             if (includeAll || requiredFields.Contains(Fields.SeasonId))
                 recordMMD.PutField(Fields.Season, 0, item.Season);
-            if (includeAll || requiredFields.Contains(Fields.CropYearId))
+            if ((includeAll || requiredFields.Contains(Fields.CropYearId)) && item.CropYear != null)
                 for (int i = 0; i < item.CropYear.Count; i++)
                     recordMMD.PutField(Fields.CropYear, i + 1, item.CropYear[i]);
             if (includeAll || requiredFields.Contains(Fields.YearsExtendedId))

@@ -183,21 +183,21 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutFixedFieldDate(Fields.Date, item.Date);
             }
-            if (includeAll || Enumerable.Contains(requiredFields, Fields.NumberId))
+            if ((includeAll || Enumerable.Contains(requiredFields, Fields.NumberId)) && item.Number != null)
             {
                 for (int subIndex = 0; subIndex < item.Number.Count; ++subIndex)
                 {
                     recordMMD.PutField(Fields.Number, subIndex + 1, item.Number[subIndex]);
                 }
             }
-            if (includeAll || Enumerable.Contains(requiredFields, Fields.DescriptionId))
+            if ((includeAll || Enumerable.Contains(requiredFields, Fields.DescriptionId)) && item.Description != null)
             {
                 for (int subIndex = 0; subIndex < item.Description.Count; ++subIndex)
                 {
                     recordMMD.PutField(Fields.Description, subIndex + 1, item.Description[subIndex]);
                 }
             }
-            if (includeAll || Enumerable.Contains(requiredFields, Fields.FlagStringId))
+            if ((includeAll || Enumerable.Contains(requiredFields, Fields.FlagStringId)) && item.FlagString != null)
             {
                 for (int subIndex = 0; subIndex < item.FlagString.Count; ++subIndex)
                 {

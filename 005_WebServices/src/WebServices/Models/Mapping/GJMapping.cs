@@ -99,12 +99,12 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutFixedFieldU16(Fields.Flag, item.Flag);
             if (includeAll || requiredFields.Contains(Fields.NumberId))
                 recordMMD.PutField(Fields.Number, 0, item.Number);
-            if (includeAll || requiredFields.Contains(Fields.DescriptionId))
+            if ((includeAll || requiredFields.Contains(Fields.DescriptionId)) && item.Description != null)
             {
                 for (int i = 0; i < item.Description.Count; i++)
                     recordMMD.PutField(Fields.Description, i + 1, item.Description[i]);
             }
-            if (includeAll || requiredFields.Contains(Fields.QuantityId))
+            if ((includeAll || requiredFields.Contains(Fields.QuantityId)) && item.Quantity != null)
             {
                 for (int i = 0; i < item.Quantity.Count; i++)
                     recordMMD.PutField(Fields.Quantity, i + 1, item.Quantity[i]);
@@ -113,7 +113,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.ReverseDate, 0, item.ReverseDate);
             if (includeAll || requiredFields.Contains(Fields.JournalId))
                 recordMMD.PutField(Fields.Journal, 0, item.Journal);
-            if (includeAll || requiredFields.Contains(Fields.TransNumId))
+            if ((includeAll || requiredFields.Contains(Fields.TransNumId)) && item.TransNum != null)
             {
                 for (int i = 0; i < item.TransNum.Count; i++)
                     recordMMD.PutField(Fields.TransNum, i + 1, item.TransNum[i]);
@@ -138,22 +138,22 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.VarVar8, 0, item.VarVar8);
             if (includeAll || requiredFields.Contains(Fields.VarVar9Id))
                 recordMMD.PutField(Fields.VarVar9, 0, item.VarVar9);
-            if (includeAll || requiredFields.Contains(Fields.UnitOfMeasureId))
+            if ((includeAll || requiredFields.Contains(Fields.UnitOfMeasureId)) && item.UnitOfMeasure != null)
             {
                 for (int i = 0; i < item.UnitOfMeasure.Count; i++)
                     recordMMD.PutField(Fields.UnitOfMeasure, i + 1, item.UnitOfMeasure[i]);
             }
-            if (includeAll || requiredFields.Contains(Fields.HowPackagedId))
+            if ((includeAll || requiredFields.Contains(Fields.HowPackagedId)) && item.HowPackaged != null)
             {
                 for (int i = 0; i < item.HowPackaged.Count; i++)
                     recordMMD.PutField(Fields.HowPackaged, i + 1, item.HowPackaged[i]);
             }
-            if (includeAll || requiredFields.Contains(Fields.UnpostedDollarsId))
+            if ((includeAll || requiredFields.Contains(Fields.UnpostedDollarsId)) && item.UnpostedDollars != null)
             {
                 for (int i = 0; i < item.UnpostedDollars.Count; i++)
                     recordMMD.PutField(Fields.UnpostedDollars, i + 1, item.UnpostedDollars[i]);
             }
-            if (includeAll || requiredFields.Contains(Fields.UnitCostId))
+            if ((includeAll || requiredFields.Contains(Fields.UnitCostId)) && item.UnitCost != null)
             {
                 for (int i = 0; i < item.UnitCost.Count; i++)
                     recordMMD.PutField(Fields.UnitCost, i + 1, item.UnitCost[i]);

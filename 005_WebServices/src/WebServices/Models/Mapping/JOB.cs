@@ -1840,147 +1840,147 @@ namespace WebServices.Models.Mapping {
 			if (includeAll || requiredFields.Contains(Fields.PromisedDateId)) {
 				recordMMD.PutFixedFieldDate(-86, item.PromisedDate);
 			}
-			if (includeAll || requiredFields.Contains(Fields.NumberId)) {
+			if ((includeAll || requiredFields.Contains(Fields.NumberId)) && item.Number != null) {
 				for (int j = 0; j < item.Number.Count; j++) {
 					recordMMD.PutField(1, j + 1, item.Number[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.TitleId)) {
+			if ((includeAll || requiredFields.Contains(Fields.TitleId)) && item.Title != null) {
 				for (int j = 0; j < item.Title.Count; j++) {
 					recordMMD.PutField(2, j + 1, item.Title[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.DescriptionId)) {
+			if ((includeAll || requiredFields.Contains(Fields.DescriptionId)) && item.Description != null) {
 				for (int j = 0; j < item.Description.Count; j++) {
 					recordMMD.PutField(3, j + 1, item.Description[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.ProposalTextId)) {
+			if ((includeAll || requiredFields.Contains(Fields.ProposalTextId)) && item.ProposalText != null) {
 				for (int j = 0; j < item.ProposalText.Count; j++) {
 					recordMMD.PutField(4, j + 1, item.ProposalText[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.TermsOfPaymentId)) {
+			if ((includeAll || requiredFields.Contains(Fields.TermsOfPaymentId)) && item.TermsOfPayment != null) {
 				for (int j = 0; j < item.TermsOfPayment.Count; j++) {
 					recordMMD.PutField(5, j + 1, item.TermsOfPayment[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.InsuranceBinderNumId)) {
+			if ((includeAll || requiredFields.Contains(Fields.InsuranceBinderNumId)) && item.InsuranceBinderNum != null) {
 				for (int j = 0; j < item.InsuranceBinderNum.Count; j++) {
 					recordMMD.PutField(6, j + 1, item.InsuranceBinderNum[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.PdfId)) {
+			if ((includeAll || requiredFields.Contains(Fields.PdfId)) && item.Pdf != null) {
 				for (int j = 0; j < item.Pdf.Count; j++) {
 					recordMMD.PutField(7, j + 1, item.Pdf[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.VarVar0Id)) {
+			if ((includeAll || requiredFields.Contains(Fields.VarVar0Id)) && item.VarVar0 != null) {
 				for (int j = 0; j < item.VarVar0.Count; j++) {
 					recordMMD.PutField(8, j + 1, item.VarVar0[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.VarVar1Id)) {
+			if ((includeAll || requiredFields.Contains(Fields.VarVar1Id)) && item.VarVar1 != null) {
 				for (int j = 0; j < item.VarVar1.Count; j++) {
 					recordMMD.PutField(9, j + 1, item.VarVar1[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.VarVar2Id)) {
+			if ((includeAll || requiredFields.Contains(Fields.VarVar2Id)) && item.VarVar2 != null) {
 				for (int j = 0; j < item.VarVar2.Count; j++) {
 					recordMMD.PutField(10, j + 1, item.VarVar2[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.VarVar3Id)) {
+			if ((includeAll || requiredFields.Contains(Fields.VarVar3Id)) && item.VarVar3 != null) {
 				for (int j = 0; j < item.VarVar3.Count; j++) {
 					recordMMD.PutField(11, j + 1, item.VarVar3[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.VarVar4Id)) {
+			if ((includeAll || requiredFields.Contains(Fields.VarVar4Id)) && item.VarVar4 != null) {
 				for (int j = 0; j < item.VarVar4.Count; j++) {
 					recordMMD.PutField(12, j + 1, item.VarVar4[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.VarVar5Id)) {
+			if ((includeAll || requiredFields.Contains(Fields.VarVar5Id)) && item.VarVar5 != null) {
 				for (int j = 0; j < item.VarVar5.Count; j++) {
 					recordMMD.PutField(13, j + 1, item.VarVar5[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.VarVar6Id)) {
+			if ((includeAll || requiredFields.Contains(Fields.VarVar6Id)) && item.VarVar6 != null) {
 				for (int j = 0; j < item.VarVar6.Count; j++) {
 					recordMMD.PutField(14, j + 1, item.VarVar6[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.VarVar7Id)) {
+			if ((includeAll || requiredFields.Contains(Fields.VarVar7Id)) && item.VarVar7 != null) {
 				for (int j = 0; j < item.VarVar7.Count; j++) {
 					recordMMD.PutField(15, j + 1, item.VarVar7[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.VarVar8Id)) {
+			if ((includeAll || requiredFields.Contains(Fields.VarVar8Id)) && item.VarVar8 != null) {
 				for (int j = 0; j < item.VarVar8.Count; j++) {
 					recordMMD.PutField(16, j + 1, item.VarVar8[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.VarVar9Id)) {
+			if ((includeAll || requiredFields.Contains(Fields.VarVar9Id)) && item.VarVar9 != null) {
 				for (int j = 0; j < item.VarVar9.Count; j++) {
 					recordMMD.PutField(17, j + 1, item.VarVar9[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.EstQtyId)) {
+			if ((includeAll || requiredFields.Contains(Fields.EstQtyId)) && item.EstQty != null) {
 				for (int j = 0; j < item.EstQty.Count; j++) {
 					recordMMD.PutField(18, j + 1, item.EstQty[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.EstDescId)) {
+			if ((includeAll || requiredFields.Contains(Fields.EstDescId)) && item.EstDesc != null) {
 				for (int j = 0; j < item.EstDesc.Count; j++) {
 					recordMMD.PutField(19, j + 1, item.EstDesc[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.EstPriceCodeId)) {
+			if ((includeAll || requiredFields.Contains(Fields.EstPriceCodeId)) && item.EstPriceCode != null) {
 				for (int j = 0; j < item.EstPriceCode.Count; j++) {
 					recordMMD.PutField(20, j + 1, item.EstPriceCode[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.EstUnitPriceId)) {
+			if ((includeAll || requiredFields.Contains(Fields.EstUnitPriceId)) && item.EstUnitPrice != null) {
 				for (int j = 0; j < item.EstUnitPrice.Count; j++) {
 					recordMMD.PutField(21, j + 1, item.EstUnitPrice[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.CustomerPartsId)) {
+			if ((includeAll || requiredFields.Contains(Fields.CustomerPartsId)) && item.CustomerParts != null) {
 				for (int j = 0; j < item.CustomerParts.Count; j++) {
 					recordMMD.PutField(22, j + 1, item.CustomerParts[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.CustomerPartsQuantityId)) {
+			if ((includeAll || requiredFields.Contains(Fields.CustomerPartsQuantityId)) && item.CustomerPartsQuantity != null) {
 				for (int j = 0; j < item.CustomerPartsQuantity.Count; j++) {
 					recordMMD.PutField(23, j + 1, item.CustomerPartsQuantity[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.ScheduleDateId)) {
+			if ((includeAll || requiredFields.Contains(Fields.ScheduleDateId)) && item.ScheduleDate != null) {
 				for (int j = 0; j < item.ScheduleDate.Count; j++) {
 					recordMMD.PutField(24, j + 1, item.ScheduleDate[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.ScheduleDescriptionId)) {
+			if ((includeAll || requiredFields.Contains(Fields.ScheduleDescriptionId)) && item.ScheduleDescription != null) {
 				for (int j = 0; j < item.ScheduleDescription.Count; j++) {
 					recordMMD.PutField(25, j + 1, item.ScheduleDescription[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.ScheduleGraphicId)) {
+			if ((includeAll || requiredFields.Contains(Fields.ScheduleGraphicId)) && item.ScheduleGraphic != null) {
 				for (int j = 0; j < item.ScheduleGraphic.Count; j++) {
 					recordMMD.PutField(26, j + 1, item.ScheduleGraphic[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.ScheduleDoneId)) {
+			if ((includeAll || requiredFields.Contains(Fields.ScheduleDoneId)) && item.ScheduleDone != null) {
 				for (int j = 0; j < item.ScheduleDone.Count; j++) {
 					recordMMD.PutField(27, j + 1, item.ScheduleDone[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.ClassNumberId)) {
+			if ((includeAll || requiredFields.Contains(Fields.ClassNumberId)) && item.ClassNumber != null) {
 				for (int j = 0; j < item.ClassNumber.Count; j++) {
 					recordMMD.PutField(28, j + 1, item.ClassNumber[j]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.UnitsId)) {
+			if ((includeAll || requiredFields.Contains(Fields.UnitsId)) && item.Units != null) {
 				for (int j = 0; j < item.Units.Count; j++) {
 					recordMMD.PutField(29, j + 1, item.Units[j]);
 				}

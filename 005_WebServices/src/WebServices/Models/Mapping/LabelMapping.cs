@@ -2693,7 +2693,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(16, 0, item.LabelsDown);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DataItemId))
+            if ((includeAll || requiredFields.Contains(Fields.DataItemId)) && item.DataItem != null)
             {
                 for (int i = 0; i < item.DataItem.Count; i++)
                 {
@@ -2701,7 +2701,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DataXCoordId))
+            if ((includeAll || requiredFields.Contains(Fields.DataXCoordId)) && item.DataXCoord != null)
             {
                 for (int i = 0; i < item.DataXCoord.Count; i++)
                 {
@@ -2709,7 +2709,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DataYCoordId))
+            if ((includeAll || requiredFields.Contains(Fields.DataYCoordId)) && item.DataYCoord != null)
             {
                 for (int i = 0; i < item.DataYCoord.Count; i++)
                 {
@@ -2717,7 +2717,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DataWidthId))
+            if ((includeAll || requiredFields.Contains(Fields.DataWidthId)) && item.DataWidth != null)
             {
                 for (int i = 0; i < item.DataWidth.Count; i++)
                 {
@@ -2725,7 +2725,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DataHeightId))
+            if ((includeAll || requiredFields.Contains(Fields.DataHeightId)) && item.DataHeight != null)
             {
                 for (int i = 0; i < item.DataHeight.Count; i++)
                 {
@@ -2733,7 +2733,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DataLinesId))
+            if ((includeAll || requiredFields.Contains(Fields.DataLinesId)) && item.DataLines != null)
             {
                 for (int i = 0; i < item.DataLines.Count; i++)
                 {
@@ -2751,7 +2751,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(24, 0, item.DataFontName);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DataFontSizeId))
+            if ((includeAll || requiredFields.Contains(Fields.DataFontSizeId)) && item.DataFontSize != null)
             {
                 for (int i = 0; i < item.DataFontSize.Count; i++)
                 {
@@ -2764,7 +2764,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(26, 0, item.DataColor);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DataAttributeId))
+            if ((includeAll || requiredFields.Contains(Fields.DataAttributeId)) && item.DataAttribute != null)
             {
                 for (int i = 0; i < item.DataAttribute.Count; i++)
                 {

@@ -54,42 +54,42 @@ namespace WebServices.Models.Mapping {
 		}
 
 		public static void Store(IMMD recordMMD, BUDGET item, bool includeAll, ISet<string> requiredFields, ISet<string> requiredRelations) {
-			if(includeAll || requiredFields.Contains(Fields.BudgetIdId)) {
+			if((includeAll || requiredFields.Contains(Fields.BudgetIdId)) && item.BudgetId != null) {
 				for(var i = 0; i < item.BudgetId.Count; i++) {
 					recordMMD.PutField(1, i + 1, item.BudgetId[i]);
 				}
 			}
-			if(includeAll || requiredFields.Contains(Fields.BudgetStartDateId)) {
+			if((includeAll || requiredFields.Contains(Fields.BudgetStartDateId)) && item.BudgetStartDate != null) {
 				for(var i = 0; i < item.BudgetStartDate.Count; i++) {
 					recordMMD.PutField(2, i + 1, item.BudgetStartDate[i]);
 				}
 			}
-			if(includeAll || requiredFields.Contains(Fields.BudgetEndDateId)) {
+			if((includeAll || requiredFields.Contains(Fields.BudgetEndDateId)) && item.BudgetEndDate != null) {
 				for(var i = 0; i < item.BudgetEndDate.Count; i++) {
 					recordMMD.PutField(3, i + 1, item.BudgetEndDate[i]);
 				}
 			}
-			if(includeAll || requiredFields.Contains(Fields.MinimumBudgetId)) {
+			if((includeAll || requiredFields.Contains(Fields.MinimumBudgetId)) && item.MinimumBudget != null) {
 				for(var i = 0; i < item.MinimumBudget.Count; i++) {
 					recordMMD.PutField(4, i + 1, item.MinimumBudget[i]);
 				}
 			}
-			if(includeAll || requiredFields.Contains(Fields.MaximumBudgetId)) {
+			if((includeAll || requiredFields.Contains(Fields.MaximumBudgetId)) && item.MaximumBudget != null) {
 				for(var i = 0; i < item.MaximumBudget.Count; i++) {
 					recordMMD.PutField(5, i + 1, item.MaximumBudget[i]);
 				}
 			}
-			if(includeAll || requiredFields.Contains(Fields.MinimumAccruedId)) {
+			if((includeAll || requiredFields.Contains(Fields.MinimumAccruedId)) && item.MinimumAccrued != null) {
 				for(var i = 0; i < item.MinimumAccrued.Count; i++) {
 					recordMMD.PutField(6, i + 1, item.MinimumAccrued[i]);
 				}
 			}
-			if(includeAll || requiredFields.Contains(Fields.MaximumAccruedId)) {
+			if((includeAll || requiredFields.Contains(Fields.MaximumAccruedId)) && item.MaximumAccrued != null) {
 				for(var i = 0; i < item.MaximumAccrued.Count; i++) {
 					recordMMD.PutField(7, i + 1, item.MaximumAccrued[i]);
 				}
 			}
-			if(includeAll || requiredFields.Contains(Fields.BudgetPcId)) {
+			if((includeAll || requiredFields.Contains(Fields.BudgetPcId)) && item.BudgetPc != null) {
 				for(var i = 0; i < item.BudgetPc.Count; i++) {
 					recordMMD.PutField(8, i + 1, item.BudgetPc[i]);
 				}

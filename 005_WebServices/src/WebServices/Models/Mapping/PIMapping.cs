@@ -2168,7 +2168,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutFixedFieldU16(Fields.ExtendedFlag, item.ExtendedFlag);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.VendorInvoiceId))
+            if ((includeAll || requiredFields.Contains(Fields.VendorInvoiceId)) && item.VendorInvoice != null)
             {
                 for (int i = 0; i < item.VendorInvoice.Count; i++)
                 {
@@ -2176,7 +2176,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.QuantityOrderedId))
+            if ((includeAll || requiredFields.Contains(Fields.QuantityOrderedId)) && item.QuantityOrdered != null)
             {
                 for (int i = 0; i < item.QuantityOrdered.Count; i++)
                 {
@@ -2184,7 +2184,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.QuantityReceivedId))
+            if ((includeAll || requiredFields.Contains(Fields.QuantityReceivedId)) && item.QuantityReceived != null)
             {
                 for (int i = 0; i < item.QuantityReceived.Count; i++)
                 {
@@ -2192,7 +2192,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DescriptionId))
+            if ((includeAll || requiredFields.Contains(Fields.DescriptionId)) && item.Description != null)
             {
                 for (int i = 0; i < item.Description.Count; i++)
                 {
@@ -2200,7 +2200,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.UnitPriceId))
+            if ((includeAll || requiredFields.Contains(Fields.UnitPriceId)) && item.UnitPrice != null)
             {
                 for (int i = 0; i < item.UnitPrice.Count; i++)
                 {
@@ -2208,7 +2208,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.LineTransNumId))
+            if ((includeAll || requiredFields.Contains(Fields.LineTransNumId)) && item.LineTransNum != null)
             {
                 for (int i = 0; i < item.LineTransNum.Count; i++)
                 {
@@ -2241,7 +2241,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.Newterms, 0, item.Newterms);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ShipViaId))
+            if ((includeAll || requiredFields.Contains(Fields.ShipViaId)) && item.ShipVia != null)
             {
                 for (int i = 0; i < item.ShipVia.Count; i++)
                 {
@@ -2304,7 +2304,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.VarVar9, 0, item.VarVar9);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.UnitOfMeasureId))
+            if ((includeAll || requiredFields.Contains(Fields.UnitOfMeasureId)) && item.UnitOfMeasure != null)
             {
                 for (int i = 0; i < item.UnitOfMeasure.Count; i++)
                 {
@@ -2312,7 +2312,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.PlsId))
+            if ((includeAll || requiredFields.Contains(Fields.PlsId)) && item.Pls != null)
             {
                 for (int i = 0; i < item.Pls.Count; i++)
                 {
@@ -2320,7 +2320,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.HowPackagedId))
+            if ((includeAll || requiredFields.Contains(Fields.HowPackagedId)) && item.HowPackaged != null)
             {
                 for (int i = 0; i < item.HowPackaged.Count; i++)
                 {
@@ -2328,7 +2328,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.CommentsId))
+            if ((includeAll || requiredFields.Contains(Fields.CommentsId)) && item.Comments != null)
             {
                 for (int i = 0; i < item.Comments.Count; i++)
                 {
@@ -2341,7 +2341,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.WhereAllocated, 0, item.WhereAllocated);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.PlsPercentId))
+            if ((includeAll || requiredFields.Contains(Fields.PlsPercentId)) && item.PlsPercent != null)
             {
                 for (int i = 0; i < item.PlsPercent.Count; i++)
                 {
@@ -2349,7 +2349,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.PoLineNumberId))
+            if ((includeAll || requiredFields.Contains(Fields.PoLineNumberId)) && item.PoLineNumber != null)
             {
                 for (int i = 0; i < item.PoLineNumber.Count; i++)
                 {
@@ -2377,7 +2377,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.StandardCostInventoryTransNum, 0, item.StandardCostInventoryTransNum);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.QualityId))
+            if ((includeAll || requiredFields.Contains(Fields.QualityId)) && item.Quality != null)
             {
                 for (int i = 0; i < item.Quality.Count; i++)
                 {
@@ -2385,7 +2385,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.LineCodeId))
+            if ((includeAll || requiredFields.Contains(Fields.LineCodeId)) && item.LineCode != null)
             {
                 for (int i = 0; i < item.LineCode.Count; i++)
                 {
@@ -2398,7 +2398,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.PaymentAuthorizedBy, 0, item.PaymentAuthorizedBy);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.FobId))
+            if ((includeAll || requiredFields.Contains(Fields.FobId)) && item.Fob != null)
             {
                 for (int i = 0; i < item.Fob.Count; i++)
                 {

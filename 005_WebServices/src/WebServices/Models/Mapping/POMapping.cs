@@ -2705,21 +2705,21 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(Fields.OrderNumber, 0, item.OrderNumber);
             }
-            if (includeAll || requiredFields.Contains(Fields.QuantityOrderedId))
+            if ((includeAll || requiredFields.Contains(Fields.QuantityOrderedId)) && item.QuantityOrdered != null)
             {
                 for (int i = 0; i < item.QuantityOrdered.Count; ++i)
                 {
                     recordMMD.PutField(Fields.QuantityOrdered, i + 1, item.QuantityOrdered[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.DescriptionId))
+            if ((includeAll || requiredFields.Contains(Fields.DescriptionId)) && item.Description != null)
             {
                 for (int i = 0; i < item.Description.Count; ++i)
                 {
                     recordMMD.PutField(Fields.Description, i + 1, item.Description[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.UnitCostId))
+            if ((includeAll || requiredFields.Contains(Fields.UnitCostId)) && item.UnitCost != null)
             {
                 for (int i = 0; i < item.UnitCost.Count; ++i)
                 {
@@ -2734,7 +2734,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(Fields.NumberOfCycles, 0, item.NumberOfCycles);
             }
-            if (includeAll || requiredFields.Contains(Fields.CommentsId))
+            if ((includeAll || requiredFields.Contains(Fields.CommentsId)) && item.Comments != null)
             {
                 for (int i = 0; i < item.Comments.Count; ++i)
                 {
@@ -2753,7 +2753,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(Fields.ShipVia, 0, item.ShipVia);
             }
-            if (includeAll || requiredFields.Contains(Fields.QuantityNotDeliveredId))
+            if ((includeAll || requiredFields.Contains(Fields.QuantityNotDeliveredId)) && item.QuantityNotDelivered != null)
             {
                 for (int i = 0; i < item.QuantityNotDelivered.Count; ++i)
                 {
@@ -2800,21 +2800,21 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(Fields.VarVar9, 0, item.VarVar9);
             }
-            if (includeAll || requiredFields.Contains(Fields.UnitOfMeasureId))
+            if ((includeAll || requiredFields.Contains(Fields.UnitOfMeasureId)) && item.UnitOfMeasure != null)
             {
                 for (int i = 0; i < item.UnitOfMeasure.Count; ++i)
                 {
                     recordMMD.PutField(Fields.UnitOfMeasure, i + 1, item.UnitOfMeasure[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.VendorItemNumberId))
+            if ((includeAll || requiredFields.Contains(Fields.VendorItemNumberId)) && item.VendorItemNumber != null)
             {
                 for (int i = 0; i < item.VendorItemNumber.Count; ++i)
                 {
                     recordMMD.PutField(Fields.VendorItemNumber, i + 1, item.VendorItemNumber[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.PlsId))
+            if ((includeAll || requiredFields.Contains(Fields.PlsId)) && item.Pls != null)
             {
                 for (int i = 0; i < item.Pls.Count; ++i)
                 {
@@ -2829,7 +2829,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(Fields.ShipPriority, 0, item.ShipPriority);
             }
-            if (includeAll || requiredFields.Contains(Fields.HowPackagedId))
+            if ((includeAll || requiredFields.Contains(Fields.HowPackagedId)) && item.HowPackaged != null)
             {
                 for (int i = 0; i < item.HowPackaged.Count; ++i)
                 {
@@ -2844,7 +2844,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(Fields.BrokerContract, 0, item.BrokerContract);
             }
-            if (includeAll || requiredFields.Contains(Fields.VendorContactId))
+            if ((includeAll || requiredFields.Contains(Fields.VendorContactId)) && item.VendorContact != null)
             {
                 for (int i = 0; i < item.VendorContact.Count; ++i)
                 {
@@ -2863,7 +2863,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(Fields.CycleCode, 0, item.CycleCode);
             }
-            if (includeAll || requiredFields.Contains(Fields.ProductionAcresId))
+            if ((includeAll || requiredFields.Contains(Fields.ProductionAcresId)) && item.ProductionAcres != null)
             {
                 for (int i = 0; i < item.ProductionAcres.Count; ++i)
                 {
@@ -2894,7 +2894,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(Fields.Coat, 0, item.Coat);
             }
-            if (includeAll || requiredFields.Contains(Fields.PlsPercentId))
+            if ((includeAll || requiredFields.Contains(Fields.PlsPercentId)) && item.PlsPercent != null)
             {
                 for (int i = 0; i < item.PlsPercent.Count; ++i)
                 {
@@ -2913,7 +2913,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(Fields.SharePct, 0, item.SharePct);
             }
-            if (includeAll || requiredFields.Contains(Fields.ContractPriceId))
+            if ((includeAll || requiredFields.Contains(Fields.ContractPriceId)) && item.ContractPrice != null)
             {
                 for (int i = 0; i < item.ContractPrice.Count; ++i)
                 {
@@ -2928,7 +2928,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(Fields.PhytoRequired, 0, item.PhytoRequired);
             }
-            if (includeAll || requiredFields.Contains(Fields.AdjustmentDateId))
+            if ((includeAll || requiredFields.Contains(Fields.AdjustmentDateId)) && item.AdjustmentDate != null)
             {
                 for (int i = 0; i < item.AdjustmentDate.Count; ++i)
                 {
@@ -2955,7 +2955,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(Fields.CleaningFacility, 0, item.CleaningFacility);
             }
-            if (includeAll || requiredFields.Contains(Fields.PoLineNumberId))
+            if ((includeAll || requiredFields.Contains(Fields.PoLineNumberId)) && item.PoLineNumber != null)
             {
                 for (int i = 0; i < item.PoLineNumber.Count; ++i)
                 {
@@ -3070,7 +3070,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(Fields.ShipPriorityReceived, 0, item.ShipPriorityReceived);
             }
-            if (includeAll || requiredFields.Contains(Fields.ObsPdfId))
+            if ((includeAll || requiredFields.Contains(Fields.ObsPdfId)) && item.ObsPdf != null)
             {
                 for (int i = 0; i < item.ObsPdf.Count; ++i)
                 {
@@ -3133,21 +3133,21 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(Fields.CustBillBilled, 0, item.CustBillBilled);
             }
-            if (includeAll || requiredFields.Contains(Fields.RoyaltyRateId))
+            if ((includeAll || requiredFields.Contains(Fields.RoyaltyRateId)) && item.RoyaltyRate != null)
             {
                 for (int i = 0; i < item.RoyaltyRate.Count; ++i)
                 {
                     recordMMD.PutField(Fields.RoyaltyRate, i + 1, item.RoyaltyRate[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.BreederRateId))
+            if ((includeAll || requiredFields.Contains(Fields.BreederRateId)) && item.BreederRate != null)
             {
                 for (int i = 0; i < item.BreederRate.Count; ++i)
                 {
                     recordMMD.PutField(Fields.BreederRate, i + 1, item.BreederRate[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.MarketingRateId))
+            if ((includeAll || requiredFields.Contains(Fields.MarketingRateId)) && item.MarketingRate != null)
             {
                 for (int i = 0; i < item.MarketingRate.Count; ++i)
                 {

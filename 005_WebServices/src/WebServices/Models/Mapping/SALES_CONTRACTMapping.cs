@@ -358,7 +358,7 @@ namespace WebServices.Models.Mapping
             {
             recordMMD.PutField(1,0,item.Number);
             }
-            if (includeAll || requiredFields.Contains(Fields.CommentsId))
+            if ((includeAll || requiredFields.Contains(Fields.CommentsId)) && item.Comments != null)
             {
                 for (int i = 0; i < item.Comments.Count; i++)
                 {
@@ -373,14 +373,14 @@ namespace WebServices.Models.Mapping
             {
             recordMMD.PutField(4,0,item.Quality);
             }
-            if (includeAll || requiredFields.Contains(Fields.TotalAcresId))
+            if ((includeAll || requiredFields.Contains(Fields.TotalAcresId)) && item.TotalAcres != null)
             {
                 for (int i = 0; i < item.TotalAcres.Count; i++)
                 {
                     recordMMD.PutField(5,i+1,item.TotalAcres[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.TotalQuantityId))
+            if ((includeAll || requiredFields.Contains(Fields.TotalQuantityId)) && item.TotalQuantity != null)
             {
                 for (int i = 0; i < item.TotalQuantity.Count; i++)
                 {
@@ -451,7 +451,7 @@ namespace WebServices.Models.Mapping
             {
             recordMMD.PutField(22,0,item.BrandName);
             }
-            if (includeAll || requiredFields.Contains(Fields.AnnualStatusId))
+            if ((includeAll || requiredFields.Contains(Fields.AnnualStatusId)) && item.AnnualStatus != null)
             {
                 for (int i = 0; i < item.AnnualStatus.Count; i++)
                 {
@@ -470,7 +470,7 @@ namespace WebServices.Models.Mapping
             {
             recordMMD.PutField(26,0,item.PercentCoating);
             }
-            if (includeAll || requiredFields.Contains(Fields.DeliveryDateId))
+            if ((includeAll || requiredFields.Contains(Fields.DeliveryDateId)) && item.DeliveryDate != null)
             {
                 for (int i = 0; i < item.DeliveryDate.Count; i++)
                 {

@@ -618,32 +618,32 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.InvoiceId ) ){
                 recordMMD.PutField( Fields.Invoice, 0, item.Invoice );
             }
-            if( includeAll || requiredFields.Contains( Fields.OneOffNameId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.OneOffNameId ) ) && item.OneOffName != null ){
                 for( int idx = 0; idx < item.OneOffName.Count; idx++ ){
                     recordMMD.PutField( Fields.OneOffName, idx + 1, item.OneOffName[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.ShipViaId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.ShipViaId ) ) && item.ShipVia != null ){
                 for( int idx = 0; idx < item.ShipVia.Count; idx++ ){
                     recordMMD.PutField( Fields.ShipVia, idx + 1, item.ShipVia[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.OrderedById ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.OrderedById ) ) && item.OrderedBy != null ){
                 for( int idx = 0; idx < item.OrderedBy.Count; idx++ ){
                     recordMMD.PutField( Fields.OrderedBy, idx + 1, item.OrderedBy[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.QuantityOrderedId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.QuantityOrderedId ) ) && item.QuantityOrdered != null ){
                 for( int idx = 0; idx < item.QuantityOrdered.Count; idx++ ){
                     recordMMD.PutField( Fields.QuantityOrdered, idx + 1, item.QuantityOrdered[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.QuantityShippedId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.QuantityShippedId ) ) && item.QuantityShipped != null ){
                 for( int idx = 0; idx < item.QuantityShipped.Count; idx++ ){
                     recordMMD.PutField( Fields.QuantityShipped, idx + 1, item.QuantityShipped[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.DescriptionId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.DescriptionId ) ) && item.Description != null ){
                 for( int idx = 0; idx < item.Description.Count; idx++ ){
                     recordMMD.PutField( Fields.Description, idx + 1, item.Description[idx]);
                 }
@@ -651,27 +651,27 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.PriceCodeId ) ){
                 recordMMD.PutField( Fields.PriceCode, 0, item.PriceCode );
             }
-            if( includeAll || requiredFields.Contains( Fields.UnitPriceId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.UnitPriceId ) ) && item.UnitPrice != null ){
                 for( int idx = 0; idx < item.UnitPrice.Count; idx++ ){
                     recordMMD.PutField( Fields.UnitPrice, idx + 1, item.UnitPrice[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.TaxableId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.TaxableId ) ) && item.Taxable != null ){
                 for( int idx = 0; idx < item.Taxable.Count; idx++ ){
                     recordMMD.PutField( Fields.Taxable, idx + 1, item.Taxable[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.LineTransNumId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.LineTransNumId ) ) && item.LineTransNum != null ){
                 for( int idx = 0; idx < item.LineTransNum.Count; idx++ ){
                     recordMMD.PutField( Fields.LineTransNum, idx + 1, item.LineTransNum[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.CostTransNumId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.CostTransNumId ) ) && item.CostTransNum != null ){
                 for( int idx = 0; idx < item.CostTransNum.Count; idx++ ){
                     recordMMD.PutField( Fields.CostTransNum, idx + 1, item.CostTransNum[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.InventoryTransNumId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.InventoryTransNumId ) ) && item.InventoryTransNum != null ){
                 for( int idx = 0; idx < item.InventoryTransNum.Count; idx++ ){
                     recordMMD.PutField( Fields.InventoryTransNum, idx + 1, item.InventoryTransNum[idx]);
                 }
@@ -685,7 +685,7 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.CashPaidTransNumId ) ){
                 recordMMD.PutField( Fields.CashPaidTransNum, 0, item.CashPaidTransNum );
             }
-            if( includeAll || requiredFields.Contains( Fields.CustomerPoId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.CustomerPoId ) ) && item.CustomerPo != null ){
                 for( int idx = 0; idx < item.CustomerPo.Count; idx++ ){
                     recordMMD.PutField( Fields.CustomerPo, idx + 1, item.CustomerPo[idx]);
                 }
@@ -699,7 +699,7 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.LineDepartmentId ) ){
                 recordMMD.PutField( Fields.LineDepartment, 0, item.LineDepartment );
             }
-            if( includeAll || requiredFields.Contains( Fields.UnitDiscountId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.UnitDiscountId ) ) && item.UnitDiscount != null ){
                 for( int idx = 0; idx < item.UnitDiscount.Count; idx++ ){
                     recordMMD.PutField( Fields.UnitDiscount, idx + 1, item.UnitDiscount[idx]);
                 }
@@ -716,47 +716,47 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.ChangeDueId ) ){
                 recordMMD.PutField( Fields.ChangeDue, 0, item.ChangeDue );
             }
-            if( includeAll || requiredFields.Contains( Fields.GermId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.GermId ) ) && item.Germ != null ){
                 for( int idx = 0; idx < item.Germ.Count; idx++ ){
                     recordMMD.PutField( Fields.Germ, idx + 1, item.Germ[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.PurityId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.PurityId ) ) && item.Purity != null ){
                 for( int idx = 0; idx < item.Purity.Count; idx++ ){
                     recordMMD.PutField( Fields.Purity, idx + 1, item.Purity[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.TestDateId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.TestDateId ) ) && item.TestDate != null ){
                 for( int idx = 0; idx < item.TestDate.Count; idx++ ){
                     recordMMD.PutField( Fields.TestDate, idx + 1, item.TestDate[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.TreatId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.TreatId ) ) && item.Treat != null ){
                 for( int idx = 0; idx < item.Treat.Count; idx++ ){
                     recordMMD.PutField( Fields.Treat, idx + 1, item.Treat[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.CommentsId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.CommentsId ) ) && item.Comments != null ){
                 for( int idx = 0; idx < item.Comments.Count; idx++ ){
                     recordMMD.PutField( Fields.Comments, idx + 1, item.Comments[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.UnitCostId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.UnitCostId ) ) && item.UnitCost != null ){
                 for( int idx = 0; idx < item.UnitCost.Count; idx++ ){
                     recordMMD.PutField( Fields.UnitCost, idx + 1, item.UnitCost[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.UnitOfMeasureId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.UnitOfMeasureId ) ) && item.UnitOfMeasure != null ){
                 for( int idx = 0; idx < item.UnitOfMeasure.Count; idx++ ){
                     recordMMD.PutField( Fields.UnitOfMeasure, idx + 1, item.UnitOfMeasure[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.SeedCountId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.SeedCountId ) ) && item.SeedCount != null ){
                 for( int idx = 0; idx < item.SeedCount.Count; idx++ ){
                     recordMMD.PutField( Fields.SeedCount, idx + 1, item.SeedCount[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.PackagingId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.PackagingId ) ) && item.Packaging != null ){
                 for( int idx = 0; idx < item.Packaging.Count; idx++ ){
                     recordMMD.PutField( Fields.Packaging, idx + 1, item.Packaging[idx]);
                 }
@@ -767,12 +767,12 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.FobId ) ){
                 recordMMD.PutField( Fields.Fob, 0, item.Fob );
             }
-            if( includeAll || requiredFields.Contains( Fields.PortOfEntryId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.PortOfEntryId ) ) && item.PortOfEntry != null ){
                 for( int idx = 0; idx < item.PortOfEntry.Count; idx++ ){
                     recordMMD.PutField( Fields.PortOfEntry, idx + 1, item.PortOfEntry[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.DeliveryReceiptNumId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.DeliveryReceiptNumId ) ) && item.DeliveryReceiptNum != null ){
                 for( int idx = 0; idx < item.DeliveryReceiptNum.Count; idx++ ){
                     recordMMD.PutField( Fields.DeliveryReceiptNum, idx + 1, item.DeliveryReceiptNum[idx]);
                 }
@@ -780,7 +780,7 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.DiscountTransNumId ) ){
                 recordMMD.PutField( Fields.DiscountTransNum, 0, item.DiscountTransNum );
             }
-            if( includeAll || requiredFields.Contains( Fields.ObsPhotoId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.ObsPhotoId ) ) && item.ObsPhoto != null ){
                 for( int idx = 0; idx < item.ObsPhoto.Count; idx++ ){
                     recordMMD.PutField( Fields.ObsPhoto, idx + 1, item.ObsPhoto[idx]);
                 }
@@ -788,12 +788,12 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.ContainerNumId ) ){
                 recordMMD.PutField( Fields.ContainerNum, 0, item.ContainerNum );
             }
-            if( includeAll || requiredFields.Contains( Fields.SealNumId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.SealNumId ) ) && item.SealNum != null ){
                 for( int idx = 0; idx < item.SealNum.Count; idx++ ){
                     recordMMD.PutField( Fields.SealNum, idx + 1, item.SealNum[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.BillOfLadingNumId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.BillOfLadingNumId ) ) && item.BillOfLadingNum != null ){
                 for( int idx = 0; idx < item.BillOfLadingNum.Count; idx++ ){
                     recordMMD.PutField( Fields.BillOfLadingNum, idx + 1, item.BillOfLadingNum[idx]);
                 }
@@ -807,7 +807,7 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.ShippingPointId ) ){
                 recordMMD.PutField( Fields.ShippingPoint, 0, item.ShippingPoint );
             }
-            if( includeAll || requiredFields.Contains( Fields.PlsId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.PlsId ) ) && item.Pls != null ){
                 for( int idx = 0; idx < item.Pls.Count; idx++ ){
                     recordMMD.PutField( Fields.Pls, idx + 1, item.Pls[idx]);
                 }
@@ -815,12 +815,12 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.WhereAllocatedId ) ){
                 recordMMD.PutField( Fields.WhereAllocated, 0, item.WhereAllocated );
             }
-            if( includeAll || requiredFields.Contains( Fields.PlsPercentId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.PlsPercentId ) ) && item.PlsPercent != null ){
                 for( int idx = 0; idx < item.PlsPercent.Count; idx++ ){
                     recordMMD.PutField( Fields.PlsPercent, idx + 1, item.PlsPercent[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.WhichVarietyLineId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.WhichVarietyLineId ) ) && item.WhichVarietyLine != null ){
                 for( int idx = 0; idx < item.WhichVarietyLine.Count; idx++ ){
                     recordMMD.PutField( Fields.WhichVarietyLine, idx + 1, item.WhichVarietyLine[idx]);
                 }
@@ -852,7 +852,7 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.VarVar8Id ) ){
                 recordMMD.PutField( Fields.VarVar8, 0, item.VarVar8 );
             }
-            if( includeAll || requiredFields.Contains( Fields.VarVar9Id ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.VarVar9Id ) ) && item.VarVar9 != null ){
                 for( int idx = 0; idx < item.VarVar9.Count; idx++ ){
                     recordMMD.PutField( Fields.VarVar9, idx + 1, item.VarVar9[idx]);
                 }
@@ -866,7 +866,7 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.CardMaskedNumberId ) ){
                 recordMMD.PutField( Fields.CardMaskedNumber, 0, item.CardMaskedNumber );
             }
-            if( includeAll || requiredFields.Contains( Fields.CardTypeId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.CardTypeId ) ) && item.CardType != null ){
                 for( int idx = 0; idx < item.CardType.Count; idx++ ){
                     recordMMD.PutField( Fields.CardType, idx + 1, item.CardType[idx]);
                 }
@@ -928,12 +928,12 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.ExportFobId ) ){
                 recordMMD.PutField( Fields.ExportFob, 0, item.ExportFob );
             }
-            if( includeAll || requiredFields.Contains( Fields.CoatId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.CoatId ) ) && item.Coat != null ){
                 for( int idx = 0; idx < item.Coat.Count; idx++ ){
                     recordMMD.PutField( Fields.Coat, idx + 1, item.Coat[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.SoLineNumberId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.SoLineNumberId ) ) && item.SoLineNumber != null ){
                 for( int idx = 0; idx < item.SoLineNumber.Count; idx++ ){
                     recordMMD.PutField( Fields.SoLineNumber, idx + 1, item.SoLineNumber[idx]);
                 }
@@ -947,12 +947,12 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.VatTaxId ) ){
                 recordMMD.PutField( Fields.VatTax, 0, item.VatTax );
             }
-            if( includeAll || requiredFields.Contains( Fields.LineCodeId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.LineCodeId ) ) && item.LineCode != null ){
                 for( int idx = 0; idx < item.LineCode.Count; idx++ ){
                     recordMMD.PutField( Fields.LineCode, idx + 1, item.LineCode[idx]);
                 }
             }
-            if( includeAll || requiredFields.Contains( Fields.PalletCountId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.PalletCountId ) ) && item.PalletCount != null ){
                 for( int idx = 0; idx < item.PalletCount.Count; idx++ ){
                     recordMMD.PutField( Fields.PalletCount, idx + 1, item.PalletCount[idx]);
                 }
@@ -1095,7 +1095,7 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.HandlingUnitTypeId ) ){
                 recordMMD.PutField( Fields.HandlingUnitType, 0, item.HandlingUnitType );
             }
-            if( includeAll || requiredFields.Contains( Fields.ObsPdfId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.ObsPdfId ) ) && item.ObsPdf != null ){
                 for( int idx = 0; idx < item.ObsPdf.Count; idx++ ){
                     recordMMD.PutField( Fields.ObsPdf, idx + 1, item.ObsPdf[idx]);
                 }
@@ -1106,7 +1106,7 @@ namespace WebServices.Models.Mapping
             if( includeAll || requiredFields.Contains( Fields.ProgramId ) ){
                 recordMMD.PutField( Fields.Program, 0, item.Program );
             }
-            if( includeAll || requiredFields.Contains( Fields.MisshippedId ) ){
+            if( ( includeAll || requiredFields.Contains( Fields.MisshippedId ) ) && item.Misshipped != null ){
                 for( int idx = 0; idx < item.Misshipped.Count; idx++ ){
                     recordMMD.PutField( Fields.Misshipped, idx + 1, item.Misshipped[idx]);
                 }

@@ -689,14 +689,14 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(1, 0, item.OrderNumber);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.CustomerPoId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.CustomerPoId)) && item.CustomerPo != null)
             {
                 for (var i = 0; i < item.CustomerPo.Count; i++)
                 {
                     recordMMD.PutField(2, i + 1, item.CustomerPo[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.OrderedById))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.OrderedById)) && item.OrderedBy != null)
             {
                 for (var i = 0; i < item.OrderedBy.Count; i++)
                 {
@@ -707,7 +707,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(4, 0, item.ShipVia);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.PackagingId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.PackagingId)) && item.Packaging != null)
             {
                 for (var i = 0; i < item.Packaging.Count; i++)
                 {
@@ -722,21 +722,21 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(7, 0, item.Fob);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.PortOfEntryId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.PortOfEntryId)) && item.PortOfEntry != null)
             {
                 for (var i = 0; i < item.PortOfEntry.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.PortOfEntry, i + 1, item.PortOfEntry[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.QuantityOrderedId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.QuantityOrderedId)) && item.QuantityOrdered != null)
             {
                 for (var i = 0; i < item.QuantityOrdered.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.QuantityOrdered, i + 1, item.QuantityOrdered[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.DescriptionId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.DescriptionId)) && item.Description != null)
             {
                 for (var i = 0; i < item.Description.Count; i++)
                 {
@@ -747,49 +747,49 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(11, 0, item.PlantingLocation);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.GermId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.GermId)) && item.Germ != null)
             {
                 for (var i = 0; i < item.Germ.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.Germ, i + 1, item.Germ[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.PurityId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.PurityId)) && item.Purity != null)
             {
                 for (var i = 0; i < item.Purity.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.Purity, i + 1, item.Purity[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.TestDateId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.TestDateId)) && item.TestDate != null)
             {
                 for (var i = 0; i < item.TestDate.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.TestDate, i + 1, item.TestDate[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.TreatId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.TreatId)) && item.Treat != null)
             {
                 for (var i = 0; i < item.Treat.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.Treat, i + 1, item.Treat[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.ObsPhotoId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.ObsPhotoId)) && item.ObsPhoto != null)
             {
                 for (var i = 0; i < item.ObsPhoto.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.ObsPhoto, i + 1, item.ObsPhoto[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.UnitPriceId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.UnitPriceId)) && item.UnitPrice != null)
             {
                 for (var i = 0; i < item.UnitPrice.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.UnitPrice, i + 1, item.UnitPrice[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.TaxableId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.TaxableId)) && item.Taxable != null)
             {
                 for (var i = 0; i < item.Taxable.Count; i++)
                 {
@@ -804,21 +804,21 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(20, 0, item.Terms);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.OneOffShipToId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.OneOffShipToId)) && item.OneOffShipTo != null)
             {
                 for (var i = 0; i < item.OneOffShipTo.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.OneOffShipTo, i + 1, item.OneOffShipTo[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.UnitOfMeasureId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.UnitOfMeasureId)) && item.UnitOfMeasure != null)
             {
                 for (var i = 0; i < item.UnitOfMeasure.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.UnitOfMeasure, i + 1, item.UnitOfMeasure[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.SeedCountId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.SeedCountId)) && item.SeedCount != null)
             {
                 for (var i = 0; i < item.SeedCount.Count; i++)
                 {
@@ -845,7 +845,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(28, 0, item.ForLot);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.OriginalQuantityId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.OriginalQuantityId)) && item.OriginalQuantity != null)
             {
                 for (var i = 0; i < item.OriginalQuantity.Count; i++)
                 {
@@ -872,14 +872,14 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(34, 0, item.FreightPaidBy);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.PlsId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.PlsId)) && item.Pls != null)
             {
                 for (var i = 0; i < item.Pls.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.Pls, i + 1, item.Pls[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.ItemShipDateId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.ItemShipDateId)) && item.ItemShipDate != null)
             {
                 for (var i = 0; i < item.ItemShipDate.Count; i++)
                 {
@@ -938,7 +938,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(49, 0, item.QuoteExpirationDate);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.QualityId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.QualityId)) && item.Quality != null)
             {
                 for (var i = 0; i < item.Quality.Count; i++)
                 {
@@ -953,14 +953,14 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(52, 0, item.SalesYear);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.CoatId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.CoatId)) && item.Coat != null)
             {
                 for (var i = 0; i < item.Coat.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.Coat, i + 1, item.Coat[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.PlsPercentId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.PlsPercentId)) && item.PlsPercent != null)
             {
                 for (var i = 0; i < item.PlsPercent.Count; i++)
                 {
@@ -971,49 +971,49 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(SOMapping.Fields.CustomerItemNumber, 0, item.CustomerItemNumber);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.WhichVarietyLineId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.WhichVarietyLineId)) && item.WhichVarietyLine != null)
             {
                 for (var i = 0; i < item.WhichVarietyLine.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.WhichVarietyLine, i + 1, item.WhichVarietyLine[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.InertId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.InertId)) && item.Inert != null)
             {
                 for (var i = 0; i < item.Inert.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.Inert, i + 1, item.Inert[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.CropId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.CropId)) && item.Crop != null)
             {
                 for (var i = 0; i < item.Crop.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.Crop, i + 1, item.Crop[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.WeedId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.WeedId)) && item.Weed != null)
             {
                 for (var i = 0; i < item.Weed.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.Weed, i + 1, item.Weed[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.LineDiscountId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.LineDiscountId)) && item.LineDiscount != null)
             {
                 for (var i = 0; i < item.LineDiscount.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.LineDiscount, i + 1, item.LineDiscount[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.SoLineNumberId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.SoLineNumberId)) && item.SoLineNumber != null)
             {
                 for (var i = 0; i < item.SoLineNumber.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.SoLineNumber, i + 1, item.SoLineNumber[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.LineCodeId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.LineCodeId)) && item.LineCode != null)
             {
                 for (var i = 0; i < item.LineCode.Count; i++)
                 {
@@ -1028,7 +1028,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(64, 0, item.BrandName);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.UnitCostId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.UnitCostId)) && item.UnitCost != null)
             {
                 for (var i = 0; i < item.UnitCost.Count; i++)
                 {
@@ -1047,7 +1047,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(68, 0, item.VatYn);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.RawSizeId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.RawSizeId)) && item.RawSize != null)
             {
                 for (var i = 0; i < item.RawSize.Count; i++)
                 {
@@ -1062,7 +1062,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(71, 0, item.QuantityProrated);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.ObsPdfId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.ObsPdfId)) && item.ObsPdf != null)
             {
                 for (var i = 0; i < item.ObsPdf.Count; i++)
                 {
@@ -1101,7 +1101,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(80, 0, item.Channel);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.ProgramId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.ProgramId)) && item.Program != null)
             {
                 for (var i = 0; i < item.Program.Count; i++)
                 {
@@ -1152,21 +1152,21 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(92, 0, item.UserIdStamp);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.DriverId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.DriverId)) && item.Driver != null)
             {
                 for (var i = 0; i < item.Driver.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.Driver, i + 1, item.Driver[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.ShipInstructionsId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.ShipInstructionsId)) && item.ShipInstructions != null)
             {
                 for (var i = 0; i < item.ShipInstructions.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.ShipInstructions, i + 1, item.ShipInstructions[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.ItemPickQuantityId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.ItemPickQuantityId)) && item.ItemPickQuantity != null)
             {
                 for (var i = 0; i < item.ItemPickQuantity.Count; i++)
                 {
@@ -1177,21 +1177,21 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(96, 0, item.PickedBy);
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.ItemScannedQuantityId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.ItemScannedQuantityId)) && item.ItemScannedQuantity != null)
             {
                 for (var i = 0; i < item.ItemScannedQuantity.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.ItemScannedQuantity, i + 1, item.ItemScannedQuantity[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.ScannedDateId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.ScannedDateId)) && item.ScannedDate != null)
             {
                 for (var i = 0; i < item.ScannedDate.Count; i++)
                 {
                     recordMMD.PutField(SOMapping.Fields.ScannedDate, i + 1, item.ScannedDate[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(SOMapping.Fields.ScannedTimeId))
+            if ((includeAll || requiredFields.Contains(SOMapping.Fields.ScannedTimeId)) && item.ScannedTime != null)
             {
                 for (var i = 0; i < item.ScannedTime.Count; i++)
                 {

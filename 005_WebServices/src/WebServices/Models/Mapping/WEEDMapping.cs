@@ -425,62 +425,62 @@ namespace WebServices.Models.Mapping
         public static void Store(Belrelor.IMMD recordMMD, WEED item, Boolean includeAll, ISet<string> requiredFields, ISet<string> requiredRelations)
         {
             #region Fields
-            if (includeAll || requiredFields.Contains(Fields.NameId)) {
+            if ((includeAll || requiredFields.Contains(Fields.NameId)) && item.Name != null) {
                 for (int i=0; i < item.Name.Count; ++i) {
                     recordMMD.PutField(WEEDMapping.Fields.Name, i+1, item.Name[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.BotanicalId)) {
+            if ((includeAll || requiredFields.Contains(Fields.BotanicalId)) && item.Botanical != null) {
                 for (int i=0; i < item.Botanical.Count; ++i) {
                     recordMMD.PutField(WEEDMapping.Fields.Botanical, i+1, item.Botanical[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.AkaId)) {
+            if ((includeAll || requiredFields.Contains(Fields.AkaId)) && item.Aka != null) {
                 for (int i=0; i < item.Aka.Count; ++i) {
                     recordMMD.PutField(WEEDMapping.Fields.Aka, i+1, item.Aka[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.PrintsAsId)) {
+            if ((includeAll || requiredFields.Contains(Fields.PrintsAsId)) && item.PrintsAs != null) {
                 for (int i=0; i < item.PrintsAs.Count; ++i) {
                     recordMMD.PutField(WEEDMapping.Fields.PrintsAs, i+1, item.PrintsAs[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.StateRulesId)) {
+            if ((includeAll || requiredFields.Contains(Fields.StateRulesId)) && item.StateRules != null) {
                 for (int i=0; i < item.StateRules.Count; ++i) {
                     recordMMD.PutField(WEEDMapping.Fields.StateRules, i+1, item.StateRules[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.StateId)) {
+            if ((includeAll || requiredFields.Contains(Fields.StateId)) && item.State != null) {
                 for (int i=0; i < item.State.Count; ++i) {
                     recordMMD.PutField(WEEDMapping.Fields.State, i+1, item.State[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.RestrictedIfOverId)) {
+            if ((includeAll || requiredFields.Contains(Fields.RestrictedIfOverId)) && item.RestrictedIfOver != null) {
                 for (int i=0; i < item.RestrictedIfOver.Count; ++i) {
                     recordMMD.PutField(WEEDMapping.Fields.RestrictedIfOver, i+1, item.RestrictedIfOver[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.UgsIfOverId)) {
+            if ((includeAll || requiredFields.Contains(Fields.UgsIfOverId)) && item.UgsIfOver != null) {
                 for (int i=0; i < item.UgsIfOver.Count; ++i) {
                     recordMMD.PutField(WEEDMapping.Fields.UgsIfOver, i+1, item.UgsIfOver[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.ProhibitedIfOverId)) {
+            if ((includeAll || requiredFields.Contains(Fields.ProhibitedIfOverId)) && item.ProhibitedIfOver != null) {
                 for (int i=0; i < item.ProhibitedIfOver.Count; ++i) {
                     recordMMD.PutField(WEEDMapping.Fields.ProhibitedIfOver, i+1, item.ProhibitedIfOver[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.StatePrintsAsId)) {
+            if ((includeAll || requiredFields.Contains(Fields.StatePrintsAsId)) && item.StatePrintsAs != null) {
                 for (int i=0; i < item.StatePrintsAs.Count; ++i) {
                     recordMMD.PutField(WEEDMapping.Fields.StatePrintsAs, i+1, item.StatePrintsAs[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.StateCommentsId)) {
+            if ((includeAll || requiredFields.Contains(Fields.StateCommentsId)) && item.StateComments != null) {
                 for (int i=0; i < item.StateComments.Count; ++i) {
                     recordMMD.PutField(WEEDMapping.Fields.StateComments, i+1, item.StateComments[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.FlagStringId)) {
+            if ((includeAll || requiredFields.Contains(Fields.FlagStringId)) && item.FlagString != null) {
                 for (int i=0; i < item.FlagString.Count; ++i) {
                     recordMMD.PutField(WEEDMapping.Fields.FlagString, i+1, item.FlagString[i]);
                 }

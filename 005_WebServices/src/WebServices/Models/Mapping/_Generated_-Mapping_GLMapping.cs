@@ -143,7 +143,7 @@ namespace WebServices.Models.Mapping
             if (includeAll || requiredFields.Contains(Fields.AccountNumberId))
                 recordMMD.PutField((short)Fields.AccountNumber, 0, item.AccountNumber);
 
-            if (includeAll || requiredFields.Contains(Fields.AccountNameId))
+            if ((includeAll || requiredFields.Contains(Fields.AccountNameId)) && item.AccountName != null)
             {
                 for (int i = 0; i < item.AccountName.Count; i++)
                     recordMMD.PutField((short)Fields.AccountName, i + 1, item.AccountName[i]);
@@ -173,7 +173,7 @@ namespace WebServices.Models.Mapping
             if (includeAll || requiredFields.Contains(Fields.Spare8Id))
                 recordMMD.PutField((short)Fields.Spare8, 0, item.Spare8);
 
-            if (includeAll || requiredFields.Contains(Fields.CommentsId))
+            if ((includeAll || requiredFields.Contains(Fields.CommentsId)) && item.Comments != null)
             {
                 for (int i = 0; i < item.Comments.Count; i++)
                     recordMMD.PutField((short)Fields.Comments, i + 1, item.Comments[i]);
@@ -221,7 +221,7 @@ namespace WebServices.Models.Mapping
             if (includeAll || requiredFields.Contains(Fields.UnitsLabelId))
                 recordMMD.PutField((short)Fields.UnitsLabel, 0, item.UnitsLabel);
 
-            if (includeAll || requiredFields.Contains(Fields.PcCategoryId))
+            if ((includeAll || requiredFields.Contains(Fields.PcCategoryId)) && item.PcCategory != null)
             {
                 for (int i = 0; i < item.PcCategory.Count; i++)
                     recordMMD.PutField((short)Fields.PcCategory, i + 1, item.PcCategory[i]);

@@ -997,14 +997,14 @@ namespace WebServices.Models.Mapping
 			{
 				recordMMD.PutField(Fields.Northeast, 0, item.Northeast);
 			}
-			if (includeAll || requiredFields.Contains(Fields.EastId))
+			if ((includeAll || requiredFields.Contains(Fields.EastId)) && item.East != null)
 			{
 				for (int i = 0; i < item.East.Count; i++)
 				{
 					recordMMD.PutField(Fields.East, i + 1, item.East[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.SoutheastId))
+			if ((includeAll || requiredFields.Contains(Fields.SoutheastId)) && item.Southeast != null)
 			{
 				for (int i = 0; i < item.Southeast.Count; i++)
 				{

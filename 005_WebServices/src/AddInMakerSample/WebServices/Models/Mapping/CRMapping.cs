@@ -152,14 +152,14 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(1, 0, item.Number);
             }
-            if (includeAll || requiredFields.Contains(Fields.OneOffNameId))
+            if ((includeAll || requiredFields.Contains(Fields.OneOffNameId)) && item.OneOffName != null)
             {
                 for (int i = 0; i < item.OneOffName.Count; i++)
                 {
                     recordMMD.PutField(2, i + 1, item.OneOffName[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.DescriptionId))
+            if ((includeAll || requiredFields.Contains(Fields.DescriptionId)) && item.Description != null)
             {
                 for (int i = 0; i < item.Description.Count; i++)
                 {
@@ -170,21 +170,21 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(4, 0, item.Quantity);
             }
-            if (includeAll || requiredFields.Contains(Fields.LineTransNumId))
+            if ((includeAll || requiredFields.Contains(Fields.LineTransNumId)) && item.LineTransNum != null)
             {
                 for (int i = 0; i < item.LineTransNum.Count; i++)
                 {
                     recordMMD.PutField(5, i + 1, item.LineTransNum[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.DiscountPercentId))
+            if ((includeAll || requiredFields.Contains(Fields.DiscountPercentId)) && item.DiscountPercent != null)
             {
                 for (int i = 0; i < item.DiscountPercent.Count; i++)
                 {
                     recordMMD.PutField(6, i + 1, item.DiscountPercent[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.DiscountTransNumId))
+            if ((includeAll || requiredFields.Contains(Fields.DiscountTransNumId)) && item.DiscountTransNum != null)
             {
                 for (int i = 0; i < item.DiscountTransNum.Count; i++)
                 {
@@ -239,7 +239,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(19, 0, item.VarVar9);
             }
-            if (includeAll || requiredFields.Contains(Fields.CommentsId))
+            if ((includeAll || requiredFields.Contains(Fields.CommentsId)) && item.Comments != null)
             {
                 for (int i = 0; i < item.Comments.Count; i++)
                 {

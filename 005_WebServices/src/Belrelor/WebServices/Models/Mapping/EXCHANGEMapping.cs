@@ -30,8 +30,8 @@ namespace WebServices.Models.Mapping
             if (includeAll || requiredFields.Contains(Fields.DateId)) recordMMD.PutFixedFieldDate(Fields.Date, item.Date);
             if (includeAll || requiredFields.Contains(Fields.ExchangeRateId)) recordMMD.PutFixedFieldU64(Fields.ExchangeRate, item.ExchangeRate);
             if (includeAll || requiredFields.Contains(Fields.InverseDateId)) recordMMD.PutFixedFieldU32(Fields.InverseDate, item.InverseDate);
-            if (includeAll || requiredFields.Contains(Fields.CurrencyNameId)) for (var i = 0; i < item.CurrencyName.Count; i++) recordMMD.PutField(Fields.CurrencyName, i + 1, item.CurrencyName[i]);
-            if (includeAll || requiredFields.Contains(Fields.CurrencySymbolId)) for (var i = 0; i < item.CurrencySymbol.Count; i++) recordMMD.PutField(Fields.CurrencySymbol, i + 1, item.CurrencySymbol[i]);
+            if ((includeAll || requiredFields.Contains(Fields.CurrencyNameId)) && item.CurrencyName != null) for (var i = 0; i < item.CurrencyName.Count; i++) recordMMD.PutField(Fields.CurrencyName, i + 1, item.CurrencyName[i]);
+            if ((includeAll || requiredFields.Contains(Fields.CurrencySymbolId)) && item.CurrencySymbol != null) for (var i = 0; i < item.CurrencySymbol.Count; i++) recordMMD.PutField(Fields.CurrencySymbol, i + 1, item.CurrencySymbol[i]);
         }
 
         public class Fields

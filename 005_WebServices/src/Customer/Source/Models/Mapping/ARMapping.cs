@@ -2551,14 +2551,14 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutFixedFieldDate(-24, item.ResaleExpirationDate);
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.AlphaNameId))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.AlphaNameId)) && item.AlphaName != null)
             {
                 for (int i = 0; i < item.AlphaName.Count; i++)
                 {
                     recordMMD.PutField(1, i + 1, item.AlphaName[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.PriceCodeId))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.PriceCodeId)) && item.PriceCode != null)
             {
                 for (int i = 0; i < item.PriceCode.Count; i++)
                 {
@@ -2593,7 +2593,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(9, 0, item.Discount);
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.ContactId))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.ContactId)) && item.Contact != null)
             {
                 for (int i = 0; i < item.Contact.Count; i++)
                 {
@@ -2604,7 +2604,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(11, 0, item.Sort1);
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.Sort2Id))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.Sort2Id)) && item.Sort2 != null)
             {
                 for (int i = 0; i < item.Sort2.Count; i++)
                 {
@@ -2659,14 +2659,14 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(24, 0, item.VarVar9);
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.ExceptionPriceCodeId))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.ExceptionPriceCodeId)) && item.ExceptionPriceCode != null)
             {
                 for (int i = 0; i < item.ExceptionPriceCode.Count; i++)
                 {
                     recordMMD.PutField(25, i + 1, item.ExceptionPriceCode[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.ExceptionPriceId))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.ExceptionPriceId)) && item.ExceptionPrice != null)
             {
                 for (int i = 0; i < item.ExceptionPrice.Count; i++)
                 {
@@ -2677,21 +2677,21 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(27, 0, item.Region);
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.AllocationId))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.AllocationId)) && item.Allocation != null)
             {
                 for (int i = 0; i < item.Allocation.Count; i++)
                 {
                     recordMMD.PutField(28, i + 1, item.Allocation[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.ShippedAllocationId))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.ShippedAllocationId)) && item.ShippedAllocation != null)
             {
                 for (int i = 0; i < item.ShippedAllocation.Count; i++)
                 {
                     recordMMD.PutField(29, i + 1, item.ShippedAllocation[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.UnitOfMeasureId))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.UnitOfMeasureId)) && item.UnitOfMeasure != null)
             {
                 for (int i = 0; i < item.UnitOfMeasure.Count; i++)
                 {
@@ -2766,7 +2766,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(47, 0, item.ContractPricePls);
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.CommentsDateId))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.CommentsDateId)) && item.CommentsDate != null)
             {
                 for (int i = 0; i < item.CommentsDate.Count; i++)
                 {
@@ -2781,7 +2781,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(50, 0, item.CommentsActionDate);
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.CommentsImportantId))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.CommentsImportantId)) && item.CommentsImportant != null)
             {
                 for (int i = 0; i < item.CommentsImportant.Count; i++)
                 {
@@ -2828,7 +2828,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(61, 0, item.CreditComments);
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.ObsCreditPdfId))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.ObsCreditPdfId)) && item.ObsCreditPdf != null)
             {
                 for (int i = 0; i < item.ObsCreditPdf.Count; i++)
                 {
@@ -2843,7 +2843,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(64, 0, item.LabelName);
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.ObsLabelPhotoId))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.ObsLabelPhotoId)) && item.ObsLabelPhoto != null)
             {
                 for (int i = 0; i < item.ObsLabelPhoto.Count; i++)
                 {
@@ -2898,14 +2898,14 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(78, 0, item.CommentsPercentComplete);
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.BankRoutingNumberId))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.BankRoutingNumberId)) && item.BankRoutingNumber != null)
             {
                 for (int i = 0; i < item.BankRoutingNumber.Count; i++)
                 {
                     recordMMD.PutField(79, i + 1, item.BankRoutingNumber[i]);
                 }
             }
-            if (includeAll || requiredFields.Contains(ARMapping.Fields.BankAccountNumberId))
+            if ((includeAll || requiredFields.Contains(ARMapping.Fields.BankAccountNumberId)) && item.BankAccountNumber != null)
             {
                 for (int i = 0; i < item.BankAccountNumber.Count; i++)
                 {

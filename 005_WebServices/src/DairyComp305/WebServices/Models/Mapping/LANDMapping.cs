@@ -144,147 +144,147 @@ namespace WebServices.Models.Mapping
 			{
 				recordMMD.PutFixedFieldU16(Fields.Flag, item.Flag);
 			}
-			if (includeAll || requiredFields.Contains(Fields.IdNumberId))
+			if ((includeAll || requiredFields.Contains(Fields.IdNumberId)) && item.IdNumber != null)
 			{
 				for (Int32 i = 0; i < item.IdNumber.Count; i++)
 				{
 					recordMMD.PutField(Fields.IdNumber, (1 + i), item.IdNumber[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.LocationId))
+			if ((includeAll || requiredFields.Contains(Fields.LocationId)) && item.Location != null)
 			{
 				for (Int32 i = 0; i < item.Location.Count; i++)
 				{
 					recordMMD.PutField(Fields.Location, (1 + i), item.Location[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.RanchNameId))
+			if ((includeAll || requiredFields.Contains(Fields.RanchNameId)) && item.RanchName != null)
 			{
 				for (Int32 i = 0; i < item.RanchName.Count; i++)
 				{
 					recordMMD.PutField(Fields.RanchName, (1 + i), item.RanchName[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.DiseaseId))
+			if ((includeAll || requiredFields.Contains(Fields.DiseaseId)) && item.Disease != null)
 			{
 				for (Int32 i = 0; i < item.Disease.Count; i++)
 				{
 					recordMMD.PutField(Fields.Disease, (1 + i), item.Disease[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.SoilTypeId))
+			if ((includeAll || requiredFields.Contains(Fields.SoilTypeId)) && item.SoilType != null)
 			{
 				for (Int32 i = 0; i < item.SoilType.Count; i++)
 				{
 					recordMMD.PutField(Fields.SoilType, (1 + i), item.SoilType[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.SectionId))
+			if ((includeAll || requiredFields.Contains(Fields.SectionId)) && item.Section != null)
 			{
 				for (Int32 i = 0; i < item.Section.Count; i++)
 				{
 					recordMMD.PutField(Fields.Section, (1 + i), item.Section[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.TownshipId))
+			if ((includeAll || requiredFields.Contains(Fields.TownshipId)) && item.Township != null)
 			{
 				for (Int32 i = 0; i < item.Township.Count; i++)
 				{
 					recordMMD.PutField(Fields.Township, (1 + i), item.Township[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.RangeId))
+			if ((includeAll || requiredFields.Contains(Fields.RangeId)) && item.Range != null)
 			{
 				for (Int32 i = 0; i < item.Range.Count; i++)
 				{
 					recordMMD.PutField(Fields.Range, (1 + i), item.Range[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.MapId))
+			if ((includeAll || requiredFields.Contains(Fields.MapId)) && item.Map != null)
 			{
 				for (Int32 i = 0; i < item.Map.Count; i++)
 				{
 					recordMMD.PutField(Fields.Map, (1 + i), item.Map[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.CommentsId))
+			if ((includeAll || requiredFields.Contains(Fields.CommentsId)) && item.Comments != null)
 			{
 				for (Int32 i = 0; i < item.Comments.Count; i++)
 				{
 					recordMMD.PutField(Fields.Comments, (1 + i), item.Comments[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.NorthwestId))
+			if ((includeAll || requiredFields.Contains(Fields.NorthwestId)) && item.Northwest != null)
 			{
 				for (Int32 i = 0; i < item.Northwest.Count; i++)
 				{
 					recordMMD.PutField(Fields.Northwest, (1 + i), item.Northwest[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.NorthId))
+			if ((includeAll || requiredFields.Contains(Fields.NorthId)) && item.North != null)
 			{
 				for (Int32 i = 0; i < item.North.Count; i++)
 				{
 					recordMMD.PutField(Fields.North, (1 + i), item.North[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.NortheastId))
+			if ((includeAll || requiredFields.Contains(Fields.NortheastId)) && item.Northeast != null)
 			{
 				for (Int32 i = 0; i < item.Northeast.Count; i++)
 				{
 					recordMMD.PutField(Fields.Northeast, (1 + i), item.Northeast[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.EastId))
+			if ((includeAll || requiredFields.Contains(Fields.EastId)) && item.East != null)
 			{
 				for (Int32 i = 0; i < item.East.Count; i++)
 				{
 					recordMMD.PutField(Fields.East, (1 + i), item.East[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.SoutheastId))
+			if ((includeAll || requiredFields.Contains(Fields.SoutheastId)) && item.Southeast != null)
 			{
 				for (Int32 i = 0; i < item.Southeast.Count; i++)
 				{
 					recordMMD.PutField(Fields.Southeast, (1 + i), item.Southeast[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.SouthId))
+			if ((includeAll || requiredFields.Contains(Fields.SouthId)) && item.South != null)
 			{
 				for (Int32 i = 0; i < item.South.Count; i++)
 				{
 					recordMMD.PutField(Fields.South, (1 + i), item.South[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.SouthwestId))
+			if ((includeAll || requiredFields.Contains(Fields.SouthwestId)) && item.Southwest != null)
 			{
 				for (Int32 i = 0; i < item.Southwest.Count; i++)
 				{
 					recordMMD.PutField(Fields.Southwest, (1 + i), item.Southwest[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.WestId))
+			if ((includeAll || requiredFields.Contains(Fields.WestId)) && item.West != null)
 			{
 				for (Int32 i = 0; i < item.West.Count; i++)
 				{
 					recordMMD.PutField(Fields.West, (1 + i), item.West[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.CountyId))
+			if ((includeAll || requiredFields.Contains(Fields.CountyId)) && item.County != null)
 			{
 				for (Int32 i = 0; i < item.County.Count; i++)
 				{
 					recordMMD.PutField(Fields.County, (1 + i), item.County[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.OtherLocationId))
+			if ((includeAll || requiredFields.Contains(Fields.OtherLocationId)) && item.OtherLocation != null)
 			{
 				for (Int32 i = 0; i < item.OtherLocation.Count; i++)
 				{
 					recordMMD.PutField(Fields.OtherLocation, (1 + i), item.OtherLocation[i]);
 				}
 			}
-			if (includeAll || requiredFields.Contains(Fields.SiteIdId))
+			if ((includeAll || requiredFields.Contains(Fields.SiteIdId)) && item.SiteId != null)
 			{
 				for (Int32 i = 0; i < item.SiteId.Count; i++)
 				{

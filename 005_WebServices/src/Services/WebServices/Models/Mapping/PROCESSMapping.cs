@@ -3267,7 +3267,7 @@ namespace WebServices.Models.Mapping
 			if(includeAll || requiredFields.Contains(Fields.DescriptionId))
 			{ recordMMD.PutField(2, 0, item.Description); }
 
-			if(includeAll || requiredFields.Contains(Fields.FromQuantityId))
+			if((includeAll || requiredFields.Contains(Fields.FromQuantityId)) && item.FromQuantity != null)
 			{ 
 				for(int i = 0; i < item.FromQuantity.Count; i ++)
 				{
@@ -3275,7 +3275,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToQuantityId))
+			if((includeAll || requiredFields.Contains(Fields.ToQuantityId)) && item.ToQuantity != null)
 			{ 
 				for(int i = 0; i < item.ToQuantity.Count; i ++)
 				{
@@ -3283,7 +3283,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.FromCostId))
+			if((includeAll || requiredFields.Contains(Fields.FromCostId)) && item.FromCost != null)
 			{ 
 				for(int i = 0; i < item.FromCost.Count; i ++)
 				{
@@ -3291,7 +3291,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToCostId))
+			if((includeAll || requiredFields.Contains(Fields.ToCostId)) && item.ToCost != null)
 			{ 
 				for(int i = 0; i < item.ToCost.Count; i ++)
 				{
@@ -3299,7 +3299,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.FromCodeId))
+			if((includeAll || requiredFields.Contains(Fields.FromCodeId)) && item.FromCode != null)
 			{ 
 				for(int i = 0; i < item.FromCode.Count; i ++)
 				{
@@ -3307,7 +3307,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToCodeId))
+			if((includeAll || requiredFields.Contains(Fields.ToCodeId)) && item.ToCode != null)
 			{ 
 				for(int i = 0; i < item.ToCode.Count; i ++)
 				{
@@ -3315,7 +3315,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.CommentsId))
+			if((includeAll || requiredFields.Contains(Fields.CommentsId)) && item.Comments != null)
 			{ 
 				for(int i = 0; i < item.Comments.Count; i ++)
 				{
@@ -3323,7 +3323,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.DocumentNumberId))
+			if((includeAll || requiredFields.Contains(Fields.DocumentNumberId)) && item.DocumentNumber != null)
 			{ 
 				for(int i = 0; i < item.DocumentNumber.Count; i ++)
 				{
@@ -3331,7 +3331,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.FromUnitOfMeasureId))
+			if((includeAll || requiredFields.Contains(Fields.FromUnitOfMeasureId)) && item.FromUnitOfMeasure != null)
 			{ 
 				for(int i = 0; i < item.FromUnitOfMeasure.Count; i ++)
 				{
@@ -3339,7 +3339,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToUnitOfMeasureId))
+			if((includeAll || requiredFields.Contains(Fields.ToUnitOfMeasureId)) && item.ToUnitOfMeasure != null)
 			{ 
 				for(int i = 0; i < item.ToUnitOfMeasure.Count; i ++)
 				{
@@ -3347,7 +3347,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.FromPlsId))
+			if((includeAll || requiredFields.Contains(Fields.FromPlsId)) && item.FromPls != null)
 			{ 
 				for(int i = 0; i < item.FromPls.Count; i ++)
 				{
@@ -3355,7 +3355,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.FromPercentCompositionId))
+			if((includeAll || requiredFields.Contains(Fields.FromPercentCompositionId)) && item.FromPercentComposition != null)
 			{ 
 				for(int i = 0; i < item.FromPercentComposition.Count; i ++)
 				{
@@ -3363,7 +3363,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.FromPercentGermId))
+			if((includeAll || requiredFields.Contains(Fields.FromPercentGermId)) && item.FromPercentGerm != null)
 			{ 
 				for(int i = 0; i < item.FromPercentGerm.Count; i ++)
 				{
@@ -3374,7 +3374,7 @@ namespace WebServices.Models.Mapping
 			if(includeAll || requiredFields.Contains(Fields.ToPlsId))
 			{ recordMMD.PutField(16, 0, item.ToPls); }
 
-			if(includeAll || requiredFields.Contains(Fields.BlendNameId))
+			if((includeAll || requiredFields.Contains(Fields.BlendNameId)) && item.BlendName != null)
 			{ 
 				for(int i = 0; i < item.BlendName.Count; i ++)
 				{
@@ -3382,7 +3382,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToPercentGermId))
+			if((includeAll || requiredFields.Contains(Fields.ToPercentGermId)) && item.ToPercentGerm != null)
 			{ 
 				for(int i = 0; i < item.ToPercentGerm.Count; i ++)
 				{
@@ -3390,7 +3390,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.BlendCompPercentId))
+			if((includeAll || requiredFields.Contains(Fields.BlendCompPercentId)) && item.BlendCompPercent != null)
 			{ 
 				for(int i = 0; i < item.BlendCompPercent.Count; i ++)
 				{
@@ -3398,7 +3398,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.FromPercentPurityId))
+			if((includeAll || requiredFields.Contains(Fields.FromPercentPurityId)) && item.FromPercentPurity != null)
 			{ 
 				for(int i = 0; i < item.FromPercentPurity.Count; i ++)
 				{
@@ -3406,7 +3406,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToPercentPurityId))
+			if((includeAll || requiredFields.Contains(Fields.ToPercentPurityId)) && item.ToPercentPurity != null)
 			{ 
 				for(int i = 0; i < item.ToPercentPurity.Count; i ++)
 				{
@@ -3414,7 +3414,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.FromHowPackagedId))
+			if((includeAll || requiredFields.Contains(Fields.FromHowPackagedId)) && item.FromHowPackaged != null)
 			{ 
 				for(int i = 0; i < item.FromHowPackaged.Count; i ++)
 				{
@@ -3422,7 +3422,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToHowPackagedId))
+			if((includeAll || requiredFields.Contains(Fields.ToHowPackagedId)) && item.ToHowPackaged != null)
 			{ 
 				for(int i = 0; i < item.ToHowPackaged.Count; i ++)
 				{
@@ -3430,7 +3430,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToPercentHybridPurityId))
+			if((includeAll || requiredFields.Contains(Fields.ToPercentHybridPurityId)) && item.ToPercentHybridPurity != null)
 			{ 
 				for(int i = 0; i < item.ToPercentHybridPurity.Count; i ++)
 				{
@@ -3438,7 +3438,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToPercentWeedId))
+			if((includeAll || requiredFields.Contains(Fields.ToPercentWeedId)) && item.ToPercentWeed != null)
 			{ 
 				for(int i = 0; i < item.ToPercentWeed.Count; i ++)
 				{
@@ -3446,7 +3446,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToPercentOtherCropId))
+			if((includeAll || requiredFields.Contains(Fields.ToPercentOtherCropId)) && item.ToPercentOtherCrop != null)
 			{ 
 				for(int i = 0; i < item.ToPercentOtherCrop.Count; i ++)
 				{
@@ -3454,7 +3454,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToPercentInertId))
+			if((includeAll || requiredFields.Contains(Fields.ToPercentInertId)) && item.ToPercentInert != null)
 			{ 
 				for(int i = 0; i < item.ToPercentInert.Count; i ++)
 				{
@@ -3588,7 +3588,7 @@ namespace WebServices.Models.Mapping
 			if(includeAll || requiredFields.Contains(Fields.ProcessStringId))
 			{ recordMMD.PutField(69, 0, item.ProcessString); }
 
-			if(includeAll || requiredFields.Contains(Fields.FromPercentHardId))
+			if((includeAll || requiredFields.Contains(Fields.FromPercentHardId)) && item.FromPercentHard != null)
 			{ 
 				for(int i = 0; i < item.FromPercentHard.Count; i ++)
 				{
@@ -3596,7 +3596,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToPercentHardId))
+			if((includeAll || requiredFields.Contains(Fields.ToPercentHardId)) && item.ToPercentHard != null)
 			{ 
 				for(int i = 0; i < item.ToPercentHard.Count; i ++)
 				{
@@ -3610,7 +3610,7 @@ namespace WebServices.Models.Mapping
 			if(includeAll || requiredFields.Contains(Fields.CleanedHoursId))
 			{ recordMMD.PutField(73, 0, item.CleanedHours); }
 
-			if(includeAll || requiredFields.Contains(Fields.BeginTimeId))
+			if((includeAll || requiredFields.Contains(Fields.BeginTimeId)) && item.BeginTime != null)
 			{ 
 				for(int i = 0; i < item.BeginTime.Count; i ++)
 				{
@@ -3618,7 +3618,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.EndTimeId))
+			if((includeAll || requiredFields.Contains(Fields.EndTimeId)) && item.EndTime != null)
 			{ 
 				for(int i = 0; i < item.EndTime.Count; i ++)
 				{
@@ -3653,7 +3653,7 @@ namespace WebServices.Models.Mapping
 			if(includeAll || requiredFields.Contains(Fields.FumigationId))
 			{ recordMMD.PutField(84, 0, item.Fumigation); }
 
-			if(includeAll || requiredFields.Contains(Fields.ProcessDatesId))
+			if((includeAll || requiredFields.Contains(Fields.ProcessDatesId)) && item.ProcessDates != null)
 			{ 
 				for(int i = 0; i < item.ProcessDates.Count; i ++)
 				{
@@ -3661,7 +3661,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.PersonnelCountId))
+			if((includeAll || requiredFields.Contains(Fields.PersonnelCountId)) && item.PersonnelCount != null)
 			{ 
 				for(int i = 0; i < item.PersonnelCount.Count; i ++)
 				{
@@ -3669,7 +3669,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.LaborHoursId))
+			if((includeAll || requiredFields.Contains(Fields.LaborHoursId)) && item.LaborHours != null)
 			{ 
 				for(int i = 0; i < item.LaborHours.Count; i ++)
 				{
@@ -3677,7 +3677,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.LaborTypeId))
+			if((includeAll || requiredFields.Contains(Fields.LaborTypeId)) && item.LaborType != null)
 			{ 
 				for(int i = 0; i < item.LaborType.Count; i ++)
 				{
@@ -3706,7 +3706,7 @@ namespace WebServices.Models.Mapping
 			if(includeAll || requiredFields.Contains(Fields.SpecialRunId))
 			{ recordMMD.PutField(95, 0, item.SpecialRun); }
 
-			if(includeAll || requiredFields.Contains(Fields.RunCostId))
+			if((includeAll || requiredFields.Contains(Fields.RunCostId)) && item.RunCost != null)
 			{ 
 				for(int i = 0; i < item.RunCost.Count; i ++)
 				{
@@ -3714,7 +3714,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.LaborCostId))
+			if((includeAll || requiredFields.Contains(Fields.LaborCostId)) && item.LaborCost != null)
 			{ 
 				for(int i = 0; i < item.LaborCost.Count; i ++)
 				{
@@ -3755,7 +3755,7 @@ namespace WebServices.Models.Mapping
 			if(includeAll || requiredFields.Contains(Fields.FlagStringId))
 			{ recordMMD.PutField(108, 0, item.FlagString); }
 
-			if(includeAll || requiredFields.Contains(Fields.PriceDeductionId))
+			if((includeAll || requiredFields.Contains(Fields.PriceDeductionId)) && item.PriceDeduction != null)
 			{ 
 				for(int i = 0; i < item.PriceDeduction.Count; i ++)
 				{
@@ -3763,7 +3763,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ReasonForDeductionId))
+			if((includeAll || requiredFields.Contains(Fields.ReasonForDeductionId)) && item.ReasonForDeduction != null)
 			{ 
 				for(int i = 0; i < item.ReasonForDeduction.Count; i ++)
 				{
@@ -3771,7 +3771,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.FromPalletLinenoId))
+			if((includeAll || requiredFields.Contains(Fields.FromPalletLinenoId)) && item.FromPalletLineno != null)
 			{ 
 				for(int i = 0; i < item.FromPalletLineno.Count; i ++)
 				{
@@ -3779,7 +3779,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.FromPalletQtyId))
+			if((includeAll || requiredFields.Contains(Fields.FromPalletQtyId)) && item.FromPalletQty != null)
 			{ 
 				for(int i = 0; i < item.FromPalletQty.Count; i ++)
 				{
@@ -3787,7 +3787,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToPalletLinenoId))
+			if((includeAll || requiredFields.Contains(Fields.ToPalletLinenoId)) && item.ToPalletLineno != null)
 			{ 
 				for(int i = 0; i < item.ToPalletLineno.Count; i ++)
 				{
@@ -3795,7 +3795,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToPalletQtyId))
+			if((includeAll || requiredFields.Contains(Fields.ToPalletQtyId)) && item.ToPalletQty != null)
 			{ 
 				for(int i = 0; i < item.ToPalletQty.Count; i ++)
 				{
@@ -3803,7 +3803,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToBagConditionId))
+			if((includeAll || requiredFields.Contains(Fields.ToBagConditionId)) && item.ToBagCondition != null)
 			{ 
 				for(int i = 0; i < item.ToBagCondition.Count; i ++)
 				{
@@ -3811,7 +3811,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToBagTypeId))
+			if((includeAll || requiredFields.Contains(Fields.ToBagTypeId)) && item.ToBagType != null)
 			{ 
 				for(int i = 0; i < item.ToBagType.Count; i ++)
 				{
@@ -3819,7 +3819,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ToTagInformationId))
+			if((includeAll || requiredFields.Contains(Fields.ToTagInformationId)) && item.ToTagInformation != null)
 			{ 
 				for(int i = 0; i < item.ToTagInformation.Count; i ++)
 				{
@@ -3827,7 +3827,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ItemPickQuantityId))
+			if((includeAll || requiredFields.Contains(Fields.ItemPickQuantityId)) && item.ItemPickQuantity != null)
 			{ 
 				for(int i = 0; i < item.ItemPickQuantity.Count; i ++)
 				{
@@ -3835,7 +3835,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.PickedById))
+			if((includeAll || requiredFields.Contains(Fields.PickedById)) && item.PickedBy != null)
 			{ 
 				for(int i = 0; i < item.PickedBy.Count; i ++)
 				{
@@ -3843,7 +3843,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ItemScannedQuantityId))
+			if((includeAll || requiredFields.Contains(Fields.ItemScannedQuantityId)) && item.ItemScannedQuantity != null)
 			{ 
 				for(int i = 0; i < item.ItemScannedQuantity.Count; i ++)
 				{
@@ -3851,7 +3851,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ScannedDateId))
+			if((includeAll || requiredFields.Contains(Fields.ScannedDateId)) && item.ScannedDate != null)
 			{ 
 				for(int i = 0; i < item.ScannedDate.Count; i ++)
 				{
@@ -3859,7 +3859,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ScannedTimeId))
+			if((includeAll || requiredFields.Contains(Fields.ScannedTimeId)) && item.ScannedTime != null)
 			{ 
 				for(int i = 0; i < item.ScannedTime.Count; i ++)
 				{
@@ -3867,7 +3867,7 @@ namespace WebServices.Models.Mapping
 				}
 			}
 
-			if(includeAll || requiredFields.Contains(Fields.ScanLineIndexId))
+			if((includeAll || requiredFields.Contains(Fields.ScanLineIndexId)) && item.ScanLineIndex != null)
 			{ 
 				for(int i = 0; i < item.ScanLineIndex.Count; i ++)
 				{

@@ -2327,7 +2327,7 @@ namespace WebServices.Models.Mapping
 
         public static void Store(Belrelor.IMMD recordMMD, FINANCE item, bool includeAll, System.Collections.Generic.ISet<string> requiredFields, System.Collections.Generic.ISet<string> requiredRelations)
         {
-            if (includeAll || requiredFields.Contains(Fields.FormNameId))
+            if ((includeAll || requiredFields.Contains(Fields.FormNameId)) && item.FormName != null)
             {
                 for (var index = 0; index < item.FormName.Count; index++)
                 {
@@ -2335,7 +2335,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.TitleId))
+            if ((includeAll || requiredFields.Contains(Fields.TitleId)) && item.Title != null)
             {
                 for (var index = 0; index < item.Title.Count; index++)
                 {
@@ -2343,7 +2343,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.GlobalControlId))
+            if ((includeAll || requiredFields.Contains(Fields.GlobalControlId)) && item.GlobalControl != null)
             {
                 for (var index = 0; index < item.GlobalControl.Count; index++)
                 {
@@ -2351,7 +2351,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.NumberLengthId))
+            if ((includeAll || requiredFields.Contains(Fields.NumberLengthId)) && item.NumberLength != null)
             {
                 for (var index = 0; index < item.NumberLength.Count; index++)
                 {
@@ -2359,7 +2359,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.NumberColumnId))
+            if ((includeAll || requiredFields.Contains(Fields.NumberColumnId)) && item.NumberColumn != null)
             {
                 for (var index = 0; index < item.NumberColumn.Count; index++)
                 {
@@ -2367,7 +2367,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.NameLengthId))
+            if ((includeAll || requiredFields.Contains(Fields.NameLengthId)) && item.NameLength != null)
             {
                 for (var index = 0; index < item.NameLength.Count; index++)
                 {
@@ -2375,7 +2375,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.NameColumnId))
+            if ((includeAll || requiredFields.Contains(Fields.NameColumnId)) && item.NameColumn != null)
             {
                 for (var index = 0; index < item.NameColumn.Count; index++)
                 {
@@ -2383,7 +2383,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.IndentHeadersId))
+            if ((includeAll || requiredFields.Contains(Fields.IndentHeadersId)) && item.IndentHeaders != null)
             {
                 for (var index = 0; index < item.IndentHeaders.Count; index++)
                 {
@@ -2391,7 +2391,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.IndentDetailId))
+            if ((includeAll || requiredFields.Contains(Fields.IndentDetailId)) && item.IndentDetail != null)
             {
                 for (var index = 0; index < item.IndentDetail.Count; index++)
                 {
@@ -2399,7 +2399,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.IndentTotalsId))
+            if ((includeAll || requiredFields.Contains(Fields.IndentTotalsId)) && item.IndentTotals != null)
             {
                 for (var index = 0; index < item.IndentTotals.Count; index++)
                 {
@@ -2407,7 +2407,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.NumberPeriodsId))
+            if ((includeAll || requiredFields.Contains(Fields.NumberPeriodsId)) && item.NumberPeriods != null)
             {
                 for (var index = 0; index < item.NumberPeriods.Count; index++)
                 {
@@ -2415,7 +2415,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.PeriodSpacingId))
+            if ((includeAll || requiredFields.Contains(Fields.PeriodSpacingId)) && item.PeriodSpacing != null)
             {
                 for (var index = 0; index < item.PeriodSpacing.Count; index++)
                 {
@@ -2423,7 +2423,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DateSpacingId))
+            if ((includeAll || requiredFields.Contains(Fields.DateSpacingId)) && item.DateSpacing != null)
             {
                 for (var index = 0; index < item.DateSpacing.Count; index++)
                 {
@@ -2431,7 +2431,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ColPositionId))
+            if ((includeAll || requiredFields.Contains(Fields.ColPositionId)) && item.ColPosition != null)
             {
                 for (var index = 0; index < item.ColPosition.Count; index++)
                 {
@@ -2439,7 +2439,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ColIndentId))
+            if ((includeAll || requiredFields.Contains(Fields.ColIndentId)) && item.ColIndent != null)
             {
                 for (var index = 0; index < item.ColIndent.Count; index++)
                 {
@@ -2447,7 +2447,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ColHeadingId))
+            if ((includeAll || requiredFields.Contains(Fields.ColHeadingId)) && item.ColHeading != null)
             {
                 for (var index = 0; index < item.ColHeading.Count; index++)
                 {
@@ -2455,7 +2455,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ColControlId))
+            if ((includeAll || requiredFields.Contains(Fields.ColControlId)) && item.ColControl != null)
             {
                 for (var index = 0; index < item.ColControl.Count; index++)
                 {
@@ -2463,7 +2463,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ColFormulaId))
+            if ((includeAll || requiredFields.Contains(Fields.ColFormulaId)) && item.ColFormula != null)
             {
                 for (var index = 0; index < item.ColFormula.Count; index++)
                 {
@@ -2471,7 +2471,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.GlAccountId))
+            if ((includeAll || requiredFields.Contains(Fields.GlAccountId)) && item.GlAccount != null)
             {
                 for (var index = 0; index < item.GlAccount.Count; index++)
                 {
@@ -2479,7 +2479,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.AccountNameId))
+            if ((includeAll || requiredFields.Contains(Fields.AccountNameId)) && item.AccountName != null)
             {
                 for (var index = 0; index < item.AccountName.Count; index++)
                 {
@@ -2487,7 +2487,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.LineIndentId))
+            if ((includeAll || requiredFields.Contains(Fields.LineIndentId)) && item.LineIndent != null)
             {
                 for (var index = 0; index < item.LineIndent.Count; index++)
                 {
@@ -2495,7 +2495,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.LevelId))
+            if ((includeAll || requiredFields.Contains(Fields.LevelId)) && item.Level != null)
             {
                 for (var index = 0; index < item.Level.Count; index++)
                 {
@@ -2503,7 +2503,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.FootnoteId))
+            if ((includeAll || requiredFields.Contains(Fields.FootnoteId)) && item.Footnote != null)
             {
                 for (var index = 0; index < item.Footnote.Count; index++)
                 {
@@ -2511,7 +2511,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.LineControlId))
+            if ((includeAll || requiredFields.Contains(Fields.LineControlId)) && item.LineControl != null)
             {
                 for (var index = 0; index < item.LineControl.Count; index++)
                 {
@@ -2519,7 +2519,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.LineFormulaId))
+            if ((includeAll || requiredFields.Contains(Fields.LineFormulaId)) && item.LineFormula != null)
             {
                 for (var index = 0; index < item.LineFormula.Count; index++)
                 {
@@ -2527,7 +2527,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ParaLinecountId))
+            if ((includeAll || requiredFields.Contains(Fields.ParaLinecountId)) && item.ParaLinecount != null)
             {
                 for (var index = 0; index < item.ParaLinecount.Count; index++)
                 {
@@ -2535,7 +2535,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ParaRowId))
+            if ((includeAll || requiredFields.Contains(Fields.ParaRowId)) && item.ParaRow != null)
             {
                 for (var index = 0; index < item.ParaRow.Count; index++)
                 {
@@ -2543,7 +2543,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ParaColId))
+            if ((includeAll || requiredFields.Contains(Fields.ParaColId)) && item.ParaCol != null)
             {
                 for (var index = 0; index < item.ParaCol.Count; index++)
                 {
@@ -2551,7 +2551,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ParaPagesId))
+            if ((includeAll || requiredFields.Contains(Fields.ParaPagesId)) && item.ParaPages != null)
             {
                 for (var index = 0; index < item.ParaPages.Count; index++)
                 {
@@ -2559,7 +2559,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ParagraphId))
+            if ((includeAll || requiredFields.Contains(Fields.ParagraphId)) && item.Paragraph != null)
             {
                 for (var index = 0; index < item.Paragraph.Count; index++)
                 {
@@ -2567,7 +2567,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.CenterId))
+            if ((includeAll || requiredFields.Contains(Fields.CenterId)) && item.Center != null)
             {
                 for (var index = 0; index < item.Center.Count; index++)
                 {
@@ -2575,7 +2575,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ReportTypeId))
+            if ((includeAll || requiredFields.Contains(Fields.ReportTypeId)) && item.ReportType != null)
             {
                 for (var index = 0; index < item.ReportType.Count; index++)
                 {
@@ -2583,7 +2583,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.UnderlineLengthId))
+            if ((includeAll || requiredFields.Contains(Fields.UnderlineLengthId)) && item.UnderlineLength != null)
             {
                 for (var index = 0; index < item.UnderlineLength.Count; index++)
                 {
@@ -2591,7 +2591,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.AccountTypeId))
+            if ((includeAll || requiredFields.Contains(Fields.AccountTypeId)) && item.AccountType != null)
             {
                 for (var index = 0; index < item.AccountType.Count; index++)
                 {
@@ -2599,7 +2599,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.CellNumberId))
+            if ((includeAll || requiredFields.Contains(Fields.CellNumberId)) && item.CellNumber != null)
             {
                 for (var index = 0; index < item.CellNumber.Count; index++)
                 {
@@ -2607,7 +2607,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.CellControlId))
+            if ((includeAll || requiredFields.Contains(Fields.CellControlId)) && item.CellControl != null)
             {
                 for (var index = 0; index < item.CellControl.Count; index++)
                 {
@@ -2615,7 +2615,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.CellFormulaId))
+            if ((includeAll || requiredFields.Contains(Fields.CellFormulaId)) && item.CellFormula != null)
             {
                 for (var index = 0; index < item.CellFormula.Count; index++)
                 {
@@ -2623,7 +2623,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ColWidthId))
+            if ((includeAll || requiredFields.Contains(Fields.ColWidthId)) && item.ColWidth != null)
             {
                 for (var index = 0; index < item.ColWidth.Count; index++)
                 {
@@ -2631,7 +2631,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.PaperWidthId))
+            if ((includeAll || requiredFields.Contains(Fields.PaperWidthId)) && item.PaperWidth != null)
             {
                 for (var index = 0; index < item.PaperWidth.Count; index++)
                 {
@@ -2639,7 +2639,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.PeriodIndentId))
+            if ((includeAll || requiredFields.Contains(Fields.PeriodIndentId)) && item.PeriodIndent != null)
             {
                 for (var index = 0; index < item.PeriodIndent.Count; index++)
                 {
@@ -2647,7 +2647,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DollarSignPositionId))
+            if ((includeAll || requiredFields.Contains(Fields.DollarSignPositionId)) && item.DollarSignPosition != null)
             {
                 for (var index = 0; index < item.DollarSignPosition.Count; index++)
                 {
@@ -2655,7 +2655,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.UlineCharacterId))
+            if ((includeAll || requiredFields.Contains(Fields.UlineCharacterId)) && item.UlineCharacter != null)
             {
                 for (var index = 0; index < item.UlineCharacter.Count; index++)
                 {
@@ -2663,7 +2663,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DbllineCharacterId))
+            if ((includeAll || requiredFields.Contains(Fields.DbllineCharacterId)) && item.DbllineCharacter != null)
             {
                 for (var index = 0; index < item.DbllineCharacter.Count; index++)
                 {
@@ -2671,7 +2671,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.HlineCharacterId))
+            if ((includeAll || requiredFields.Contains(Fields.HlineCharacterId)) && item.HlineCharacter != null)
             {
                 for (var index = 0; index < item.HlineCharacter.Count; index++)
                 {
@@ -2679,7 +2679,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.PrinterSetupId))
+            if ((includeAll || requiredFields.Contains(Fields.PrinterSetupId)) && item.PrinterSetup != null)
             {
                 for (var index = 0; index < item.PrinterSetup.Count; index++)
                 {
@@ -2687,7 +2687,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.PrinterResetId))
+            if ((includeAll || requiredFields.Contains(Fields.PrinterResetId)) && item.PrinterReset != null)
             {
                 for (var index = 0; index < item.PrinterReset.Count; index++)
                 {
@@ -2695,7 +2695,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ColJournalId))
+            if ((includeAll || requiredFields.Contains(Fields.ColJournalId)) && item.ColJournal != null)
             {
                 for (var index = 0; index < item.ColJournal.Count; index++)
                 {
@@ -2703,7 +2703,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.LineJournalId))
+            if ((includeAll || requiredFields.Contains(Fields.LineJournalId)) && item.LineJournal != null)
             {
                 for (var index = 0; index < item.LineJournal.Count; index++)
                 {
@@ -2711,7 +2711,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ColPcId))
+            if ((includeAll || requiredFields.Contains(Fields.ColPcId)) && item.ColPc != null)
             {
                 for (var index = 0; index < item.ColPc.Count; index++)
                 {
@@ -2719,7 +2719,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.LinePcId))
+            if ((includeAll || requiredFields.Contains(Fields.LinePcId)) && item.LinePc != null)
             {
                 for (var index = 0; index < item.LinePc.Count; index++)
                 {
@@ -2727,7 +2727,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.MultiplierId))
+            if ((includeAll || requiredFields.Contains(Fields.MultiplierId)) && item.Multiplier != null)
             {
                 for (var index = 0; index < item.Multiplier.Count; index++)
                 {
@@ -2735,7 +2735,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.StatusFlagId))
+            if ((includeAll || requiredFields.Contains(Fields.StatusFlagId)) && item.StatusFlag != null)
             {
                 for (var index = 0; index < item.StatusFlag.Count; index++)
                 {
@@ -2743,7 +2743,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ConsolidatePathnameId))
+            if ((includeAll || requiredFields.Contains(Fields.ConsolidatePathnameId)) && item.ConsolidatePathname != null)
             {
                 for (var index = 0; index < item.ConsolidatePathname.Count; index++)
                 {
@@ -2751,7 +2751,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ColCompanyId))
+            if ((includeAll || requiredFields.Contains(Fields.ColCompanyId)) && item.ColCompany != null)
             {
                 for (var index = 0; index < item.ColCompany.Count; index++)
                 {
@@ -2759,7 +2759,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.LineCompanyId))
+            if ((includeAll || requiredFields.Contains(Fields.LineCompanyId)) && item.LineCompany != null)
             {
                 for (var index = 0; index < item.LineCompany.Count; index++)
                 {
@@ -2767,7 +2767,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.GlobalPcId))
+            if ((includeAll || requiredFields.Contains(Fields.GlobalPcId)) && item.GlobalPc != null)
             {
                 for (var index = 0; index < item.GlobalPc.Count; index++)
                 {
@@ -2775,7 +2775,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.ColDateControlId))
+            if ((includeAll || requiredFields.Contains(Fields.ColDateControlId)) && item.ColDateControl != null)
             {
                 for (var index = 0; index < item.ColDateControl.Count; index++)
                 {
@@ -2783,7 +2783,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DateSeparatorId))
+            if ((includeAll || requiredFields.Contains(Fields.DateSeparatorId)) && item.DateSeparator != null)
             {
                 for (var index = 0; index < item.DateSeparator.Count; index++)
                 {
@@ -2791,7 +2791,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.CompanyLengthId))
+            if ((includeAll || requiredFields.Contains(Fields.CompanyLengthId)) && item.CompanyLength != null)
             {
                 for (var index = 0; index < item.CompanyLength.Count; index++)
                 {
@@ -2799,7 +2799,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.CompanyColumnId))
+            if ((includeAll || requiredFields.Contains(Fields.CompanyColumnId)) && item.CompanyColumn != null)
             {
                 for (var index = 0; index < item.CompanyColumn.Count; index++)
                 {
@@ -2807,7 +2807,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DatabaseLengthId))
+            if ((includeAll || requiredFields.Contains(Fields.DatabaseLengthId)) && item.DatabaseLength != null)
             {
                 for (var index = 0; index < item.DatabaseLength.Count; index++)
                 {
@@ -2815,7 +2815,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.DatabaseColumnId))
+            if ((includeAll || requiredFields.Contains(Fields.DatabaseColumnId)) && item.DatabaseColumn != null)
             {
                 for (var index = 0; index < item.DatabaseColumn.Count; index++)
                 {
@@ -2823,7 +2823,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.GlNumbersYesnoId))
+            if ((includeAll || requiredFields.Contains(Fields.GlNumbersYesnoId)) && item.GlNumbersYesno != null)
             {
                 for (var index = 0; index < item.GlNumbersYesno.Count; index++)
                 {
@@ -2831,7 +2831,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.OmitClosingYesnoId))
+            if ((includeAll || requiredFields.Contains(Fields.OmitClosingYesnoId)) && item.OmitClosingYesno != null)
             {
                 for (var index = 0; index < item.OmitClosingYesno.Count; index++)
                 {
@@ -2839,7 +2839,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.BudgetId))
+            if ((includeAll || requiredFields.Contains(Fields.BudgetId)) && item.Budget != null)
             {
                 for (var index = 0; index < item.Budget.Count; index++)
                 {
@@ -2847,7 +2847,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.GlobalBudgetId))
+            if ((includeAll || requiredFields.Contains(Fields.GlobalBudgetId)) && item.GlobalBudget != null)
             {
                 for (var index = 0; index < item.GlobalBudget.Count; index++)
                 {
@@ -2855,7 +2855,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.BranchAccountId))
+            if ((includeAll || requiredFields.Contains(Fields.BranchAccountId)) && item.BranchAccount != null)
             {
                 for (var index = 0; index < item.BranchAccount.Count; index++)
                 {
@@ -2863,7 +2863,7 @@ namespace WebServices.Models.Mapping
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.EndOfDataId))
+            if ((includeAll || requiredFields.Contains(Fields.EndOfDataId)) && item.EndOfData != null)
             {
                 for (var index = 0; index < item.EndOfData.Count; index++)
                 {

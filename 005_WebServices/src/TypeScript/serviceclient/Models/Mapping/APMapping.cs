@@ -227,14 +227,14 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutFixedFieldU16(-14, item.ObsFlag);
             }
-            if (includeAll || requiredFields.Contains(Fields.AlphaNameId))
+            if ((includeAll || requiredFields.Contains(Fields.AlphaNameId)) && item.AlphaName != null)
             {
                 for (int index = 0; index < item.AlphaName.Count; index++)
                 {
                     recordMMD.PutField(1, index + 1, item.AlphaName[index]);
                 }
             }
-            if (includeAll || requiredFields.Contains(Fields.CommentsId))
+            if ((includeAll || requiredFields.Contains(Fields.CommentsId)) && item.Comments != null)
             {
                 for (int index = 0; index < item.Comments.Count; index++)
                 {
@@ -253,7 +253,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutField(5, 0, item.Newterms);
             }
-            if (includeAll || requiredFields.Contains(Fields.ContactId))
+            if ((includeAll || requiredFields.Contains(Fields.ContactId)) && item.Contact != null)
             {
                 for (int index = 0; index < item.Contact.Count; index++)
                 {

@@ -586,7 +586,7 @@ namespace WebServices.Models.Mapping {
       if (includeAll || requiredFields.Contains(Fields.VarietyId)) {
         recordMMD.PutField(3, 0, item.Variety);
       }
-      if (includeAll || requiredFields.Contains(Fields.CommentsId)) {
+      if ((includeAll || requiredFields.Contains(Fields.CommentsId)) && item.Comments != null) {
         for (int i = 0; i < item.Comments.Count; ++i) {
           recordMMD.PutField(4, i + 1, item.Comments[i]);
         }
@@ -600,17 +600,17 @@ namespace WebServices.Models.Mapping {
       if (includeAll || requiredFields.Contains(Fields.PvpNumberId)) {
         recordMMD.PutField(7, 0, item.PvpNumber);
       }
-      if (includeAll || requiredFields.Contains(Fields.UnitPriceId)) {
+      if ((includeAll || requiredFields.Contains(Fields.UnitPriceId)) && item.UnitPrice != null) {
         for (int i = 0; i < item.UnitPrice.Count; ++i) {
           recordMMD.PutField(8, i + 1, item.UnitPrice[i]);
         }
       }
-      if (includeAll || requiredFields.Contains(Fields.PriceLevelId)) {
+      if ((includeAll || requiredFields.Contains(Fields.PriceLevelId)) && item.PriceLevel != null) {
         for (int i = 0; i < item.PriceLevel.Count; ++i) {
           recordMMD.PutField(9, i + 1, item.PriceLevel[i]);
         }
       }
-      if (includeAll || requiredFields.Contains(Fields.QuantityBreakId)) {
+      if ((includeAll || requiredFields.Contains(Fields.QuantityBreakId)) && item.QuantityBreak != null) {
         for (int i = 0; i < item.QuantityBreak.Count; ++i) {
           recordMMD.PutField(10, i + 1, item.QuantityBreak[i]);
         }
@@ -627,17 +627,17 @@ namespace WebServices.Models.Mapping {
       if (includeAll || requiredFields.Contains(Fields.UnitsPerAcreId)) {
         recordMMD.PutField(14, 0, item.UnitsPerAcre);
       }
-      if (includeAll || requiredFields.Contains(Fields.ObsPhotoId)) {
+      if ((includeAll || requiredFields.Contains(Fields.ObsPhotoId)) && item.ObsPhoto != null) {
         for (int i = 0; i < item.ObsPhoto.Count; ++i) {
           recordMMD.PutField(15, i + 1, item.ObsPhoto[i]);
         }
       }
-      if (includeAll || requiredFields.Contains(Fields.LabelId)) {
+      if ((includeAll || requiredFields.Contains(Fields.LabelId)) && item.Label != null) {
         for (int i = 0; i < item.Label.Count; ++i) {
           recordMMD.PutField(16, i + 1, item.Label[i]);
         }
       }
-      if (includeAll || requiredFields.Contains(Fields.PriceUnitOfMeasureId)) {
+      if ((includeAll || requiredFields.Contains(Fields.PriceUnitOfMeasureId)) && item.PriceUnitOfMeasure != null) {
         for (int i = 0; i < item.PriceUnitOfMeasure.Count; ++i) {
           recordMMD.PutField(17, i + 1, item.PriceUnitOfMeasure[i]);
         }
@@ -846,22 +846,22 @@ namespace WebServices.Models.Mapping {
       if (includeAll || requiredFields.Contains(Fields.VarVar9Id)) {
         recordMMD.PutField(85, 0, item.VarVar9);
       }
-      if (includeAll || requiredFields.Contains(Fields.BreederFeeId)) {
+      if ((includeAll || requiredFields.Contains(Fields.BreederFeeId)) && item.BreederFee != null) {
         for (int i = 0; i < item.BreederFee.Count; ++i) {
           recordMMD.PutField(86, i + 1, item.BreederFee[i]);
         }
       }
-      if (includeAll || requiredFields.Contains(Fields.MarketingFeeId)) {
+      if ((includeAll || requiredFields.Contains(Fields.MarketingFeeId)) && item.MarketingFee != null) {
         for (int i = 0; i < item.MarketingFee.Count; ++i) {
           recordMMD.PutField(87, i + 1, item.MarketingFee[i]);
         }
       }
-      if (includeAll || requiredFields.Contains(Fields.WhoCanAccessId)) {
+      if ((includeAll || requiredFields.Contains(Fields.WhoCanAccessId)) && item.WhoCanAccess != null) {
         for (int i = 0; i < item.WhoCanAccess.Count; ++i) {
           recordMMD.PutField(88, i + 1, item.WhoCanAccess[i]);
         }
       }
-      if (includeAll || requiredFields.Contains(Fields.TraitUnitOfMeasureId)) {
+      if ((includeAll || requiredFields.Contains(Fields.TraitUnitOfMeasureId)) && item.TraitUnitOfMeasure != null) {
         for (int i = 0; i < item.TraitUnitOfMeasure.Count; ++i) {
           recordMMD.PutField(89, i + 1, item.TraitUnitOfMeasure[i]);
         }

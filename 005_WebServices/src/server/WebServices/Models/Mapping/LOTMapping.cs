@@ -6464,7 +6464,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(4, 0, item.Shelf);
             if (includeAll || requiredFields.Contains(Fields.BinId))
                 recordMMD.PutField(5, 0, item.Bin);
-            if (includeAll || requiredFields.Contains(Fields.CommentsId))
+            if ((includeAll || requiredFields.Contains(Fields.CommentsId)) && item.Comments != null)
                 for (int subIndex = 0; subIndex < item.Comments.Count; ++subIndex)
                     recordMMD.PutField(6, subIndex + 1, item.Comments[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.SourceLotNumberId))
@@ -6483,7 +6483,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(13, 0, item.DirectProduction);
             if (includeAll || requiredFields.Contains(Fields.ProductionOverheadId))
                 recordMMD.PutField(14, 0, item.ProductionOverhead);
-            if (includeAll || requiredFields.Contains(Fields.AdjustmentsToCostId))
+            if ((includeAll || requiredFields.Contains(Fields.AdjustmentsToCostId)) && item.AdjustmentsToCost != null)
                 for (int subIndex = 0; subIndex < item.AdjustmentsToCost.Count; ++subIndex)
                     recordMMD.PutField(15, subIndex + 1, item.AdjustmentsToCost[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.AdjustmentsDescriptionId))
@@ -6494,57 +6494,57 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(18, 0, item.Status);
             if (includeAll || requiredFields.Contains(Fields.GerminationPercentageId))
                 recordMMD.PutField(19, 0, item.GerminationPercentage);
-            if (includeAll || requiredFields.Contains(Fields.GerminationHardSeedsId))
+            if ((includeAll || requiredFields.Contains(Fields.GerminationHardSeedsId)) && item.GerminationHardSeeds != null)
                 for (int subIndex = 0; subIndex < item.GerminationHardSeeds.Count; ++subIndex)
                     recordMMD.PutField(20, subIndex + 1, item.GerminationHardSeeds[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.GerminationTestDateId))
+            if ((includeAll || requiredFields.Contains(Fields.GerminationTestDateId)) && item.GerminationTestDate != null)
                 for (int subIndex = 0; subIndex < item.GerminationTestDate.Count; ++subIndex)
                     recordMMD.PutField(21, subIndex + 1, item.GerminationTestDate[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.GerminationLabTestId))
+            if ((includeAll || requiredFields.Contains(Fields.GerminationLabTestId)) && item.GerminationLabTest != null)
                 for (int subIndex = 0; subIndex < item.GerminationLabTest.Count; ++subIndex)
                     recordMMD.PutField(22, subIndex + 1, item.GerminationLabTest[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.GerminationVigorId))
+            if ((includeAll || requiredFields.Contains(Fields.GerminationVigorId)) && item.GerminationVigor != null)
                 for (int subIndex = 0; subIndex < item.GerminationVigor.Count; ++subIndex)
                     recordMMD.PutField(23, subIndex + 1, item.GerminationVigor[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.GerminationSampleNumId))
                 recordMMD.PutField(24, 0, item.GerminationSampleNum);
             if (includeAll || requiredFields.Contains(Fields.GerminationBinNumId))
                 recordMMD.PutField(25, 0, item.GerminationBinNum);
-            if (includeAll || requiredFields.Contains(Fields.PurityDateId))
+            if ((includeAll || requiredFields.Contains(Fields.PurityDateId)) && item.PurityDate != null)
                 for (int subIndex = 0; subIndex < item.PurityDate.Count; ++subIndex)
                     recordMMD.PutField(26, subIndex + 1, item.PurityDate[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.PurityPureId))
+            if ((includeAll || requiredFields.Contains(Fields.PurityPureId)) && item.PurityPure != null)
                 for (int subIndex = 0; subIndex < item.PurityPure.Count; ++subIndex)
                     recordMMD.PutField(27, subIndex + 1, item.PurityPure[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.PurityWeedSeedId))
+            if ((includeAll || requiredFields.Contains(Fields.PurityWeedSeedId)) && item.PurityWeedSeed != null)
                 for (int subIndex = 0; subIndex < item.PurityWeedSeed.Count; ++subIndex)
                     recordMMD.PutField(28, subIndex + 1, item.PurityWeedSeed[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.PurityOtherCropId))
+            if ((includeAll || requiredFields.Contains(Fields.PurityOtherCropId)) && item.PurityOtherCrop != null)
                 for (int subIndex = 0; subIndex < item.PurityOtherCrop.Count; ++subIndex)
                     recordMMD.PutField(29, subIndex + 1, item.PurityOtherCrop[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.PurityInertId))
+            if ((includeAll || requiredFields.Contains(Fields.PurityInertId)) && item.PurityInert != null)
                 for (int subIndex = 0; subIndex < item.PurityInert.Count; ++subIndex)
                     recordMMD.PutField(30, subIndex + 1, item.PurityInert[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.TreatmentId))
                 recordMMD.PutField(31, 0, item.Treatment);
-            if (includeAll || requiredFields.Contains(Fields.PhysicalCountId))
+            if ((includeAll || requiredFields.Contains(Fields.PhysicalCountId)) && item.PhysicalCount != null)
                 for (int subIndex = 0; subIndex < item.PhysicalCount.Count; ++subIndex)
                     recordMMD.PutField(32, subIndex + 1, item.PhysicalCount[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.ComputerCountId))
+            if ((includeAll || requiredFields.Contains(Fields.ComputerCountId)) && item.ComputerCount != null)
                 for (int subIndex = 0; subIndex < item.ComputerCount.Count; ++subIndex)
                     recordMMD.PutField(33, subIndex + 1, item.ComputerCount[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.DateOfLastCountId))
+            if ((includeAll || requiredFields.Contains(Fields.DateOfLastCountId)) && item.DateOfLastCount != null)
                 for (int subIndex = 0; subIndex < item.DateOfLastCount.Count; ++subIndex)
                     recordMMD.PutField(34, subIndex + 1, item.DateOfLastCount[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.ReferenceNumberId))
+            if ((includeAll || requiredFields.Contains(Fields.ReferenceNumberId)) && item.ReferenceNumber != null)
                 for (int subIndex = 0; subIndex < item.ReferenceNumber.Count; ++subIndex)
                     recordMMD.PutField(35, subIndex + 1, item.ReferenceNumber[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.DateReceivedId))
+            if ((includeAll || requiredFields.Contains(Fields.DateReceivedId)) && item.DateReceived != null)
                 for (int subIndex = 0; subIndex < item.DateReceived.Count; ++subIndex)
                     recordMMD.PutField(36, subIndex + 1, item.DateReceived[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.CoatingCodeId))
                 recordMMD.PutField(37, 0, item.CoatingCode);
-            if (includeAll || requiredFields.Contains(Fields.TzGermId))
+            if ((includeAll || requiredFields.Contains(Fields.TzGermId)) && item.TzGerm != null)
                 for (int subIndex = 0; subIndex < item.TzGerm.Count; ++subIndex)
                     recordMMD.PutField(38, subIndex + 1, item.TzGerm[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.OtherUnitOfMeasureId))
@@ -6555,21 +6555,21 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(41, 0, item.MillLot);
             if (includeAll || requiredFields.Contains(Fields.RawSizeId))
                 recordMMD.PutField(42, 0, item.RawSize);
-            if (includeAll || requiredFields.Contains(Fields.UnitPriceId))
+            if ((includeAll || requiredFields.Contains(Fields.UnitPriceId)) && item.UnitPrice != null)
                 for (int subIndex = 0; subIndex < item.UnitPrice.Count; ++subIndex)
                     recordMMD.PutField(43, subIndex + 1, item.UnitPrice[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.PriceLevelId))
+            if ((includeAll || requiredFields.Contains(Fields.PriceLevelId)) && item.PriceLevel != null)
                 for (int subIndex = 0; subIndex < item.PriceLevel.Count; ++subIndex)
                     recordMMD.PutField(44, subIndex + 1, item.PriceLevel[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.QuantityBreakId))
                 recordMMD.PutField(45, 0, item.QuantityBreak);
-            if (includeAll || requiredFields.Contains(Fields.WeedNameId))
+            if ((includeAll || requiredFields.Contains(Fields.WeedNameId)) && item.WeedName != null)
                 for (int subIndex = 0; subIndex < item.WeedName.Count; ++subIndex)
                     recordMMD.PutField(46, subIndex + 1, item.WeedName[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.WeedSeedPerLbId))
+            if ((includeAll || requiredFields.Contains(Fields.WeedSeedPerLbId)) && item.WeedSeedPerLb != null)
                 for (int subIndex = 0; subIndex < item.WeedSeedPerLb.Count; ++subIndex)
                     recordMMD.PutField(47, subIndex + 1, item.WeedSeedPerLb[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.WeedRestrictedStateId))
+            if ((includeAll || requiredFields.Contains(Fields.WeedRestrictedStateId)) && item.WeedRestrictedState != null)
                 for (int subIndex = 0; subIndex < item.WeedRestrictedState.Count; ++subIndex)
                     recordMMD.PutField(48, subIndex + 1, item.WeedRestrictedState[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.WeedProhibitedId))
@@ -6578,7 +6578,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(50, 0, item.PercentageMarkdown);
             if (includeAll || requiredFields.Contains(Fields.PurelivePriceId))
                 recordMMD.PutField(51, 0, item.PurelivePrice);
-            if (includeAll || requiredFields.Contains(Fields.OriginId))
+            if ((includeAll || requiredFields.Contains(Fields.OriginId)) && item.Origin != null)
                 for (int subIndex = 0; subIndex < item.Origin.Count; ++subIndex)
                     recordMMD.PutField(52, subIndex + 1, item.Origin[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.OriginDateId))
@@ -6593,60 +6593,60 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(57, 0, item.MosaicTestingIndex);
             if (includeAll || requiredFields.Contains(Fields.QualityId))
                 recordMMD.PutField(58, 0, item.Quality);
-            if (includeAll || requiredFields.Contains(Fields.NextTestDateId))
+            if ((includeAll || requiredFields.Contains(Fields.NextTestDateId)) && item.NextTestDate != null)
                 for (int subIndex = 0; subIndex < item.NextTestDate.Count; ++subIndex)
                     recordMMD.PutField(59, subIndex + 1, item.NextTestDate[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.WarehouseId))
                 recordMMD.PutField(60, 0, item.Warehouse);
             if (includeAll || requiredFields.Contains(Fields.UnitsPerAcreId))
                 recordMMD.PutField(61, 0, item.UnitsPerAcre);
-            if (includeAll || requiredFields.Contains(Fields.CommonWeedsId))
+            if ((includeAll || requiredFields.Contains(Fields.CommonWeedsId)) && item.CommonWeeds != null)
                 for (int subIndex = 0; subIndex < item.CommonWeeds.Count; ++subIndex)
                     recordMMD.PutField(62, subIndex + 1, item.CommonWeeds[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.CommonSeedsPerPoundId))
+            if ((includeAll || requiredFields.Contains(Fields.CommonSeedsPerPoundId)) && item.CommonSeedsPerPound != null)
                 for (int subIndex = 0; subIndex < item.CommonSeedsPerPound.Count; ++subIndex)
                     recordMMD.PutField(63, subIndex + 1, item.CommonSeedsPerPound[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.UnitsPerBushelId))
                 recordMMD.PutField(64, 0, item.UnitsPerBushel);
-            if (includeAll || requiredFields.Contains(Fields.PriceUomId))
+            if ((includeAll || requiredFields.Contains(Fields.PriceUomId)) && item.PriceUom != null)
                 for (int subIndex = 0; subIndex < item.PriceUom.Count; ++subIndex)
                     recordMMD.PutField(65, subIndex + 1, item.PriceUom[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.CostUomId))
                 recordMMD.PutField(66, 0, item.CostUom);
             if (includeAll || requiredFields.Contains(Fields.BeltSizeId))
                 recordMMD.PutField(67, 0, item.BeltSize);
-            if (includeAll || requiredFields.Contains(Fields.OtherCropNameId))
+            if ((includeAll || requiredFields.Contains(Fields.OtherCropNameId)) && item.OtherCropName != null)
                 for (int subIndex = 0; subIndex < item.OtherCropName.Count; ++subIndex)
                     recordMMD.PutField(68, subIndex + 1, item.OtherCropName[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.OtherCropSeedPerLbId))
+            if ((includeAll || requiredFields.Contains(Fields.OtherCropSeedPerLbId)) && item.OtherCropSeedPerLb != null)
                 for (int subIndex = 0; subIndex < item.OtherCropSeedPerLb.Count; ++subIndex)
                     recordMMD.PutField(69, subIndex + 1, item.OtherCropSeedPerLb[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.InertDescId))
+            if ((includeAll || requiredFields.Contains(Fields.InertDescId)) && item.InertDesc != null)
                 for (int subIndex = 0; subIndex < item.InertDesc.Count; ++subIndex)
                     recordMMD.PutField(70, subIndex + 1, item.InertDesc[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.InertPercentId))
+            if ((includeAll || requiredFields.Contains(Fields.InertPercentId)) && item.InertPercent != null)
                 for (int subIndex = 0; subIndex < item.InertPercent.Count; ++subIndex)
                     recordMMD.PutField(71, subIndex + 1, item.InertPercent[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.PlsId))
                 recordMMD.PutField(72, 0, item.Pls);
-            if (includeAll || requiredFields.Contains(Fields.MixtureCropNameId))
+            if ((includeAll || requiredFields.Contains(Fields.MixtureCropNameId)) && item.MixtureCropName != null)
                 for (int subIndex = 0; subIndex < item.MixtureCropName.Count; ++subIndex)
                     recordMMD.PutField(73, subIndex + 1, item.MixtureCropName[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.MixtureCropGermId))
+            if ((includeAll || requiredFields.Contains(Fields.MixtureCropGermId)) && item.MixtureCropGerm != null)
                 for (int subIndex = 0; subIndex < item.MixtureCropGerm.Count; ++subIndex)
                     recordMMD.PutField(74, subIndex + 1, item.MixtureCropGerm[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.MixtureCropPurityId))
+            if ((includeAll || requiredFields.Contains(Fields.MixtureCropPurityId)) && item.MixtureCropPurity != null)
                 for (int subIndex = 0; subIndex < item.MixtureCropPurity.Count; ++subIndex)
                     recordMMD.PutField(75, subIndex + 1, item.MixtureCropPurity[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.LocationDescId))
+            if ((includeAll || requiredFields.Contains(Fields.LocationDescId)) && item.LocationDesc != null)
                 for (int subIndex = 0; subIndex < item.LocationDesc.Count; ++subIndex)
                     recordMMD.PutField(76, subIndex + 1, item.LocationDesc[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.LocationQtyId))
+            if ((includeAll || requiredFields.Contains(Fields.LocationQtyId)) && item.LocationQty != null)
                 for (int subIndex = 0; subIndex < item.LocationQty.Count; ++subIndex)
                     recordMMD.PutField(77, subIndex + 1, item.LocationQty[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.TreatmentCodeId))
                 recordMMD.PutField(78, 0, item.TreatmentCode);
-            if (includeAll || requiredFields.Contains(Fields.HybridPurityId))
+            if ((includeAll || requiredFields.Contains(Fields.HybridPurityId)) && item.HybridPurity != null)
                 for (int subIndex = 0; subIndex < item.HybridPurity.Count; ++subIndex)
                     recordMMD.PutField(79, subIndex + 1, item.HybridPurity[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.BrandId))
@@ -6657,10 +6657,10 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(82, 0, item.CostFixDate);
             if (includeAll || requiredFields.Contains(Fields.ColdGermId))
                 recordMMD.PutField(83, 0, item.ColdGerm);
-            if (includeAll || requiredFields.Contains(Fields.GermTestNumId))
+            if ((includeAll || requiredFields.Contains(Fields.GermTestNumId)) && item.GermTestNum != null)
                 for (int subIndex = 0; subIndex < item.GermTestNum.Count; ++subIndex)
                     recordMMD.PutField(84, subIndex + 1, item.GermTestNum[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.PurityTestCommentsId))
+            if ((includeAll || requiredFields.Contains(Fields.PurityTestCommentsId)) && item.PurityTestComments != null)
                 for (int subIndex = 0; subIndex < item.PurityTestComments.Count; ++subIndex)
                     recordMMD.PutField(85, subIndex + 1, item.PurityTestComments[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.InsuranceValueId))
@@ -6677,7 +6677,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(91, 0, item.Pathogen);
             if (includeAll || requiredFields.Contains(Fields.ExpiredDateId))
                 recordMMD.PutField(92, 0, item.ExpiredDate);
-            if (includeAll || requiredFields.Contains(Fields.PurityCoatingMaterialId))
+            if ((includeAll || requiredFields.Contains(Fields.PurityCoatingMaterialId)) && item.PurityCoatingMaterial != null)
                 for (int subIndex = 0; subIndex < item.PurityCoatingMaterial.Count; ++subIndex)
                     recordMMD.PutField(93, subIndex + 1, item.PurityCoatingMaterial[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.MoistureId))
@@ -6712,7 +6712,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(108, 0, item.Parents);
             if (includeAll || requiredFields.Contains(Fields.ParentalOriginId))
                 recordMMD.PutField(109, 0, item.ParentalOrigin);
-            if (includeAll || requiredFields.Contains(Fields.ObsPhotoId))
+            if ((includeAll || requiredFields.Contains(Fields.ObsPhotoId)) && item.ObsPhoto != null)
                 for (int subIndex = 0; subIndex < item.ObsPhoto.Count; ++subIndex)
                     recordMMD.PutField(110, subIndex + 1, item.ObsPhoto[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.AudibleCommentsId))
@@ -6755,30 +6755,30 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(129, 0, item.Protein);
             if (includeAll || requiredFields.Contains(Fields.OilId))
                 recordMMD.PutField(130, 0, item.Oil);
-            if (includeAll || requiredFields.Contains(Fields.FluorescenceId))
+            if ((includeAll || requiredFields.Contains(Fields.FluorescenceId)) && item.Fluorescence != null)
                 for (int subIndex = 0; subIndex < item.Fluorescence.Count; ++subIndex)
                     recordMMD.PutField(131, subIndex + 1, item.Fluorescence[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.ResidueId))
                 recordMMD.PutField(132, 0, item.Residue);
             if (includeAll || requiredFields.Contains(Fields.ResiduePpmId))
                 recordMMD.PutField(133, 0, item.ResiduePpm);
-            if (includeAll || requiredFields.Contains(Fields.GermTestCommentsId))
+            if ((includeAll || requiredFields.Contains(Fields.GermTestCommentsId)) && item.GermTestComments != null)
                 for (int subIndex = 0; subIndex < item.GermTestComments.Count; ++subIndex)
                     recordMMD.PutField(134, subIndex + 1, item.GermTestComments[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.PurityTestNumId))
+            if ((includeAll || requiredFields.Contains(Fields.PurityTestNumId)) && item.PurityTestNum != null)
                 for (int subIndex = 0; subIndex < item.PurityTestNum.Count; ++subIndex)
                     recordMMD.PutField(135, subIndex + 1, item.PurityTestNum[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.ObsGermPdfId))
+            if ((includeAll || requiredFields.Contains(Fields.ObsGermPdfId)) && item.ObsGermPdf != null)
                 for (int subIndex = 0; subIndex < item.ObsGermPdf.Count; ++subIndex)
                     recordMMD.PutField(136, subIndex + 1, item.ObsGermPdf[subIndex]);
-            if (includeAll || requiredFields.Contains(Fields.ObsPurityPdfId))
+            if ((includeAll || requiredFields.Contains(Fields.ObsPurityPdfId)) && item.ObsPurityPdf != null)
                 for (int subIndex = 0; subIndex < item.ObsPurityPdf.Count; ++subIndex)
                     recordMMD.PutField(137, subIndex + 1, item.ObsPurityPdf[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.ThisGermLineId))
                 recordMMD.PutField(138, 0, item.ThisGermLine);
             if (includeAll || requiredFields.Contains(Fields.ThisPurityLineId))
                 recordMMD.PutField(139, 0, item.ThisPurityLine);
-            if (includeAll || requiredFields.Contains(Fields.PurityLabTestId))
+            if ((includeAll || requiredFields.Contains(Fields.PurityLabTestId)) && item.PurityLabTest != null)
                 for (int subIndex = 0; subIndex < item.PurityLabTest.Count; ++subIndex)
                     recordMMD.PutField(140, subIndex + 1, item.PurityLabTest[subIndex]);
             if (includeAll || requiredFields.Contains(Fields.DormantGermId))
@@ -6817,7 +6817,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(157, 0, item.SeedCount);
             if (includeAll || requiredFields.Contains(Fields.EndophytesId))
                 recordMMD.PutField(158, 0, item.Endophytes);
-            if (includeAll || requiredFields.Contains(Fields.VerifiedDateId))
+            if ((includeAll || requiredFields.Contains(Fields.VerifiedDateId)) && item.VerifiedDate != null)
                 for (int subIndex = 0; subIndex < item.VerifiedDate.Count; ++subIndex)
                     recordMMD.PutField(159, subIndex + 1, item.VerifiedDate[subIndex]);
             if (includeAll || requiredRelations.Contains(Relations.LocationId))

@@ -310,19 +310,19 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.CheckNumber, 0, item.CheckNumber);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.UnitsId)) {
+            if ((includeAll || requiredFields.Contains(Fields.UnitsId)) && item.Units != null) {
                 for (var j = 0; j < item.Units.Count; j++) {
                     recordMMD.PutField(Fields.Units, j + 1, item.Units[j]);
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.UnitsDescriptionId)) {
+            if ((includeAll || requiredFields.Contains(Fields.UnitsDescriptionId)) && item.UnitsDescription != null) {
                 for (var j = 0; j < item.UnitsDescription.Count; j++) {
                     recordMMD.PutField(Fields.UnitsDescription, j + 1, item.UnitsDescription[j]);
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.RateId)) {
+            if ((includeAll || requiredFields.Contains(Fields.RateId)) && item.Rate != null) {
                 for (var j = 0; j < item.Rate.Count; j++) {
                     recordMMD.PutField(Fields.Rate, j + 1, item.Rate[j]);
                 }
@@ -384,7 +384,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.LocalItTransNum, 0, item.LocalItTransNum);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.MiscDeductionTransNumId)) {
+            if ((includeAll || requiredFields.Contains(Fields.MiscDeductionTransNumId)) && item.MiscDeductionTransNum != null) {
                 for (var j = 0; j < item.MiscDeductionTransNum.Count; j++) {
                     recordMMD.PutField(Fields.MiscDeductionTransNum, j + 1, item.MiscDeductionTransNum[j]);
                 }
@@ -398,7 +398,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.SuiEmployeeTransNum, 0, item.SuiEmployeeTransNum);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.EmployerTaxTransNumId)) {
+            if ((includeAll || requiredFields.Contains(Fields.EmployerTaxTransNumId)) && item.EmployerTaxTransNum != null) {
                 for (var j = 0; j < item.EmployerTaxTransNum.Count; j++) {
                     recordMMD.PutField(Fields.EmployerTaxTransNum, j + 1, item.EmployerTaxTransNum[j]);
                 }
@@ -444,7 +444,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.PretaxDedCounter, 0, item.PretaxDedCounter);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.OtherDedCounterId)) {
+            if ((includeAll || requiredFields.Contains(Fields.OtherDedCounterId)) && item.OtherDedCounter != null) {
                 for (var j = 0; j < item.OtherDedCounter.Count; j++) {
                     recordMMD.PutField(Fields.OtherDedCounter, j + 1, item.OtherDedCounter[j]);
                 }
@@ -454,7 +454,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.SuiEmployerTransNum, 0, item.SuiEmployerTransNum);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.WagesTypeId)) {
+            if ((includeAll || requiredFields.Contains(Fields.WagesTypeId)) && item.WagesType != null) {
                 for (var j = 0; j < item.WagesType.Count; j++) {
                     recordMMD.PutField(Fields.WagesType, j + 1, item.WagesType[j]);
                 }
@@ -464,25 +464,25 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutField(Fields.WagesComp, 0, item.WagesComp);
             }
 
-            if (includeAll || requiredFields.Contains(Fields.PretaxDedTypeId)) {
+            if ((includeAll || requiredFields.Contains(Fields.PretaxDedTypeId)) && item.PretaxDedType != null) {
                 for (var j = 0; j < item.PretaxDedType.Count; j++) {
                     recordMMD.PutField(Fields.PretaxDedType, j + 1, item.PretaxDedType[j]);
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.EmployerOnlyDescriptionId)) {
+            if ((includeAll || requiredFields.Contains(Fields.EmployerOnlyDescriptionId)) && item.EmployerOnlyDescription != null) {
                 for (var j = 0; j < item.EmployerOnlyDescription.Count; j++) {
                     recordMMD.PutField(Fields.EmployerOnlyDescription, j + 1, item.EmployerOnlyDescription[j]);
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.EmployerOnlyTransNumId)) {
+            if ((includeAll || requiredFields.Contains(Fields.EmployerOnlyTransNumId)) && item.EmployerOnlyTransNum != null) {
                 for (var j = 0; j < item.EmployerOnlyTransNum.Count; j++) {
                     recordMMD.PutField(Fields.EmployerOnlyTransNum, j + 1, item.EmployerOnlyTransNum[j]);
                 }
             }
 
-            if (includeAll || requiredFields.Contains(Fields.EmployerOnlyCounterId)) {
+            if ((includeAll || requiredFields.Contains(Fields.EmployerOnlyCounterId)) && item.EmployerOnlyCounter != null) {
                 for (var j = 0; j < item.EmployerOnlyCounter.Count; j++) {
                     recordMMD.PutField(Fields.EmployerOnlyCounter, j + 1, item.EmployerOnlyCounter[j]);
                 }
