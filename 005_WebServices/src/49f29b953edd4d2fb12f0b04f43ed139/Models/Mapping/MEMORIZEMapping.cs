@@ -209,7 +209,7 @@ namespace WebServices.Models.Mapping
                 for (var i = 0; i < item.Description.Count; ++i)
                     recordMMD.PutField(2, (i + 1), item.Description[i]);
             }
-            if (includeAll || requiredRelations.Contains(Relations.DocumentId))
+            if ((includeAll || requiredRelations.Contains(Relations.DocumentId)) && item.Document != null)
             {
                 for (var i = 0; i < item.Document.Count; ++i)
                     recordMMD.PutRelation(1, (i + 1), item.Document[i]);

@@ -250,7 +250,7 @@ namespace WebServices.Models.Mapping
             {
                 recordMMD.PutRelation(1, item.Tj);
             }
-            if (includeAll || requiredRelations.Contains(Relations.SiId))
+            if ((includeAll || requiredRelations.Contains(Relations.SiId)) && item.Si != null)
             {
                 for (int i = 0; i < item.Si.Count; i++)
                 {

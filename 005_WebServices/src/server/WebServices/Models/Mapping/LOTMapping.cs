@@ -6826,7 +6826,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutRelation(2, item.Inventory);
             if (includeAll || requiredRelations.Contains(Relations.SourceId))
                 recordMMD.PutRelation(3, item.Source);
-            if (includeAll || requiredRelations.Contains(Relations.CommittedSoId))
+            if ((includeAll || requiredRelations.Contains(Relations.CommittedSoId)) && item.CommittedSo != null)
                 for (int subIndex = 0; subIndex < item.CommittedSo.Count; ++subIndex)
                     recordMMD.PutRelation(4, subIndex + 1, item.CommittedSo[subIndex]);
             if (includeAll || requiredRelations.Contains(Relations.GlId))
@@ -6845,7 +6845,7 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutRelation(11, item.FromLot);
             if (includeAll || requiredRelations.Contains(Relations.OwnerId))
                 recordMMD.PutRelation(12, item.Owner);
-            if (includeAll || requiredRelations.Contains(Relations.ReceiptsId))
+            if ((includeAll || requiredRelations.Contains(Relations.ReceiptsId)) && item.Receipts != null)
                 for (int subIndex = 0; subIndex < item.Receipts.Count; ++subIndex)
                     recordMMD.PutRelation(13, subIndex + 1, item.Receipts[subIndex]);
             if (includeAll || requiredRelations.Contains(Relations.MasterLotId))
@@ -6864,13 +6864,13 @@ namespace WebServices.Models.Mapping
                 recordMMD.PutRelation(20, item.BrandedMother);
             if (includeAll || requiredRelations.Contains(Relations.BrandedChildId))
                 recordMMD.PutRelation(21, item.BrandedChild);
-            if (includeAll || requiredRelations.Contains(Relations.FolioId))
+            if ((includeAll || requiredRelations.Contains(Relations.FolioId)) && item.Folio != null)
                 for (int subIndex = 0; subIndex < item.Folio.Count; ++subIndex)
                     recordMMD.PutRelation(22, subIndex + 1, item.Folio[subIndex]);
-            if (includeAll || requiredRelations.Contains(Relations.GermFolioId))
+            if ((includeAll || requiredRelations.Contains(Relations.GermFolioId)) && item.GermFolio != null)
                 for (int subIndex = 0; subIndex < item.GermFolio.Count; ++subIndex)
                     recordMMD.PutRelation(23, subIndex + 1, item.GermFolio[subIndex]);
-            if (includeAll || requiredRelations.Contains(Relations.PurityFolioId))
+            if ((includeAll || requiredRelations.Contains(Relations.PurityFolioId)) && item.PurityFolio != null)
                 for (int subIndex = 0; subIndex < item.PurityFolio.Count; ++subIndex)
                     recordMMD.PutRelation(24, subIndex + 1, item.PurityFolio[subIndex]);
         }
