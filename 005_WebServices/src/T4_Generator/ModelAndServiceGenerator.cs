@@ -387,7 +387,7 @@ namespace WebServices.Services {
 								new CodeMethodInvokeExpression(recordMMDDRef, "PutRelation", new CodePrimitiveExpression(def.Index), new CodeBinaryOperatorExpression(iRef, CodeBinaryOperatorType.Add, CodeDomEx.One32), CodeDomEx.Index(propRef, iRef)))
 						);
 
-						stwrap.TrueStatements.Add(iter);
+						stwrap.TrueStatements.Add(new CodeConditionStatement(new CodeBinaryOperatorExpression(propRef, CodeBinaryOperatorType.IdentityInequality, CodeDomEx.Null), iter));
 					}
 					else {
 						var putExpr = new CodeMethodInvokeExpression(recordMMDDRef, "PutRelation", new CodePrimitiveExpression(def.Index), propRef);
@@ -567,7 +567,7 @@ namespace WebServices.Services {
 							new CodeBinaryOperatorExpression(iRef, CodeBinaryOperatorType.LessThan, CodeDomEx.Prop(propRef, "Count")),
 							new CodeSnippetStatement("i++"));
 
-						stwrap.TrueStatements.Add(iter);
+						stwrap.TrueStatements.Add(new CodeConditionStatement(new CodeBinaryOperatorExpression(propRef, CodeBinaryOperatorType.IdentityInequality, CodeDomEx.Null), iter));
 						iter.Statements.Add(CodeDomEx.Method(recordMMDDRef, "PutField", new CodePrimitiveExpression(def.Index), new CodeBinaryOperatorExpression(iRef, CodeBinaryOperatorType.Add, CodeDomEx.One32), CodeDomEx.Index(propRef, iRef)));
 					}
 					else if (def.IsCollection == ElasticCollectionType.MultilineString) {
