@@ -52,6 +52,15 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void AddImageRefusesBase64ThatIsNotAnImage()
+        {
+            var answer = AddImage(new { Name = "Text upload", ImageBytes = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("a note, not a picture")) });
+
+            Assert.Equal("error", (string)answer["status"]);
+            Assert.Equal("Invalid image", (string)answer["message"]);
+        }
+
+        [Fact]
         public void ImageLinkedToADocumentIsFoundOnItAndGoneAfterUnlinking()
         {
             ulong image = Record.IndexExact(Db, ManagedGlobalDatabases.ImageIx1(Db).Native, "IMG1");

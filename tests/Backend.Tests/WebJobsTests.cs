@@ -149,6 +149,7 @@ namespace Backend.Tests
         [InlineData("customer", "update", @"{""Id"":""C10"",""Names"":[""Acme""],""Email"":""a@b""}", "Could not find account with id C10")]
         [InlineData("name", "insert_name", @"{""CustomerID"":""C999"",""Type"":""shipTo"",""Name"":{""Id"":""new"",""Name"":""X"",""Phone"":""1""}}", "Customer ID required.")]
         [InlineData("name", "associate_name", @"{""NameID"":""S400"",""CustomerID"":""C999"",""Type"":""shipTo""}", "Could not find name C999")]
+        [InlineData("name", "associate_name", @"{""NameID"":""S999"",""CustomerID"":""C100"",""Type"":""shipTo""}", "Could not find name S999")]
         [InlineData("name", "check_name", @"{""Name"":{""Name"":""Acme Farms""}}", "Bad Request")]
         [InlineData("salesOrders", "get", @"{""Id"":""SO9999""}", "Sales order 'SO9999' could not be found.")]
         [InlineData("salesOrders", "insert", @"{""CustomerID"":""D500"",""LineItems"":[{""InventoryItem"":{""Id"":""NONE-1""}}]}", "The sales order could not be created.")]

@@ -28,6 +28,7 @@ namespace Backend.Tests
         [InlineData(@"{""function"":{""Class"":""nothing"",""Method"":""get""},""user"":""web"",""password"":""web-pass""}", "No service of type nothing.")]
         [InlineData(@"{""function"":{""Class"":""name"",", "Error parsing JSON.")]
         [InlineData(@"{""function"":{""Class"":""name"",""Method"":""check_name""},""user"":""web"",""password"":""wrong""}", "Incorrect db login")]
+        [InlineData(@"{""function"":{""Class"":""customer"",""Method"":""login""},""data"":{""UserName"":""acme"",""password"":""acme-pass""}}", "Incorrect db login")]
         public void RefusedRequestAnswersItsError(string request, string message)
         {
             var answer = Send(request);
