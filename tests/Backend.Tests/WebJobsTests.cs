@@ -141,6 +141,37 @@ namespace Backend.Tests
             Assert.Equal("P7001", (string)Assert.Single(inFacility["Pallets"])["PalletId"]);
         }
 
+        [Fact]
+        public void DiscontinuedWebItemsGiveNoQuantities()
+        {
+            ulong dma = Record.IndexExact(Db, ManagedGlobalDatabases.InventoryIx1(Db).Native, "ALFALFA-606");
+            Action<string> setFlags = flags => { using (var item = RefMMD.GetMMD(Db, dma)) { item.PutField(InventoryFields.Fields.FlagString, 0, flags); item.SaveMMD(Db); } };
+            var forAlfalfa = new { @for = new[] { "ALFALFA-606" } };
+            Assert.Single(Send("inventory", "select_quantities", forAlfalfa)["data"]);
+            setFlags("WEB,DRM");
+            try
+            {
+                Assert.Empty(Send("inventory", "select_quantities", forAlfalfa)["data"]);
+            }
+            finally
+            {
+                setFlags("WEB");
+            }
+        }
+
+        [Fact]
+        public void NextCustomerNumberKeepsItsPrefixAndWidth()
+        {
+            WebServices.Native.ModScrn.PutModscreenCounter(Db, "ar", "s4", 0, ManagedGlobal.StationIdP, "C24-0099");
+            var id = (string)Send("customer", "insert", new
+            {
+                Names = new[] { "Sandhill Seeds" }, Email = "orders@sandhill.example", Phones = new object[0],
+                Address = new { Streets = new[] { "1 Mill Rd" }, City = "Hays", State = "KS", Zip = "67601", Country = "US" }
+            })["data"];
+            Assert.Equal("C24-0099", id);
+            Assert.Equal("C24-0100", WebServices.Native.ModScrn.GetModscreenCounter(Db, "ar", "s4", 0, ManagedGlobal.StationIdP, ""));
+        }
+
         [Theory]
         [InlineData("system", "login", @"{""UserName"":""ADMIN"",""Password"":""wrong""}", "Login Failure.")]
         [InlineData("customer", "login", @"{""UserName"":""acme"",""password"":""wrong""}", "Login Failure.")]
