@@ -71,7 +71,8 @@ namespace WebServices.Models {
             JArray actions = new JArray();
 
             if (where != current) {
-                for (int location = 0, curr = 0; location < where && curr < current; ++location, ++curr) {
+                int location = 0, curr = 0;
+                for (; location < where && curr < current; ++location, ++curr) {
                     LineItem item = self.LineItems[location];
                     LineItem bd = fullOrder.LineItems[curr];
 
@@ -90,6 +91,15 @@ namespace WebServices.Models {
                     } else {
                         JObject action = new JObject();
                         action.Add("type", "Same");
+                        actions.Add(action);
+                    }
+                }
+                for (; curr < current; ++curr) {
+                    LineItem bd = fullOrder.LineItems[curr];
+                    if (bd.InventoryItem != null) {
+                        JObject action = new JObject();
+                        action.Add("type", "AddBOX");
+                        action.Add("box", JObject.FromObject(bd));
                         actions.Add(action);
                     }
                 }
