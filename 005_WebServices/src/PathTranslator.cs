@@ -258,7 +258,7 @@ namespace WebServices.Services.OData
         if (fileEntry.IndexDefs.Count > 0)
         {
           var indexDef = fileEntry.IndexDefs.Values.First();
-          if (fileEntry.ElasticProperties.TryGetValue(indexDef.FieldName, out ElasticFieldDef elasticdef))
+          if (fileEntry.ElasticProperties.Values.FirstOrDefault(d => d.FieldName == indexDef.FieldName) is ElasticFieldDef elasticdef)
           {
             var newDoc = ModScrn.GetModscreenCounter(context.DBcur, fileEntry.Name.ToLower(), "no", 0, ManagedGlobal.StationIdP, "");
             recordMMD.PutField(elasticdef.Index, 0, newDoc);
@@ -284,7 +284,7 @@ namespace WebServices.Services.OData
       if (currentFileEntry.FileEntry.IndexDefs.Count > 0)
       {
         var indexDef = currentFileEntry.FileEntry.IndexDefs.Values.First();
-        if (currentFileEntry.FileEntry.ElasticProperties.TryGetValue(indexDef.FieldName, out ElasticFieldDef elasticdef))
+        if (currentFileEntry.FileEntry.ElasticProperties.Values.FirstOrDefault(d => d.FieldName == indexDef.FieldName) is ElasticFieldDef elasticdef)
         {
           using (var recordcontainer = RefMMD.GetMMD(context.DBcur, dma))
           {

@@ -1253,7 +1253,7 @@ namespace WebServices.Services {
 			else {
 				foreach (var def in fileEntry.IndexDefs.Values) {
 					if (def.Type == IndexType.Elastic) {
-						ElasticFieldDef fdef = fileEntry.ElasticProperties[def.FieldName];
+						ElasticFieldDef fdef = fileEntry.ElasticProperties.Values.First(d => d.FieldName == def.FieldName);
 						if (fdef.IsCollection == ElasticCollectionType.Collection || fdef.IsCollection == ElasticCollectionType.ComplexType) {
 
 							CodeConditionStatement condition = new CodeConditionStatement(

@@ -106,7 +106,7 @@ namespace WebServices.Services.OData
             {
                 foreach (var index in currentFileEntry.IndexDefs.Values)
                 {
-                    if (currentFileEntry.ElasticProperties.TryGetValue(index.FieldName, out ElasticFieldDef elasticDef))
+                    if (currentFileEntry.ElasticProperties.Values.FirstOrDefault(d => d.FieldName == index.FieldName) is ElasticFieldDef elasticDef)
                     {
                         if (mmd.GetFieldString(elasticDef.Index).ToLower() == searchId.ToLower())
                         {
@@ -123,7 +123,7 @@ namespace WebServices.Services.OData
             using (var mmd = RefMMD.GetMMD(dbcur, nextDMA))
             {
                 var index = fileEntry.IndexDefs.Values.First();
-                if (fileEntry.ElasticProperties.TryGetValue(index.FieldName, out ElasticFieldDef elasticDef))
+                if (fileEntry.ElasticProperties.Values.FirstOrDefault(d => d.FieldName == index.FieldName) is ElasticFieldDef elasticDef)
                 {
                     return mmd.GetFieldString(elasticDef.Index);
                 }

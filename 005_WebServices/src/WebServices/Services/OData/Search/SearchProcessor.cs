@@ -1,3 +1,4 @@
+using System.Linq;
 using Belrelor;
 using WebServices.Models.OData;
 
@@ -18,7 +19,7 @@ namespace WebServices.Services.OData.Filter
             {
                 foreach (var index in currentEntry.FileEntry.IndexDefs.Values)
                 {
-                    if (currentEntry.FileEntry.ElasticProperties.TryGetValue(index.FieldName, out var elasticFieldDef))
+                    if (currentEntry.FileEntry.ElasticProperties.Values.FirstOrDefault(d => d.FieldName == index.FieldName) is ElasticFieldDef elasticFieldDef)
                     {
                         string fieldValue = recordMMD.GetFieldString(elasticFieldDef.Index, 0).ToLower();
                         if (fieldValue.Contains(searchTerm)) return true;
