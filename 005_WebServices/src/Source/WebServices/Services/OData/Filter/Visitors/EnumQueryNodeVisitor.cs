@@ -105,7 +105,7 @@ namespace WebServices.Services.OData.Filter.Visitors
                 {
                     if (prop.EnumType.IsFlags)
                     {
-                        var val = prop.GetEnumValues(r, 0).Aggregate((a, i) => a | i);
+                        var val = prop.GetEnumValues(r, 0).Aggregate(0, (a, i) => a | i);
                         return val;
                     }
                     else
