@@ -726,7 +726,7 @@ namespace WebServices.Services.BlendsPicking
 				{
 					var inventoryNumber = INVENTORYMapping.Fields.GetNumber(invMMD);
 
-					if (totalPickQuantity - totalScannedQuantity <= 0.0000M)
+					if (sentQuantity != 0.0000M && totalPickQuantity - totalScannedQuantity <= 0.0000M)
 					{
 						return $"Inventory {inventoryNumber} already filled for this order.";
 					}
