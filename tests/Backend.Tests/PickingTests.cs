@@ -110,6 +110,38 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void APalletScannedAtZeroIsTakenOffALineItFilled()
+        {
+            var session = (string)Call("ADMIN", "pickingService", "GetSalesOrderForPicking", new { DesiredSO = "SO1002" })["SessionId"];
+            object Scan(int quantity) => new { SessionId = session, OrderNumber = "SO1002", LotNumber = "L1002", PalletNumber = "P5002", Quanitity = quantity };
+            Assert.True((bool)Call("ADMIN", "pickingService", "LineScanned", Scan(120))["Success"]);
+
+            Assert.True((bool)Call("ADMIN", "pickingService", "LineScanned", Scan(0))["Success"]);
+
+            var line = Call("ADMIN", "pickingService", "GetSalesOrderForPicking", new { DesiredSO = "SO1002" })["Value"]["LineItems"].Single();
+            Assert.Equal(0m, (decimal)line["ScannedQuantity"]);
+            Assert.Null((string)line["PalletId"]);
+            Call("ADMIN", "pickingService", "DiscardPicking", new { SessionId = session, OrderNumber = "SO1002" });
+        }
+
+        [Fact]
+        public void APalletLineScannedOverItsQuantityTakesTheExcessFromTheOtherLinesOfItsItem()
+        {
+            var session = (string)Call("ADMIN", "pickingService", "GetSalesOrderForPicking", new { DesiredSO = "SO2003" })["SessionId"];
+            object Scan(string lot, string pallet, int quantity) => new { SessionId = session, OrderNumber = "SO2003", LotNumber = lot, PalletNumber = pallet, Quanitity = quantity };
+            Call("ADMIN", "pickingService", "LineScanned", Scan("L2001", "P6001", 100));   // a new line of 100 beside the first
+            Call("ADMIN", "pickingService", "LineScanned", Scan("L2001", "P6001", 40));
+            Call("ADMIN", "pickingService", "LineScanned", Scan("L2002", "P6003", 100));   // the first line's 100
+            Call("ADMIN", "pickingService", "LineScanned", Scan("L2002", "P6003", 80));
+
+            Assert.True((bool)Call("ADMIN", "pickingService", "LineScanned", Scan("L2002", "P6003", 150))["Success"]);
+
+            var lines = (JArray)Call("ADMIN", "pickingService", "GetSalesOrderForPicking", new { DesiredSO = "SO2003" })["Value"]["LineItems"];
+            Assert.Equal(new[] { 150m, 50m, 160m }, lines.Select(l => (decimal)l["PickQuantity"]));
+            Call("ADMIN", "pickingService", "DiscardPicking", new { SessionId = session, OrderNumber = "SO2003" });
+        }
+
+        [Fact]
         public void ABlendPickedFromPalletsAndALotIsSavedAndThePalletsRelieved()
         {
             var session = (string)Call("web", "blendPickingController", "GetBlendForPicking", new { DesiredBlend = "B200" })["SessionId"];
@@ -131,6 +163,25 @@ namespace Backend.Tests
             }
             using (var pallet = Read(ManagedGlobalDatabases.PalletIx1(Db), "P6001"))
                 Assert.Equal(900, PALLETMapping.Fields.GetCurrentQuantity(pallet));
+        }
+
+        [Fact]
+        public void APalletRescannedOnABlendReplacesItsScanAndAZeroScanTakesItOff()
+        {
+            var session = (string)Call("web", "blendPickingController", "GetBlendForPicking", new { DesiredBlend = "B202" })["SessionId"];
+            object Scan(string lot, string pallet, int quantity) => new { SessionId = session, BlendNumber = "B202", LotNumber = lot, PalletNumber = pallet, Quanitity = quantity };
+            Call("web", "blendPickingController", "LineScanned", Scan("L2001", "P6001", 60));
+            Assert.Equal(0m, (decimal)Call("web", "blendPickingController", "LineScanned", Scan("L2001", "P6001", 100))["QuantityOver"]);
+            Assert.True((bool)Call("web", "blendPickingController", "LineScanned", Scan("L2001", "P6001", 0))["Success"]);
+            Call("web", "blendPickingController", "LineScanned", Scan("L2003", "P6002", 80));
+
+            Call("web", "blendPickingController", "ConfirmPicking", new { SessionId = session });
+
+            using (var blend = Read(ManagedGlobalDatabases.ProcIx1(Db), "B202"))
+            {
+                Assert.Equal(new[] { "80" }, PROCESSMapping.Fields.GetItemScannedQuantity(blend).Select(q => decimal.Parse(q).ToString("0")));
+                Assert.Equal("P6002", Number(PROCESSMapping.Relations.GetFromPallet(blend, 0), m => PALLETMapping.Fields.GetNumber(m, 0)));
+            }
         }
 
         [Fact]
@@ -190,6 +241,19 @@ namespace Backend.Tests
                 (string)Call("ADMIN", "shipmentService", "SetShipmentPallets", new { OrderNumber = "SO2003", ShipmentNumber = shipment, PalletCount = 1 })["Message"]);
             using (var so = Read(ManagedGlobalDatabases.SoIx1(Db), "SO2004"))
                 Assert.Equal(shipment, Number(SOMapping.Relations.GetShipment(so, 0), m => SHIPMENTMapping.Fields.GetNumber(m, 0)));
+        }
+
+        [Fact]
+        public void AnOrderOnASecondShipmentIsLoadedWithThatShipmentsPalletCount()
+        {
+            Assert.True((bool)Call("ADMIN", "pickingService", "CreateShipment", new { SalesOrderNumbers = new[] { new { SalesOrderNumber = "SO1001", NumPallets = 3, NumLooseBags = 0 } } })["Success"]);
+            var shipment = (string)Call("ADMIN", "shipmentService", "GetShipmentsForSalesOrder", new { OrderNumber = "SO1001" })["Shipments"].Last()["ShipmentId"];
+            Assert.NotEqual("SH100", shipment);
+
+            var loading = Call("ADMIN", "shipmentService", "GetLoadingShipment", new { OrderNumber = "SO1001", ShipmentId = shipment })["Value"];
+
+            Assert.Equal(shipment, (string)loading["ShipmentId"]);
+            Assert.Equal(3, (int)loading["PalletCount"]);
         }
 
         [Fact]
