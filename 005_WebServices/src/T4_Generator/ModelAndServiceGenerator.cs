@@ -1244,7 +1244,7 @@ namespace WebServices.Services {
 			tryCatch.TryStatements.Add(new CodeAssignStatement(mmdRef,
 				CodeDomEx.Method(RefMMDTRef, "MakeMMD", dbcurRef, CodeDomEx.Method(ManagedGlDataTRef, propName + "File", dbcurRef))));
 
-			tryCatch.TryStatements.Add(new CodeVariableDeclarationStatement(typeof(string), "id"));
+			tryCatch.TryStatements.Add(new CodeVariableDeclarationStatement(typeof(string), "id", CodeDomEx.Null));
 			var idRef = new CodeVariableReferenceExpression("id");
 
 			if (fileEntry.IndexDefs.Count == 0) {
