@@ -44,6 +44,8 @@ namespace Backend.Tests
             Assert.Contains($"public static short Flag => {name.FixedProperties["Flag"].Offset};", mapping);
             Assert.Contains($"public static short Customer => {name.RelationProperties["Customer"].Index};", mapping);
             Assert.Contains("public System.Collections.Generic.List<string> Address", Read("FullModel/Models/NAME.cs"));
+            // its controller's post stores with all five arguments of NAMEMapping.Store
+            Assert.Contains("NAMEMapping.Store(itemMMD, item, false, fields, fields);", Read("FullModel/Controllers/NAMEController.cs"));
 
             // the overrides: a field no record holds twice is singular; NAME's Address (two lines in C100) is not
             var overrides = Read("ODataBuilder.Overrides.Generated.cs");
