@@ -385,14 +385,14 @@ namespace Belrelor.Wia
                         //The start resolution
                         var minRes = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6147, 0);
 
-                        var step = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6147, 1);
+                        var step = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6147, 3);
 
                         //The last possible available resolution.
                         var maxRes = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6147, 2);
 
-                        if(maxRes % minRes == 0)
+                        if((maxRes - minRes) % step == 0)
                         {
-                            //array size is ((Max/min)) <- remainder of 0 and minRes needs to be starting value, and maxRes needs to be ending value.
+                            //array size is (((Max-min)/step)+1) <- remainder of 0 and minRes needs to be starting value, and maxRes needs to be ending value.
                             /* So start from xRes_Nom, to xRes_Max, with 
                              * an increment of xRes_Inc 
                              * 
@@ -400,10 +400,10 @@ namespace Belrelor.Wia
                              * This results in an array of 6 containing { 100, 200, 300, 400, 500, 600 }
                              */
 
-                            var Return = new int[maxRes / minRes];
+                            var Return = new int[(maxRes - minRes) / step + 1];
                             this.availableResolutions = Return;
 
-                            for (int index = 0, val = minRes; index < Return.Length; ++index, val += minRes)
+                            for (int index = 0, val = minRes; index < Return.Length; ++index, val += step)
                                 this.availableResolutions[index] = val;
                         }
                         else
@@ -450,15 +450,15 @@ namespace Belrelor.Wia
                                 loop -= 1;
                             }
 
-                            var Return = new int[last];
+                            var Return = new int[(maxRes - minRes) / step + 2];
                             this.availableResolutions = Return;
 
                             Return[0] = minRes;
                             Return[Return.Length - 1] = maxRes;
 
-                            var temp = (startIndex + 1) * 100;
+                            var temp = minRes;
 
-                            for (int index = startIndex; index < loop; ++index, temp += 100)
+                            for (int index = 0; index < Return.Length - 1; ++index, temp += step)
                                 this.availableResolutions[index] = temp;
                         }
 
