@@ -141,6 +141,37 @@ namespace Backend.Tests
             Assert.Equal("P7001", (string)Assert.Single(inFacility["Pallets"])["PalletId"]);
         }
 
+        [Fact]
+        public void DiscontinuedWebItemsGiveNoQuantities()
+        {
+            ulong dma = Record.IndexExact(Db, ManagedGlobalDatabases.InventoryIx1(Db).Native, "ALFALFA-606");
+            Action<string> setFlags = flags => { using (var item = RefMMD.GetMMD(Db, dma)) { item.PutField(InventoryFields.Fields.FlagString, 0, flags); item.SaveMMD(Db); } };
+            var forAlfalfa = new { @for = new[] { "ALFALFA-606" } };
+            Assert.Single(Send("inventory", "select_quantities", forAlfalfa)["data"]);
+            setFlags("WEB,DRM");
+            try
+            {
+                Assert.Empty(Send("inventory", "select_quantities", forAlfalfa)["data"]);
+            }
+            finally
+            {
+                setFlags("WEB");
+            }
+        }
+
+        [Fact]
+        public void NextCustomerNumberKeepsItsPrefixAndWidth()
+        {
+            WebServices.Native.ModScrn.PutModscreenCounter(Db, "ar", "s4", 0, ManagedGlobal.StationIdP, "C24-0099");
+            var id = (string)Send("customer", "insert", new
+            {
+                Names = new[] { "Sandhill Seeds" }, Email = "orders@sandhill.example", Phones = new object[0],
+                Address = new { Streets = new[] { "1 Mill Rd" }, City = "Hays", State = "KS", Zip = "67601", Country = "US" }
+            })["data"];
+            Assert.Equal("C24-0099", id);
+            Assert.Equal("C24-0100", WebServices.Native.ModScrn.GetModscreenCounter(Db, "ar", "s4", 0, ManagedGlobal.StationIdP, ""));
+        }
+
         [Theory]
         [InlineData("system", "login", @"{""UserName"":""ADMIN"",""Password"":""wrong""}", "Login Failure.")]
         [InlineData("customer", "login", @"{""UserName"":""acme"",""password"":""wrong""}", "Login Failure.")]
@@ -149,6 +180,7 @@ namespace Backend.Tests
         [InlineData("customer", "update", @"{""Id"":""C10"",""Names"":[""Acme""],""Email"":""a@b""}", "Could not find account with id C10")]
         [InlineData("name", "insert_name", @"{""CustomerID"":""C999"",""Type"":""shipTo"",""Name"":{""Id"":""new"",""Name"":""X"",""Phone"":""1""}}", "Customer ID required.")]
         [InlineData("name", "associate_name", @"{""NameID"":""S400"",""CustomerID"":""C999"",""Type"":""shipTo""}", "Could not find name C999")]
+        [InlineData("name", "associate_name", @"{""NameID"":""S999"",""CustomerID"":""C100"",""Type"":""shipTo""}", "Could not find name S999")]
         [InlineData("name", "check_name", @"{""Name"":{""Name"":""Acme Farms""}}", "Bad Request")]
         [InlineData("salesOrders", "get", @"{""Id"":""SO9999""}", "Sales order 'SO9999' could not be found.")]
         [InlineData("salesOrders", "insert", @"{""CustomerID"":""D500"",""LineItems"":[{""InventoryItem"":{""Id"":""NONE-1""}}]}", "The sales order could not be created.")]
