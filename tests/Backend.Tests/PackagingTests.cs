@@ -12,7 +12,7 @@ namespace Backend.Tests
         [Fact]
         public void HowPacksParseIntoCasesPackagesAndLooseDescriptions()
         {
-            // values of DataChecks.TestPackaingParser and its test list
+            // values of DataChecks.TestPackagingParser and its test list
             var caseOf6 = Assert.IsType<Packaging.CasePackaging>(Parse("6/.6 Lb"));
             Assert.Equal(6, caseOf6.ItemCount);
             Assert.Equal(.6m, caseOf6.Quantity);

@@ -32,17 +32,17 @@ namespace SyviDor
                 var carriageReturnIndex = remaining.IndexOf('\r');
 
                 var pair = carriageReturnIndex == -1 ? remaining : remaining.Substring(0, carriageReturnIndex);
-                var seperatorIndex = pair.IndexOf('=');
+                var separatorIndex = pair.IndexOf('=');
 
                 //  Handle key-less values
-                if (seperatorIndex == -1)
+                if (separatorIndex == -1)
                 {
                     result.Add($"Keyless-{keyless}", new string(pair.ToArray()));
                 }
                 else
                 {
-                    string key = pair.Substring(0, seperatorIndex);
-                    string value = pair.Substring(seperatorIndex + 1);
+                    string key = pair.Substring(0, separatorIndex);
+                    string value = pair.Substring(separatorIndex + 1);
                     if (result.TryGetValue(key, out var currentValue))
                     {
                         //  Handle duplicate values
@@ -110,16 +110,16 @@ namespace SyviDor
                 var slashIndex = remaining.IndexOf('/');
 
                 var pair = slashIndex == -1 ? remaining : remaining.Slice(0, slashIndex);
-                var seperatorIndex = pair.IndexOf(':');
+                var separatorIndex = pair.IndexOf(':');
 
                 //  Handle key-less values
-                if (seperatorIndex == -1)
+                if (separatorIndex == -1)
                 {
                     result.Add($"Keyless-{keyless}", new string(pair.ToArray()));
                 }
                 else
                 {
-                    result.Add(new string(pair.Slice(0, seperatorIndex).ToArray()), new string(pair.Slice(seperatorIndex + 1).ToArray()));
+                    result.Add(new string(pair.Slice(0, separatorIndex).ToArray()), new string(pair.Slice(separatorIndex + 1).ToArray()));
                 }
 
                 keyless++;
@@ -140,16 +140,16 @@ namespace SyviDor
                 var slashIndex = remaining.IndexOf('|');
 
                 var pair = slashIndex == -1 ? remaining : remaining.Slice(0, slashIndex);
-                var seperatorIndex = pair.IndexOf(':');
+                var separatorIndex = pair.IndexOf(':');
 
                 //  Handle key-less values
-                if (seperatorIndex == -1)
+                if (separatorIndex == -1)
                 {
                     result.Add($"Keyless-{keyless}", new string(pair.ToArray()));
                 }
                 else
                 {
-                    result.Add(new string(pair.Slice(0, seperatorIndex).ToArray()), new string(pair.Slice(seperatorIndex + 1).ToArray()));
+                    result.Add(new string(pair.Slice(0, separatorIndex).ToArray()), new string(pair.Slice(separatorIndex + 1).ToArray()));
                 }
 
                 keyless++;

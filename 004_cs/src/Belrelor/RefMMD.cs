@@ -833,9 +833,9 @@ namespace Belrelor
 			return (false);
 		}
 
-		protected void Dispose ([MarshalAs (UnmanagedType.U1)] bool A_0)
+		protected void Dispose ([MarshalAs (UnmanagedType.U1)] bool disposing)
 			{
-			if (A_0)
+			if (disposing)
 				DisposeCore ( );  
 			else
 		 		FinalizeCore ( );

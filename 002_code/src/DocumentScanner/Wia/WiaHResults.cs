@@ -51,10 +51,10 @@ namespace Brirero.Pilot.DocumentScanner.Wia
         };
 
 
-        public static string GetDescription(System.Runtime.InteropServices.COMException comExcetion)
+        public static string GetDescription(System.Runtime.InteropServices.COMException comException)
         {
             string description;
-            if (errorDescriptions.TryGetValue(comExcetion.HResult, out description))
+            if (errorDescriptions.TryGetValue(comException.HResult, out description))
             {
                 return description;
             }

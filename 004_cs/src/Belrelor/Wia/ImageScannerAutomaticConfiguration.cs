@@ -32,9 +32,9 @@ namespace Belrelor.Wia
 
                 if (maybeFormat.HasValue)
                 {
-                    var Return = (ImageScannerFormat)maybeFormat;
+                    var result = (ImageScannerFormat)maybeFormat;
                     GC.KeepAlive(this);
-                    return Return;
+                    return result;
                 }
 
                 GC.KeepAlive(this);
@@ -55,9 +55,9 @@ namespace Belrelor.Wia
         /// <returns>True if the format is supported</returns>
         public bool IsFormatSupported(ImageScannerFormat format)
         {
-            var Return = this.availableFormats.Contains(format);
+            var result = this.availableFormats.Contains(format);
             GC.KeepAlive(this);
-            return Return;
+            return result;
         }
 
         //Implementation of IDisposable

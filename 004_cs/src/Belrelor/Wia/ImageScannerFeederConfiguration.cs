@@ -33,9 +33,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadColorMode(propertyStorage);
+                var result = WiaKitNetCore.ReadColorMode(propertyStorage);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
             set
             {
@@ -91,9 +91,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntProperty(propertyStorage, 6154);
+                var result = WiaKitNetCore.ReadIntProperty(propertyStorage, 6154);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
             set
             {
@@ -109,9 +109,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 1);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 1);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -122,9 +122,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 3);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 3);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -135,9 +135,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 0);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 0);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -148,9 +148,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 2);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 2);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -161,9 +161,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntProperty(propertyStorage, 6155);
+                var result = WiaKitNetCore.ReadIntProperty(propertyStorage, 6155);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
             set
             {
@@ -179,9 +179,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 1);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 1);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -192,9 +192,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 3);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 3);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -205,9 +205,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 0);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 0);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -218,9 +218,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 2);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 2);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -231,9 +231,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaTypesConversion.ReadProperty<int>(propertyStorage, 3096);
+                var result = WiaTypesConversion.ReadProperty<int>(propertyStorage, 3096);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
 
             set
@@ -259,9 +259,9 @@ namespace Belrelor.Wia
 
                 if (maybeFormat.HasValue)
                 {
-                    var Return = maybeFormat.GetValueOrDefault();
+                    var result = maybeFormat.GetValueOrDefault();
                     GC.KeepAlive(this);
-                    return Return;
+                    return result;
                 }
 
                 GC.KeepAlive(this);
@@ -286,14 +286,14 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = new ImageScannerResolution
+                var result = new ImageScannerResolution
                 {
                     DpiX = WiaTypesConversion.ReadProperty<int>(propertyStorage, 6147),
                     DpiY = WiaTypesConversion.ReadProperty<int>(propertyStorage, 6148)
                 };
 
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
             set
             {
@@ -321,14 +321,14 @@ namespace Belrelor.Wia
                 var xRes = WiaTypesConversion.ReadPropertyAttribute<int[]>(this.Props, 6147);
                 var yRes = WiaTypesConversion.ReadPropertyAttribute<int[]>(this.Props, 6148);
 
-                var Return = new ImageScannerResolution()
+                var result = new ImageScannerResolution()
                 {
                     DpiX = xRes[2],
                     DpiY = yRes[2]
                 };
 
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -342,14 +342,14 @@ namespace Belrelor.Wia
                 var xRes = WiaTypesConversion.ReadPropertyAttribute<int[]>(this.Props, 6147);
                 var yRes = WiaTypesConversion.ReadPropertyAttribute<int[]>(this.Props, 6148);
 
-                var Return = new ImageScannerResolution()
+                var result = new ImageScannerResolution()
                 {
                     DpiX = xRes[xRes[0] + 1],
                     DpiY = yRes[yRes[0] + 1]
                 };
 
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -400,10 +400,10 @@ namespace Belrelor.Wia
                              * This results in an array of 6 containing { 100, 200, 300, 400, 500, 600 }
                              */
 
-                            var Return = new int[(maxRes - minRes) / step + 1];
-                            this.availableResolutions = Return;
+                            var result = new int[(maxRes - minRes) / step + 1];
+                            this.availableResolutions = result;
 
-                            for (int index = 0, val = minRes; index < Return.Length; ++index, val += step)
+                            for (int index = 0, val = minRes; index < result.Length; ++index, val += step)
                                 this.availableResolutions[index] = val;
                         }
                         else
@@ -450,15 +450,15 @@ namespace Belrelor.Wia
                                 loop -= 1;
                             }
 
-                            var Return = new int[(maxRes - minRes) / step + 2];
-                            this.availableResolutions = Return;
+                            var result = new int[(maxRes - minRes) / step + 2];
+                            this.availableResolutions = result;
 
-                            Return[0] = minRes;
-                            Return[Return.Length - 1] = maxRes;
+                            result[0] = minRes;
+                            result[result.Length - 1] = maxRes;
 
                             var temp = minRes;
 
-                            for (int index = 0; index < Return.Length - 1; ++index, temp += step)
+                            for (int index = 0; index < result.Length - 1; ++index, temp += step)
                                 this.availableResolutions[index] = temp;
                         }
 
@@ -477,9 +477,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = (PrintOrientation)WiaKitNetCore.ReadIntProperty(propertyStorage, 6156);
+                var result = (PrintOrientation)WiaKitNetCore.ReadIntProperty(propertyStorage, 6156);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
 
             set
@@ -516,9 +516,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = (PrintMediaSize)WiaKitNetCore.ReadIntProperty(propertyStorage, 3097);
+                var result = (PrintMediaSize)WiaKitNetCore.ReadIntProperty(propertyStorage, 3097);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
             set
             {
@@ -581,9 +581,9 @@ namespace Belrelor.Wia
         /// <returns>True if the format is supported</returns>
         public bool IsFormatSupported(ImageScannerFormat format)
         {
-            var Return = this.availableFormats.Contains(format);
+            var result = this.availableFormats.Contains(format);
             GC.KeepAlive(this);
-            return Return;
+            return result;
         }
 
         /// <summary>
@@ -591,9 +591,9 @@ namespace Belrelor.Wia
         /// </summary>
         public bool IsPageSizeSupported(PrintMediaSize pageSize, PrintOrientation pageOrientation)
         {
-            var Return = (this.AvailablePageSizes.Contains(pageSize) && this.AvailableOrientations.Contains(pageOrientation)) ? true : false;
+            var result = (this.AvailablePageSizes.Contains(pageSize) && this.AvailableOrientations.Contains(pageOrientation)) ? true : false;
             GC.KeepAlive(this);
-            return Return;
+            return result;
         }
 
         /// <inheritdoc cref="ImageScannerConfiguration.HorizontalExtent" />
@@ -601,9 +601,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntProperty(propertyStorage, 6151);
+                var result = WiaKitNetCore.ReadIntProperty(propertyStorage, 6151);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
             set
             {
@@ -617,9 +617,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyRange(propertyStorage, 6151);
+                var result = WiaKitNetCore.ReadIntPropertyRange(propertyStorage, 6151);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -628,9 +628,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntProperty(propertyStorage, 6152);
+                var result = WiaKitNetCore.ReadIntProperty(propertyStorage, 6152);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
             set
             {
@@ -644,9 +644,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyRange(propertyStorage, 6152);
+                var result = WiaKitNetCore.ReadIntPropertyRange(propertyStorage, 6152);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 

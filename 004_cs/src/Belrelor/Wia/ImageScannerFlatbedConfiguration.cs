@@ -37,9 +37,9 @@ namespace Belrelor.Wia
 
                 if (maybeFormat.HasValue)
                 {
-                    var Return = (ImageScannerFormat)maybeFormat;
+                    var result = (ImageScannerFormat)maybeFormat;
                     GC.KeepAlive(this);
-                    return Return;
+                    return result;
                 }
 
                 GC.KeepAlive(this);
@@ -59,14 +59,14 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = new ImageScannerResolution
+                var result = new ImageScannerResolution
                 {
                     DpiX = WiaTypesConversion.ReadProperty<int>(propertyStorage, 6147),
                     DpiY = WiaTypesConversion.ReadProperty<int>(propertyStorage, 6148)
                 };
 
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
             set
             {
@@ -94,14 +94,14 @@ namespace Belrelor.Wia
                 var xRes = WiaTypesConversion.ReadPropertyAttribute<int[]>(this.Props, 6147);
                 var yRes = WiaTypesConversion.ReadPropertyAttribute<int[]>(this.Props, 6148);
 
-                var Return = new ImageScannerResolution()
+                var result = new ImageScannerResolution()
                 {
                     DpiX = xRes[xRes[0] + 1],
                     DpiY = yRes[yRes[0] + 1]
                 };
 
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -115,14 +115,14 @@ namespace Belrelor.Wia
                 var xRes = WiaTypesConversion.ReadPropertyAttribute<int[]>(this.Props, 6147);
                 var yRes = WiaTypesConversion.ReadPropertyAttribute<int[]>(this.Props, 6148);
 
-                var Return = new ImageScannerResolution
+                var result = new ImageScannerResolution
                 {
                     DpiX = xRes[2],
                     DpiY = yRes[2]
                 };
 
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -173,10 +173,10 @@ namespace Belrelor.Wia
                              * This results in an array of 6 containing { 100, 200, 300, 400, 500, 600 }
                              */
 
-                            var Return = new int[(maxRes - minRes) / step + 1];
-                            this.availableResolutions = Return;
+                            var result = new int[(maxRes - minRes) / step + 1];
+                            this.availableResolutions = result;
 
-                            for (int index = 0, val = minRes; index < Return.Length; ++index, val += step)
+                            for (int index = 0, val = minRes; index < result.Length; ++index, val += step)
                                 this.availableResolutions[index] = val;
                         }
                         else
@@ -223,15 +223,15 @@ namespace Belrelor.Wia
                                 loop -= 1;
                             }
 
-                            var Return = new int[(maxRes - minRes) / step + 2];
-                            this.availableResolutions = Return;
+                            var result = new int[(maxRes - minRes) / step + 2];
+                            this.availableResolutions = result;
 
-                            Return[0] = minRes;
-                            Return[Return.Length - 1] = maxRes;
+                            result[0] = minRes;
+                            result[result.Length - 1] = maxRes;
 
                             var temp = minRes;
 
-                            for (int index = 0; index < Return.Length - 1; ++index, temp += step)
+                            for (int index = 0; index < result.Length - 1; ++index, temp += step)
                                 this.availableResolutions[index] = temp;
                         }
 
@@ -259,9 +259,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadColorMode(propertyStorage);
+                var result = WiaKitNetCore.ReadColorMode(propertyStorage);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
             set
             {
@@ -277,9 +277,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntProperty(propertyStorage, 6154);
+                var result = WiaKitNetCore.ReadIntProperty(propertyStorage, 6154);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
             set
             {
@@ -295,9 +295,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 1);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 1);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -308,9 +308,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 2);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 2);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -321,9 +321,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 0);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 0);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -334,9 +334,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 3);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6154, 3);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -347,9 +347,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntProperty(propertyStorage, 6155);
+                var result = WiaKitNetCore.ReadIntProperty(propertyStorage, 6155);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
             set
             {
@@ -365,9 +365,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 1);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 1);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -378,9 +378,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 2);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 2);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -391,9 +391,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 0);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 0);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -404,9 +404,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 3);
+                var result = WiaKitNetCore.ReadIntPropertyValue(propertyStorage, 6155, 3);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -417,9 +417,9 @@ namespace Belrelor.Wia
         /// <returns>True if the scanner format is supported</returns>
         public bool IsFormatSupported(ImageScannerFormat format)
         {
-            var Return = this.availableFormats.Contains(format);
+            var result = this.availableFormats.Contains(format);
             GC.KeepAlive(this);
-            return Return;
+            return result;
         }
 
         /// <summary>
@@ -477,9 +477,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntProperty(propertyStorage, 6151);
+                var result = WiaKitNetCore.ReadIntProperty(propertyStorage, 6151);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
             set
             {
@@ -493,9 +493,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyRange(propertyStorage, 6151);
+                var result = WiaKitNetCore.ReadIntPropertyRange(propertyStorage, 6151);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 
@@ -504,9 +504,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntProperty(propertyStorage, 6152);
+                var result = WiaKitNetCore.ReadIntProperty(propertyStorage, 6152);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
             set
             {
@@ -520,9 +520,9 @@ namespace Belrelor.Wia
         {
             get
             {
-                var Return = WiaKitNetCore.ReadIntPropertyRange(propertyStorage, 6152);
+                var result = WiaKitNetCore.ReadIntPropertyRange(propertyStorage, 6152);
                 GC.KeepAlive(this);
-                return Return;
+                return result;
             }
         }
 

@@ -210,7 +210,7 @@ namespace WebServices.Controllers
                             return Responses.CreateResponse(new GetBlendResponse($"Blend '{so}' is not valid for picking: {errorMessage}"));
                         }
                         // claim it as ours...
-                        var result = sessionManager.TakeBlend(so, mmd, getBlendQuery.TakeTimedOut, claimsPrincipal, out var pickingInfo, out var newPikingInfo);
+                        var result = sessionManager.TakeBlend(so, mmd, getBlendQuery.TakeTimedOut, claimsPrincipal, out var pickingInfo, out var newPickingInfo);
                         switch (result)
                         {
                             case BeingPickedStatus.BeingPicked:
@@ -225,7 +225,7 @@ namespace WebServices.Controllers
                             var blendData = new BlendMMDDataAccess(itemNotCompatibleErrors.BlendNumber, blendDMA, mmdH);
 
                             var sessionPublic = sessionManager.CreateSession(pws, claimsPrincipal, new SessionParameters(blendDMA, itemNotCompatibleErrors.BlendNumber));
-                            newPikingInfo.SessionId = sessionPublic.SessionId;
+                            newPickingInfo.SessionId = sessionPublic.SessionId;
 
                             var response = ToBlendResponse(pws, sessionPublic.Scans, this.pickingService, sessionPublic.SessionId, blendData, itemNotCompatibleErrors);
 
@@ -278,7 +278,7 @@ namespace WebServices.Controllers
                                 {
                                     continue;
                                 }
-                                var result = sessionManager.TakeBlend(blendValidationInfo.BlendNumber, so, getBlendQuery.TakeTimedOut, claimsPrincipal, out var pickingInfo, out var newPikingInfo);
+                                var result = sessionManager.TakeBlend(blendValidationInfo.BlendNumber, so, getBlendQuery.TakeTimedOut, claimsPrincipal, out var pickingInfo, out var newPickingInfo);
                                 switch (result)
                                 {
                                     // Propably not the case, but we should check
@@ -287,7 +287,7 @@ namespace WebServices.Controllers
                                     case BeingPickedStatus.PickTimeout:
                                         return HandleTimedOutSession(pws, this.pickingService, ixDMA, otherSOMMD, blendValidationInfo.BlendNumber, pickingInfo.SessionId, claimsPrincipal, blendValidationInfo, getBlendQuery.TakeTimedOut);
                                     case BeingPickedStatus.Resume:
-                                        Native.Tile0.OutProbe($"Resuming a blend that was already claimed by the user {newPikingInfo.BeingPickedBy}: this probably should not happen, it should be caught and handled elsewhere");
+                                        Native.Tile0.OutProbe($"Resuming a blend that was already claimed by the user {newPickingInfo.BeingPickedBy}: this probably should not happen, it should be caught and handled elsewhere");
                                         // we are already using it...should not happen, but we should handle it anyway
                                         break;
                                 }
@@ -296,7 +296,7 @@ namespace WebServices.Controllers
 
                                 {
                                     var sessionPublic = sessionManager.CreateSession(pws, claimsPrincipal, new SessionParameters(ixDMA, blendValidationInfo.BlendNumber));
-                                    newPikingInfo.SessionId = sessionPublic.SessionId;
+                                    newPickingInfo.SessionId = sessionPublic.SessionId;
 
                                     var blendData = new BlendMMDDataAccess(blendValidationInfo.BlendNumber, ixDMA, otherSOMMD);
                                     var response = ToBlendResponse(pws, sessionPublic.Scans, this.pickingService, sessionPublic.SessionId, blendData, blendValidationInfo);
@@ -1092,18 +1092,18 @@ namespace WebServices.Controllers
             {
                 var lineIndexClass = new LineIndex(lineIndex);
 
-                decimal pickQuanity;
-                bool isPickQuanityStored = false;
-                decimal? storedPickQuanity = blend.ItemPickQuantity.Length <= lineIndex ? null : blend.ItemPickQuantity[lineIndex];
-                if (storedPickQuanity.HasValue)
+                decimal pickQuantity;
+                bool isPickQuantityStored = false;
+                decimal? storedPickQuantity = blend.ItemPickQuantity.Length <= lineIndex ? null : blend.ItemPickQuantity[lineIndex];
+                if (storedPickQuantity.HasValue)
                 {
-                    pickQuanity = storedPickQuanity.GetValueOrDefault();
-                    isPickQuanityStored = true;
+                    pickQuantity = storedPickQuantity.GetValueOrDefault();
+                    isPickQuantityStored = true;
                 }
                 else
                 {
-                    var pickQuanityNull = blendData.GetFromQuantity(lineIndexClass);
-                    pickQuanity = pickQuanityNull.GetValueOrDefault(0.0m);
+                    var pickQuantityNull = blendData.GetFromQuantity(lineIndexClass);
+                    pickQuantity = pickQuantityNull.GetValueOrDefault(0.0m);
                 }
 
                 var packagingString = blendData.GetPackaging(lineIndexClass);
@@ -1154,7 +1154,7 @@ namespace WebServices.Controllers
                 }
 
                 var packaging = PackagingUtility.TryParsePackaging(packageCode);
-                var line = new Pilot.Shared.Messages.BlendPicking.PickBlendDto.LineItem(pickQuanity, unitOfMeasure, packageCode, packaging, isPickQuanityStored, scans)
+                var line = new Pilot.Shared.Messages.BlendPicking.PickBlendDto.LineItem(pickQuantity, unitOfMeasure, packageCode, packaging, isPickQuantityStored, scans)
                 {
                     LotId = lotId
                 };
@@ -1304,10 +1304,10 @@ namespace WebServices.Controllers
                     return scanInfo.ScannedQuantity;
                 }
 
-                var quanityString = PROCESSMapping.Fields.GetItemScannedQuantity(this.blendMMD, index.Index);
-                if (decimal.TryParse(quanityString, out var scanQuanity))
-                    return scanQuanity;
-                if (!string.IsNullOrEmpty(quanityString))
+                var quantityString = PROCESSMapping.Fields.GetItemScannedQuantity(this.blendMMD, index.Index);
+                if (decimal.TryParse(quantityString, out var scanQuantity))
+                    return scanQuantity;
+                if (!string.IsNullOrEmpty(quantityString))
                 {
                     Tile0.OutProbe($"Item Scan Quanity of line {index.Index + 1} of sales order {this.BlendNumber} is not a number");
                 }
@@ -1353,11 +1353,11 @@ namespace WebServices.Controllers
 
             public decimal? GetFromQuantity(LineIndex index)
             {
-                if (!decimal.TryParse(PROCESSMapping.Fields.GetFromQuantity(this.blendMMD, index.Index), out var quanity))
+                if (!decimal.TryParse(PROCESSMapping.Fields.GetFromQuantity(this.blendMMD, index.Index), out var quantity))
                 {
                     return null;
                 }
-                return (quanity / Util.RecordMultiplierM);
+                return (quantity / Util.RecordMultiplierM);
             }
             public UnitOfMeasure GetUnitOfMeasure(LineIndex index)
             {
@@ -1420,14 +1420,14 @@ namespace WebServices.Controllers
 
             decimal? IPickableLineAndScansSource.GetItemDesiredQuantity(LineIndex index)
             {
-                var itemPickQuanity = this.GetItemPickQuantity(index);
-                if (!itemPickQuanity.HasValue)
+                var itemPickQuantity = this.GetItemPickQuantity(index);
+                if (!itemPickQuantity.HasValue)
                 {
                     return this.GetFromQuantity(index);
                 }
                 else
                 {
-                    return itemPickQuanity;
+                    return itemPickQuantity;
                 }
             }
 
@@ -1561,10 +1561,10 @@ namespace WebServices.Controllers
                 if (index.Index == -1)
                     return null;
 
-                var quanityString = PROCESSMapping.Fields.GetItemScannedQuantity(this.blendMMD, index.Index);
-                if (decimal.TryParse(quanityString, out var scanQuanity))
-                    return scanQuanity;
-                if (!string.IsNullOrEmpty(quanityString))
+                var quantityString = PROCESSMapping.Fields.GetItemScannedQuantity(this.blendMMD, index.Index);
+                if (decimal.TryParse(quantityString, out var scanQuantity))
+                    return scanQuantity;
+                if (!string.IsNullOrEmpty(quantityString))
                 {
                     Tile0.OutProbe($"Item Scan Quanity of line {index.Index + 1} of sales order {this.BlendNumber} is not a number");
                 }
@@ -1608,11 +1608,11 @@ namespace WebServices.Controllers
 
             public decimal? GetFromQuantity(LineIndex index)
             {
-                if (!decimal.TryParse(PROCESSMapping.Fields.GetFromQuantity(this.blendMMD, index.Index), out var quanity))
+                if (!decimal.TryParse(PROCESSMapping.Fields.GetFromQuantity(this.blendMMD, index.Index), out var quantity))
                 {
                     return null;
                 }
-                return (quanity / Util.RecordMultiplierM);
+                return (quantity / Util.RecordMultiplierM);
             }
             public UnitOfMeasure GetUnitOfMeasure(LineIndex index)
             {
@@ -1675,14 +1675,14 @@ namespace WebServices.Controllers
 
             decimal? IPickableLineAndScansSource.GetItemDesiredQuantity(LineIndex index)
             {
-                var itemPickQuanity = this.GetItemPickQuantity(index);
-                if (!itemPickQuanity.HasValue)
+                var itemPickQuantity = this.GetItemPickQuantity(index);
+                if (!itemPickQuantity.HasValue)
                 {
                     return this.GetFromQuantity(index);
                 }
                 else
                 {
-                    return itemPickQuanity;
+                    return itemPickQuantity;
                 }
             }
 
@@ -1730,8 +1730,8 @@ namespace WebServices.Controllers
                 for (int i = 0; i < lineScanCount; i++)
                 {
                     int.TryParse(PROCESSMapping.Fields.GetScanLineIndex(blendMMD, i), out var lineIndex);
-                    if (!decimal.TryParse(PROCESSMapping.Fields.GetItemScannedQuantity(blendMMD, i), out var quanity))
-                        quanity = 0m;
+                    if (!decimal.TryParse(PROCESSMapping.Fields.GetItemScannedQuantity(blendMMD, i), out var quantity))
+                        quantity = 0m;
 
                     var palletDMA = PROCESSMapping.Relations.GetFromPallet(blendMMD, i);
                     var lotDMA = PROCESSMapping.Relations.GetFromLot(blendMMD, lineIndex);
@@ -1740,7 +1740,7 @@ namespace WebServices.Controllers
                     var pickedBy = PROCESSMapping.Fields.GetPickedBy(blendMMD, i);
                     var scanUtc = DateTime.UtcNow;
 
-                    var scanInfo = new ScanInfo(lineIndex, i, quanity, lotDMA, palletDMA, new ScanOriginal(new LineIndex(i), quanity), pickedBy, ScanStatus.Original)
+                    var scanInfo = new ScanInfo(lineIndex, i, quantity, lotDMA, palletDMA, new ScanOriginal(new LineIndex(i), quantity), pickedBy, ScanStatus.Original)
                     {
                         ScanDate = scanDate,
                         ScanTime = scanTime,
@@ -1838,12 +1838,12 @@ namespace WebServices.Controllers
 
             public string SetupForPicking(ManagedPWS pws)
             {
-                var mmdReult = this.GetLockedMMD(pws);
-                if (mmdReult.IsFailure)
+                var mmdResult = this.GetLockedMMD(pws);
+                if (mmdResult.IsFailure)
                 {
-                    return mmdReult.AsFailure;
+                    return mmdResult.AsFailure;
                 }
-                var blendMMD = mmdReult.AsSuccess;
+                var blendMMD = mmdResult.AsSuccess;
                 this.Scans = new ScanData();
 
 
@@ -1856,8 +1856,8 @@ namespace WebServices.Controllers
                 for (int i = 0; i < lineScanCount; i++)
                 {
                     int.TryParse(PROCESSMapping.Fields.GetScanLineIndex(blendMMD, i), out var lineIndex);
-                    if (!decimal.TryParse(PROCESSMapping.Fields.GetItemScannedQuantity(blendMMD, i), out var quanity))
-                        quanity = 0m;
+                    if (!decimal.TryParse(PROCESSMapping.Fields.GetItemScannedQuantity(blendMMD, i), out var quantity))
+                        quantity = 0m;
 
                     var palletDMA = PROCESSMapping.Relations.GetFromPallet(blendMMD, i);
                     var lotDMA = PROCESSMapping.Relations.GetFromLot(blendMMD, lineIndex);
@@ -1866,7 +1866,7 @@ namespace WebServices.Controllers
                     var pickedBy = PROCESSMapping.Fields.GetPickedBy(blendMMD, i);
                     var scanUtc = DateTime.UtcNow;
 
-                    var scanInfo = new ScanInfo(lineIndex, i, quanity, lotDMA, palletDMA, new ScanOriginal(new LineIndex(i), quanity), pickedBy, ScanStatus.Original)
+                    var scanInfo = new ScanInfo(lineIndex, i, quantity, lotDMA, palletDMA, new ScanOriginal(new LineIndex(i), quantity), pickedBy, ScanStatus.Original)
                     {
                         ScanDate = scanDate,
                         ScanTime = scanTime,

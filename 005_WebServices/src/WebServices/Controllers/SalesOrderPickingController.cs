@@ -849,7 +849,7 @@ namespace WebServices.Controllers
 
       for (int line = 1; line <= lineCount; ++line)
       {
-        var originalQuanity = screenMMD.GetFieldDouble(statz.pmt.OQ_OriginalQuantity, line);
+        var originalQuantity = screenMMD.GetFieldDouble(statz.pmt.OQ_OriginalQuantity, line);
         var quantityOrdered = screenMMD.GetFieldDouble(statz.pmt.QO_QuantityOrdered, line);
         var quantityToPick = screenMMD.GetFieldDouble(statz.pmt.PQ_QuantityToPick, line);
         var quantityScanned = screenMMD.GetFieldDouble(statz.pmt.SQ_QuantityScanned, line);

@@ -51,7 +51,7 @@ namespace WebServices.Management
             this.originalState = new OriginalState();
             this.StartServer = originalState.StartServer;
             this.serverPort = originalState.ServerPort;
-            this.UseLegacyWeb = originalState.UseLegecyWeb;
+            this.UseLegacyWeb = originalState.UseLegacyWeb;
             this.IsDetailedLoggingEnabled = originalState.IsDetailedLoggingEnabled;
 
             this.AccessKey = new JWTKeyViewModel(this.pws, "JWT Access Key", PrefKeys.JWTAccessKey_Key);
@@ -213,7 +213,7 @@ namespace WebServices.Management
             {
                 ManagedDefUser.PutPref(this.pws.dbapl, 0, "", PrefKeys.StartWebServer_Key, this.StartServer ? "Y" : "N", PrefScope.Web);
             }
-            if (this.UseLegacyWeb != this.originalState.UseLegecyWeb)
+            if (this.UseLegacyWeb != this.originalState.UseLegacyWeb)
             {
                 ManagedDefUser.PutPref(this.pws.dbapl, 0, "", PrefKeys.UseManagedWeb_Key, this.UseLegacyWeb ? "N" : "Y", PrefScope.Web);
             }
@@ -255,14 +255,14 @@ namespace WebServices.Management
             public bool StartServer { get; }
             public bool IsDetailedLoggingEnabled { get; }
             public ushort ServerPort { get; }
-            public bool UseLegecyWeb { get; }
+            public bool UseLegacyWeb { get; }
 
             public OriginalState()
             {
                 this.StartServer = WebServices.Native.Defusr.GetPref(IntPtr.Zero, 0, PrefKeys.StartWebServer_Key) == "Y";
                 this.IsDetailedLoggingEnabled = WebServices.Native.Defusr.GetPref(IntPtr.Zero, 0, PrefKeys.LogWeb_Key) == "Y";
                 var useManagedWeb = WebServices.Native.Defusr.GetPref(IntPtr.Zero, 0, PrefKeys.UseManagedWeb_Key);
-                this.UseLegecyWeb = useManagedWeb=="N";
+                this.UseLegacyWeb = useManagedWeb=="N";
                 if (ushort.TryParse(WebServices.Native.Defusr.GetPref(IntPtr.Zero, 0, PrefKeys.WebServerPort_Key), out ushort port))
                 {
                     this.ServerPort = port;

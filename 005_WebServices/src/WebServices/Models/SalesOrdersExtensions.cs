@@ -17,18 +17,18 @@ namespace WebServices.Models {
                 int location = 0, curr = 0;
                 for (; location < where && curr < current; ++location, ++curr) {
                    LineItem item = self.LineItems[location];
-                   LineItem bd = fullOrder.LineItems[curr];
+                   LineItem fullLine = fullOrder.LineItems[curr];
 
-                    if (item.InventoryItem == null || bd.InventoryItem == null)
+                    if (item.InventoryItem == null || fullLine.InventoryItem == null)
                         continue;
                     LineItemInventory it = item.InventoryItem;
-                    LineItemInventory bdItem = bd.InventoryItem;
+                    LineItemInventory fullInventory = fullLine.InventoryItem;
 
-                    if (it.Id != bdItem.Id) {
-                        if (bdItem.Id == "BOX") {
+                    if (it.Id != fullInventory.Id) {
+                        if (fullInventory.Id == "BOX") {
                             JObject action = new JObject();
                             action.Add("type", "AddBOX");
-                            JObject data = JObject.FromObject(bd);
+                            JObject data = JObject.FromObject(fullLine);
                             action.Add("box", data);
                             actions.Add(action);
                             location--; //We didn't add anything this time around so check it again!
@@ -38,10 +38,10 @@ namespace WebServices.Models {
                             actions.Add(action);
                             curr--;
                         }
-                    } else if (item.UnitPrice != bd.UnitPrice) {
+                    } else if (item.UnitPrice != fullLine.UnitPrice) {
                         JObject action = new JObject();
                         action.Add("type", "PriceChange");
-                        action.Add("newPrice", bd.UnitPrice.ToString());
+                        action.Add("newPrice", fullLine.UnitPrice.ToString());
                         actions.Add(action);
                     } else {
                         JObject action = new JObject();
@@ -50,11 +50,11 @@ namespace WebServices.Models {
                     }
                 }
                 for (; curr < current; ++curr) {
-                    LineItem bd = fullOrder.LineItems[curr];
-                    if (bd.InventoryItem != null && bd.InventoryItem.Id == "BOX") {
+                    LineItem fullLine = fullOrder.LineItems[curr];
+                    if (fullLine.InventoryItem != null && fullLine.InventoryItem.Id == "BOX") {
                         JObject action = new JObject();
                         action.Add("type", "AddBOX");
-                        action.Add("box", JObject.FromObject(bd));
+                        action.Add("box", JObject.FromObject(fullLine));
                         actions.Add(action);
                     }
                 }
@@ -74,17 +74,17 @@ namespace WebServices.Models {
                 int location = 0, curr = 0;
                 for (; location < where && curr < current; ++location, ++curr) {
                     LineItem item = self.LineItems[location];
-                    LineItem bd = fullOrder.LineItems[curr];
+                    LineItem fullLine = fullOrder.LineItems[curr];
 
-                    if (item.InventoryItem == null || bd.InventoryItem == null)
+                    if (item.InventoryItem == null || fullLine.InventoryItem == null)
                         continue;
                     LineItemInventory it = item.InventoryItem;
-                    LineItemInventory bdItem = bd.InventoryItem;
+                    LineItemInventory fullInventory = fullLine.InventoryItem;
 
-                    if (it.Id != bdItem.Id) {
+                    if (it.Id != fullInventory.Id) {
                         JObject action = new JObject();
                         action.Add("type", "AddBOX");
-                        JObject data = JObject.FromObject(bd);
+                        JObject data = JObject.FromObject(fullLine);
                         action.Add("box", data);
                         actions.Add(action);
                         location--; //We didn't add anything this time around so check it again!
@@ -95,11 +95,11 @@ namespace WebServices.Models {
                     }
                 }
                 for (; curr < current; ++curr) {
-                    LineItem bd = fullOrder.LineItems[curr];
-                    if (bd.InventoryItem != null) {
+                    LineItem fullLine = fullOrder.LineItems[curr];
+                    if (fullLine.InventoryItem != null) {
                         JObject action = new JObject();
                         action.Add("type", "AddBOX");
-                        action.Add("box", JObject.FromObject(bd));
+                        action.Add("box", JObject.FromObject(fullLine));
                         actions.Add(action);
                     }
                 }

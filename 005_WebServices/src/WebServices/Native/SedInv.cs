@@ -6,11 +6,11 @@ namespace WebServices.Native
 {
     static class SedInv
     {
-        public static unsafe void GetLotCommitted(IntPtr lotMMD, out double comitted)
+        public static unsafe void GetLotCommitted(IntPtr lotMMD, out double committed)
         {
-            fixed (double* pComitted = &comitted)
+            fixed (double* pCommitted = &committed)
             {
-                Native.get_lot_committedf(0, lotMMD, pComitted, null, null, null, null, null, null, null, null, null, null);
+                Native.get_lot_committedf(0, lotMMD, pCommitted, null, null, null, null, null, null, null, null, null, null);
             }
         }
 

@@ -677,7 +677,7 @@ namespace WebServices.Services
 
         }
     }
-    static class Helpers2
+    static class ShuffleExtensions
     {
         public static void Shuffle<T>(this T[] self, Random r)
         {

@@ -465,9 +465,9 @@ namespace WebServices.Models.Mapping
             {
                 return recordMMD.GetFixedDateTime(-2, -4);
             }
-            public static void SetDateTime(IMMD recorDMMD, DateTime? value)
+            public static void SetDateTime(IMMD recordMMD, DateTime? value)
             {
-                recorDMMD.PutFixedFieldDateTime(-2, -4, value);
+                recordMMD.PutFixedFieldDateTime(-2, -4, value);
             }
         }
 

@@ -158,7 +158,7 @@ namespace WebServices.Services.ModelExport
       "OZ",
     };
 
-    internal static void TestPackaingParser()
+    internal static void TestPackagingParser()
     {
       var values = new string[]
       {

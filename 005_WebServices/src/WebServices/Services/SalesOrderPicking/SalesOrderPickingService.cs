@@ -875,18 +875,18 @@ namespace WebServices.Services.SalesOrderPicking
                 {
                     var addedNew = AddSalesOrderLineOnSelection(ref so, ref targetLine);
 
-                    var quantityScanped = screenRCD.GetFieldDecimal((int)so.pmt.SQ_QuantityScanned, targetLine + 1) ?? 0.0m;
+                    var quantityScanned = screenRCD.GetFieldDecimal((int)so.pmt.SQ_QuantityScanned, targetLine + 1) ?? 0.0m;
                     decimal totalQuantitySet;
                     decimal quantityChange;
                     if (palletDMA != default)
                     {
-                        quantityChange = sentQuantity - quantityScanped;
+                        quantityChange = sentQuantity - quantityScanned;
                         totalQuantitySet = sentQuantity;
                     }
                     else
                     {
                         quantityChange = sentQuantity;
-                        totalQuantitySet = quantityScanped + sentQuantity;
+                        totalQuantitySet = quantityScanned + sentQuantity;
                     }
 
                     decimal leftoverAvailable = 0.0m;
