@@ -205,7 +205,7 @@ namespace WebServices
         /// <summary>The Edm type of what FixedFieldDef.GetValue gives for a field type code.</summary>
         private static EdmPrimitiveTypeKind FixedEdmType(int fieldType)
         {
-            switch (fieldType & 0x7F)
+            switch (fieldType & Belrelor.Format.FMT_DATA)
             {
                 case 1:
                 case 13:

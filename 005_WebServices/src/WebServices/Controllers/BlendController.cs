@@ -163,7 +163,7 @@ namespace WebServices.Controllers
                 var invDma = PROCESSMapping.Relations.GetFromInventory(mmd, i);
                 var qtyStr = PROCESSMapping.Fields.GetFromQuantity(mmd, i);
                 double.TryParse(qtyStr, out double qty);
-                var adjQty = qty / 10000d;
+                var adjQty = qty / Util.RecordMultiplierD;
                 var howPk = PROCESSMapping.Fields.GetFromHowPackaged(mmd, i);
                 if (invDma == 0)
                 {

@@ -222,7 +222,7 @@ namespace WebServices.Services
                     {
                         if (ret.GetRelation((int)REL.SHIPTO_ENDUSER__AR_DATA, i) == nameId) {
                             ret.DeleteRelation((int)REL.SHIPTO_ENDUSER__AR_DATA, i);
-                            ret.SaveMMDAndDump((int)Order.DBAR);
+                            ret.SaveMMDAndDump(Order.DBAR);
                             return Responses.Success;
                         }
                     }
@@ -236,7 +236,7 @@ namespace WebServices.Services
                         if (ret.GetRelation((int)REL.END_USER_NAMES__AR_DATA_, i) == nameId)
                         {
                             ret.DeleteRelation((int)REL.END_USER_NAMES__AR_DATA_, i);
-                            ret.SaveMMDAndDump((int)Order.DBAR);
+                            ret.SaveMMDAndDump(Order.DBAR);
                             return Responses.Success;
                         }
                     }

@@ -43,7 +43,7 @@ namespace WebServices.Models.OData
                 return CustomGetValue(recordMMD, offset);
             }
 
-            UInt16 fieldType = (UInt16)(FieldType & 0x7F);
+            UInt16 fieldType = (UInt16)(FieldType & Format.FMT_DATA);
 
             switch (fieldType)
             {
@@ -104,7 +104,7 @@ namespace WebServices.Models.OData
                 return;
             }
 
-            UInt16 fieldType = (UInt16)(FieldType & 0x7F);
+            UInt16 fieldType = (UInt16)(FieldType & Format.FMT_DATA);
 
             switch (fieldType)
             {
@@ -182,7 +182,7 @@ namespace WebServices.Models.OData
                 return (long)CustomGetValue(recordMMD, offset);
             }
 
-            UInt16 fieldType = (UInt16)(FieldType & 0x7F);
+            UInt16 fieldType = (UInt16)(FieldType & Format.FMT_DATA);
 
             switch (fieldType)
             {
@@ -222,7 +222,7 @@ namespace WebServices.Models.OData
                 return (double)CustomGetValue(recordMMD, offset);
             }
 
-            UInt16 fieldType = (UInt16)(FieldType & 0x7F);
+            UInt16 fieldType = (UInt16)(FieldType & Format.FMT_DATA);
 
             switch (fieldType)
             {

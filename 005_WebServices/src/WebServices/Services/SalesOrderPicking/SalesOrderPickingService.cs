@@ -782,8 +782,8 @@ namespace WebServices.Services.SalesOrderPicking
                                 screenRCD.PutRelation(so.pmt.IN_VarietyAndLot + 1, targetLine + 1, default);
                             }
 
-                            screenRCD.PutRelation((int)so.pmt.p_PLN_PalletNumber, targetLine + 1, default);
-                            screenRCD.PutField((int)so.pmt.SQ_QuantityScanned, targetLine + 1, "0");
+                            screenRCD.PutRelation(so.pmt.p_PLN_PalletNumber, targetLine + 1, default);
+                            screenRCD.PutField(so.pmt.SQ_QuantityScanned, targetLine + 1, "0");
                             return new ScanResults()
                             {
                                 LineWasSplit = Pilot.Shared.Messages.SalesOrderPicking.LineChange.NotChanged,
@@ -838,7 +838,7 @@ namespace WebServices.Services.SalesOrderPicking
 
                     var idealTargetLine = matchingLines.Max(t => t.LineNumber);
 
-                    var wasUpdatePriceByQuantity = screenRCD.GetFieldDouble((int)so.pmt.PQ_QuantityToPick, idealTargetLine + 1) != null;
+                    var wasUpdatePriceByQuantity = screenRCD.GetFieldDouble(so.pmt.PQ_QuantityToPick, idealTargetLine + 1) != null;
                     targetLine = idealTargetLine + 1;
                     var firstLine = matchingLines.First(l => l.QuantityRemaining > 0);
 
@@ -861,12 +861,12 @@ namespace WebServices.Services.SalesOrderPicking
                     soMMD.InsertRelationAt((int)SOMapping.Relations.LineFolio, idealTargetLine + 1);
                     soMMD.InsertRelationAt((int)SOMapping.Relations.Pallet, idealTargetLine + 1);
 
-                    screenRCD.PutField((int)so.pmt.QO_QuantityOrdered, targetLine + 1, "0");
-                    screenRCD.PutField((int)so.pmt.OQ_OriginalQuantity, targetLine + 1, "0");
-                    screenRCD.PutField((int)so.pmt.PQ_QuantityToPick, targetLine + 1, wasUpdatePriceByQuantity ? "0" : "");
-                    screenRCD.PutField((int)so.pmt.SQ_QuantityScanned, targetLine + 1, "0");
+                    screenRCD.PutField(so.pmt.QO_QuantityOrdered, targetLine + 1, "0");
+                    screenRCD.PutField(so.pmt.OQ_OriginalQuantity, targetLine + 1, "0");
+                    screenRCD.PutField(so.pmt.PQ_QuantityToPick, targetLine + 1, wasUpdatePriceByQuantity ? "0" : "");
+                    screenRCD.PutField(so.pmt.SQ_QuantityScanned, targetLine + 1, "0");
                     screenRCD.PutRelation(so.pmt.IN_VarietyAndLot + 1, targetLine + 1, lotDMA);
-                    screenRCD.PutRelation((int)so.pmt.p_PLN_PalletNumber, targetLine + 1, palletDMA);
+                    screenRCD.PutRelation(so.pmt.p_PLN_PalletNumber, targetLine + 1, palletDMA);
 
                     return true;
                 }
@@ -875,7 +875,7 @@ namespace WebServices.Services.SalesOrderPicking
                 {
                     var addedNew = AddSalesOrderLineOnSelection(ref so, ref targetLine);
 
-                    var quantityScanned = screenRCD.GetFieldDecimal((int)so.pmt.SQ_QuantityScanned, targetLine + 1) ?? 0.0m;
+                    var quantityScanned = screenRCD.GetFieldDecimal(so.pmt.SQ_QuantityScanned, targetLine + 1) ?? 0.0m;
                     decimal totalQuantitySet;
                     decimal quantityChange;
                     if (palletDMA != default)
@@ -902,8 +902,8 @@ namespace WebServices.Services.SalesOrderPicking
                         leftoverAvailable = totalAvailable - quantityChange;
                     }
 
-                    var quantityToPickField = screenRCD.GetFieldDecimal((int)so.pmt.PQ_QuantityToPick, targetLine + 1);
-                    var oldQuantityToPick = quantityToPickField ?? screenRCD.GetFieldDecimal((int)so.pmt.QO_QuantityOrdered, targetLine + 1) ?? screenRCD.GetFieldDecimal((int)so.pmt.OQ_OriginalQuantity, targetLine + 1) ?? 0.0m;
+                    var quantityToPickField = screenRCD.GetFieldDecimal(so.pmt.PQ_QuantityToPick, targetLine + 1);
+                    var oldQuantityToPick = quantityToPickField ?? screenRCD.GetFieldDecimal(so.pmt.QO_QuantityOrdered, targetLine + 1) ?? screenRCD.GetFieldDecimal(so.pmt.OQ_OriginalQuantity, targetLine + 1) ?? 0.0m;
                     // Change quantities ordered on the sales order line
                     if (oldQuantityToPick < totalQuantitySet)
                     {
@@ -926,28 +926,28 @@ namespace WebServices.Services.SalesOrderPicking
                             }
                         }
 
-                        screenRCD.PutField((int)so.pmt.QO_QuantityOrdered, targetLine + 1, totalQuantitySet.ToString());
-                        screenRCD.PutField((int)so.pmt.OQ_OriginalQuantity, targetLine + 1, totalQuantitySet.ToString());
+                        screenRCD.PutField(so.pmt.QO_QuantityOrdered, targetLine + 1, totalQuantitySet.ToString());
+                        screenRCD.PutField(so.pmt.OQ_OriginalQuantity, targetLine + 1, totalQuantitySet.ToString());
                         if (quantityToPickField is not null)
                         {
-                            screenRCD.PutField((int)so.pmt.PQ_QuantityToPick, targetLine + 1, totalQuantitySet.ToString());
+                            screenRCD.PutField(so.pmt.PQ_QuantityToPick, targetLine + 1, totalQuantitySet.ToString());
                         }
                         else
                         {
-                            screenRCD.PutField((int)so.pmt.PQ_QuantityToPick, targetLine + 1, "");
+                            screenRCD.PutField(so.pmt.PQ_QuantityToPick, targetLine + 1, "");
                         }
                     }
 
                     // Change current time and quantity scanned on the sales order line
                     var currentDate = Acstuf.SumDate();
                     var currentTime = Acstuf.SumTime();
-                    screenRCD.PutField((int)so.pmt.p_SCD, targetLine + 1, currentDate.ToString());
-                    screenRCD.PutField((int)so.pmt.p_SCT, targetLine + 1, currentTime.ToString());
-                    screenRCD.PutField((int)so.pmt.PA_Packaging, targetLine + 1, locDesc);
+                    screenRCD.PutField(so.pmt.p_SCD, targetLine + 1, currentDate.ToString());
+                    screenRCD.PutField(so.pmt.p_SCT, targetLine + 1, currentTime.ToString());
+                    screenRCD.PutField(so.pmt.PA_Packaging, targetLine + 1, locDesc);
 
                     screenRCD.PutRelation(so.pmt.IN_VarietyAndLot + 1, targetLine + 1, lotDMA);
-                    screenRCD.PutRelation((int)so.pmt.p_PLN_PalletNumber, targetLine + 1, palletDMA);
-                    screenRCD.PutField((int)so.pmt.SQ_QuantityScanned, targetLine + 1, totalQuantitySet.ToString());
+                    screenRCD.PutRelation(so.pmt.p_PLN_PalletNumber, targetLine + 1, palletDMA);
+                    screenRCD.PutField(so.pmt.SQ_QuantityScanned, targetLine + 1, totalQuantitySet.ToString());
 
                     return new ScanResults
                     {
@@ -961,21 +961,21 @@ namespace WebServices.Services.SalesOrderPicking
                 {
                     int lineNumber = line.LineNumber;
                     decimal? newQuantityOrdered = soData.GetQuantityOrdered(lineNumber) + quantityToShift;
-                    screenRCD.PutField((int)so.pmt.QO_QuantityOrdered, lineNumber + 1, newQuantityOrdered.ToString());
+                    screenRCD.PutField(so.pmt.QO_QuantityOrdered, lineNumber + 1, newQuantityOrdered.ToString());
 
                     decimal? newOriginalQuantity = soData.GetOriginalQuantity(lineNumber) + quantityToShift;
-                    screenRCD.PutField((int)so.pmt.OQ_OriginalQuantity, lineNumber + 1, newOriginalQuantity.ToString());
+                    screenRCD.PutField(so.pmt.OQ_OriginalQuantity, lineNumber + 1, newOriginalQuantity.ToString());
 
                     // If null, we don't want to change the quantity to pick, because it wasn't shipped by quantity.
                     decimal? oldQuantityToPick = soData.GetItemPickQuantity(lineNumber);
                     if (oldQuantityToPick != null)
                     {
                         decimal? newQuantityToPick = oldQuantityToPick + quantityToShift;
-                        screenRCD.PutField((int)so.pmt.PQ_QuantityToPick, lineNumber + 1, newQuantityToPick.ToString());
+                        screenRCD.PutField(so.pmt.PQ_QuantityToPick, lineNumber + 1, newQuantityToPick.ToString());
                     }
                     else
                     {
-                        screenRCD.PutField((int)so.pmt.PQ_QuantityToPick, lineNumber + 1, "");
+                        screenRCD.PutField(so.pmt.PQ_QuantityToPick, lineNumber + 1, "");
                     }
                 }
             }
@@ -1098,21 +1098,21 @@ namespace WebServices.Services.SalesOrderPicking
             {
                 int lineNumber = line.LineNumber;
                 decimal? newQuantityOrdered = soData.GetQuantityOrdered(lineNumber) + quantityToShift;
-                screenRCD.PutField((int)so.pmt.QO_QuantityOrdered, lineNumber + 1, newQuantityOrdered.ToString());
+                screenRCD.PutField(so.pmt.QO_QuantityOrdered, lineNumber + 1, newQuantityOrdered.ToString());
 
                 decimal? newOriginalQuantity = soData.GetOriginalQuantity(lineNumber) + quantityToShift;
-                screenRCD.PutField((int)so.pmt.OQ_OriginalQuantity, lineNumber + 1, newOriginalQuantity.ToString());
+                screenRCD.PutField(so.pmt.OQ_OriginalQuantity, lineNumber + 1, newOriginalQuantity.ToString());
 
                 // If null, we don't want to change the quantity to pick, because it wasn't shipped by quantity.
                 decimal? oldQuantityToPick = soData.GetItemPickQuantity(lineNumber);
                 if (oldQuantityToPick != null)
                 {
                     decimal? newQuantityToPick = oldQuantityToPick + quantityToShift;
-                    screenRCD.PutField((int)so.pmt.PQ_QuantityToPick, lineNumber + 1, newQuantityToPick.ToString());
+                    screenRCD.PutField(so.pmt.PQ_QuantityToPick, lineNumber + 1, newQuantityToPick.ToString());
                 }
                 else
                 {
-                    screenRCD.PutField((int)so.pmt.PQ_QuantityToPick, lineNumber + 1, "");
+                    screenRCD.PutField(so.pmt.PQ_QuantityToPick, lineNumber + 1, "");
                 }
             }
         }
