@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-    // Job 15: the host's export of the data model (WebResponder.ExportPilotRecords, which runs ODataService.ExportStuff)
+    // The host's export of the data model (WebResponder.ExportPilotRecords, which runs ODataService.ExportStuff)
     // over the stand-in's dictionary and database 1, into DataModel/ under the current folder.
     public class ExportTests
     {

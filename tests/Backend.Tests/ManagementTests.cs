@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-    // Server management (job 16): the web server's status as the host reports it (stubs/Host's status block) reaches
+    // Server management: the web server's status as the host reports it (stubs/Host's status block) reaches
     // the subscribers of a ServerStatusWatcher through the bridge (Module1.OnServerStatus); the scanner-locations page
     // of the management dialog writes the facility tree that FacilityService serves. The dialog itself is WPF.
     public class ManagementTests

@@ -11,7 +11,7 @@ using Record = WebServices.Native.Record;
 
 namespace Backend.Tests
 {
-    // Jobs 9 to 13: the handheld's requests through WebResponder.ReceiveRequest, as Pilot users with the tokens of
+    // The handheld's requests through WebResponder.ReceiveRequest, as Pilot users with the tokens of
     // system/login, over the stand-in's seed records (pilotdb.txt: orders SO2001-SO2005 of WHEAT-303 and OAT-404,
     // SO2001 ready for picking, blends B200, B201, B203, lots L2001-L2004, pallets P6001-P6004); each test changes
     // records of its own.

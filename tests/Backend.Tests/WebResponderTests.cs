@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-    // The web front (job 1): WebResponder.ReceiveRequest authenticates a request with the web user's login (the
+    // The web front: WebResponder.ReceiveRequest authenticates a request with the web user's login (the
     // WEBUSER/WEBPASSWORD prefs of the stand-in's pilotdb.txt) and routes it to its service, or refuses it.
     public class WebResponderTests
     {

@@ -9,9 +9,9 @@ using Record = WebServices.Native.Record;
 
 namespace Backend.Tests
 {
-    // The web jobs 2 to 7 (system, customer, name, salesOrders, inventory, purchaseInvoice) as the host runs them:
+    // The web services (system, customer, name, salesOrders, inventory, purchaseInvoice) as the host runs them:
     // a request through WebResponder.ReceiveRequest, answered over the stand-in's database (stubs/engine/pilotdb.txt).
-    public class WebJobsTests
+    public class WebServicesTests
     {
         const ushort Db = 1;
 
