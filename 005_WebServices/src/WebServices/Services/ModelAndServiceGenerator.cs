@@ -109,7 +109,7 @@ namespace WebServices.Services {
 
 				thisRef = new CodeThisReferenceExpression();
 
-				claims = new HashSet<string>(StringComparer.InvariantCultureIgnoreCase);
+				claims = ClaimedFieldNames(fe.FileEntry, info);
 				foreach (var f in fe.FileEntry.FixedProperties.Values) {
 					// Skip by override
 					if (info?.FixedOverrides != null && info.FixedOverrides.TryGetValue(f.FieldName, out var fo) && fo.Skip)
@@ -117,8 +117,6 @@ namespace WebServices.Services {
 
 					if (f.PublicName.All(c => char.IsLetterOrDigit(c) || c == '_')) {
 						var fieldName = f.PublicName.ToFieldName();
-
-						claims.Add(fieldName);
 
 						var type = GetFieldType(f);
 						var codeType = type == typeof(DateTime?) ? new CodeTypeReference("DateTime?") : new CodeTypeReference(type);
@@ -151,8 +149,6 @@ namespace WebServices.Services {
 
 						var type = new CodeTypeReference(f.IsCollection == ElasticCollectionType.Collection || f.IsCollection == ElasticCollectionType.ComplexType ? typeof(List<string>) : typeof(string));
 						var field = new CodeMemberField(type, fieldName);
-
-						claims.Add(fieldName);
 
 						var prop = new CodeMemberProperty() {
 							Name = f.PublicName,
@@ -318,6 +314,21 @@ namespace WebServices.Services {
 
 		}
 
+		/// <summary>The field names that the model's fixed and elastic properties take (overrides' skips left out); a relation
+		/// whose field name is among them is named with "Rel", in the model and in its mapping alike.</summary>
+		private static HashSet<string> ClaimedFieldNames(FileEntry fileEntry, TableOverrideInfo info) {
+			var claims = new HashSet<string>(StringComparer.InvariantCultureIgnoreCase);
+			foreach (var f in fileEntry.FixedProperties.Values) {
+				if (!(info?.FixedOverrides != null && info.FixedOverrides.TryGetValue(f.FieldName, out var fo) && fo.Skip) && f.PublicName.All(c => char.IsLetterOrDigit(c) || c == '_'))
+					claims.Add(f.PublicName.ToFieldName());
+			}
+			foreach (var f in fileEntry.ElasticProperties.Values) {
+				if (!(info?.ElasticOverrides != null && info.ElasticOverrides.TryGetValue(f.FieldName, out var fo) && fo.Skip) && f.PublicName.All(c => char.IsLetterOrDigit(c) || c == '_'))
+					claims.Add(f.PublicName.ToFieldName());
+			}
+			return claims;
+		}
+
 		private static void MakeRelations(string recordMMDName, StringBuilder headerSB, FileEntryEntity fileEntryEntity, string className, TableOverrideInfo tableOverrideInfo, CodeTypeDeclaration relationIdsType, CodeMemberMethod retrieveMethod, CodeMemberMethod storeMethod) {
 			var recordMMDDRef = new CodeArgumentReferenceExpression(recordMMDName);
 			var itemRef = new CodeArgumentReferenceExpression(itemParameterName);
@@ -326,6 +337,7 @@ namespace WebServices.Services {
 			var relationIdsTypeRef = new CodeTypeReferenceExpression(relationIdsType.Name);
 
 			headerSB.AppendLine($"namespace {className}Relations {{");
+			var claims = ClaimedFieldNames(fileEntryEntity.FileEntry, tableOverrideInfo);
 
 			foreach (var def in fileEntryEntity.FileEntry.RelationProperties.Values) {
 
@@ -335,9 +347,7 @@ namespace WebServices.Services {
 
 				if (def.PublicName.All(c => char.IsLetterOrDigit(c) || c == '_')) {
 					var relationPropName = def.PublicName;
-					var relationFieldName = relationPropName.ToFieldName();
-					bool claimed = fileEntryEntity.FileEntry.FixedProperties.Values.Any(f => !(tableOverrideInfo?.FixedOverrides != null && tableOverrideInfo.FixedOverrides.TryGetValue(f.FieldName, out var ffo) && ffo.Skip) && f.PublicName.All(c => char.IsLetterOrDigit(c) || c == '_') && string.Equals(f.PublicName.ToFieldName(), relationFieldName, StringComparison.InvariantCultureIgnoreCase))
-						|| fileEntryEntity.FileEntry.ElasticProperties.Values.Any(f => !(tableOverrideInfo?.ElasticOverrides != null && tableOverrideInfo.ElasticOverrides.TryGetValue(f.FieldName, out var efo) && efo.Skip) && f.PublicName.All(c => char.IsLetterOrDigit(c) || c == '_') && string.Equals(f.PublicName.ToFieldName(), relationFieldName, StringComparison.InvariantCultureIgnoreCase));
+					bool claimed = claims.Contains(relationPropName.ToFieldName());
 
 					var propRef = new CodePropertyReferenceExpression(itemRef, claimed ? relationPropName + "Rel" : relationPropName);
 
