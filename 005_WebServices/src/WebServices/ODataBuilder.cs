@@ -69,12 +69,11 @@ namespace WebServices
                     continue;
 
                 fileEntry.OverrideInfo = info;
-                var indexFieldDefs = fileEntry.IndexDefs.Values.Select(i => fileEntry.ElasticProperties.TryGetValue(i.FieldName, out var d) ? d : null).Where(d => d != null).ToList();
                 ApplyOverrides(fileEntry, info);
 
                 var entityType = new EdmEntityType(ModelNamespace, fileEntry.Name);
                 var keyDef = fileEntry.ElasticProperties.Values.FirstOrDefault(d => d.IsKey)
-                    ?? indexFieldDefs.FirstOrDefault(d => fileEntry.ElasticProperties.Values.Contains(d));
+                    ?? fileEntry.IndexDefs.Values.Select(i => fileEntry.ElasticProperties.Values.FirstOrDefault(d => d.FieldName == i.FieldName)).FirstOrDefault(d => d != null);
                 if (keyDef != null)
                 {
                     // A key holds one value: the file's first index is its document number.
