@@ -187,41 +187,7 @@ namespace Belrelor.Wia
                              * e.x: xRes_Nom = 100, xRes_Inc = 100, and xRes_Max = 650
                              * 
                              * Need to generate an array containing 100, 200, 300, 400, 500, 600, and then 650 at the end.'
-                             * Things get trickier. * We simply take the now-known array from the first example:
-                             * { 100, 200, 300, 400, 500, 600 }, then notice that we've got the xRes_Max - 50. We
-                             * then copy the array to another temporary,
-                             * 
-                             * Determine that 650-100 <- xRes_Nom, would yield 5 if we divide (644 / 100 = 5), 
-                             * and so we then take xRes_Max / 100 = 6, as we spill into an extra array element, we'll
-                             * also need to determine that 100 / 100 <- xRes_Nom, is also 6 (100 / 100 = 1) 
-                             * 
-                             * 6 - 1 = 5, which is where we want to start/stop
-                             * 
-                             * We use a loop to iterate 5 times, and repeatedly copy things to their new spots and populate the missing slots,
-                             * relative to the starting values
                              */
-
-                            var start = minRes / 100;
-                            var end = (maxRes) / 100;
-
-                            var last = end - start - 1;
-
-                            var startIndex = 0;
-                            var loop = last;
-
-                            //In the presence of a remainder from min;
-                            if (minRes - (start * 100) != 0)
-                            {
-                                last += 1;
-                                startIndex = 1;
-                            }
-
-                            //In the presence of a remainder from max;
-                            if (maxRes - (end * 100) != 0)
-                            {
-                                last += 1;
-                                loop -= 1;
-                            }
 
                             var result = new int[(maxRes - minRes) / step + 2];
                             this.availableResolutions = result;
