@@ -187,7 +187,9 @@ namespace Backend.Tests
         [Fact]
         public void ABlendBeingPickedIsRefusedToOtherPickersAndToPreparation()
         {
-            var session = (string)Call("ADMIN", "blendPickingController", "GetBlendForPicking", new { DesiredBlend = "B203" })["SessionId"];
+            Assert.Equal("Blend 'B203' is not valid for picking: does not have required product",
+                (string)Call("ADMIN", "blendPickingController", "GetBlendForPicking", new { DesiredBlend = "B203", Product = "RYE" })["Message"]);
+            var session = (string)Call("ADMIN", "blendPickingController", "GetBlendForPicking", new { DesiredBlend = "B203", Product = "OATS" })["SessionId"];
             object Scan(string lot, int quantity) => new { SessionId = session, BlendNumber = "B203", LotNumber = lot, Quanitity = quantity };
             Assert.Equal("Bad lot number : L9", (string)Call("ADMIN", "blendPickingController", "LineScanned", Scan("L9", 40))["Message"]);
             Assert.Equal("All quantity is committed", (string)Call("ADMIN", "blendPickingController", "LineScanned", Scan("L2004", 40))["Message"]);

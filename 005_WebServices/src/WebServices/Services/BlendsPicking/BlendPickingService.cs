@@ -569,6 +569,12 @@ namespace WebServices.Services.BlendsPicking
 						var species = INVENTORYMapping.Fields.GetSpecie(invMMD);
 						var variety = INVENTORYMapping.Fields.GetVariety(invMMD);
 						var category = INVENTORYMapping.Fields.GetCategory(invMMD);
+
+						if (species.Contains(desiredProduct) || variety.Contains(desiredProduct) || category.Contains(desiredProduct))
+						{
+							prodok = true;
+							break;
+						}
 					}
 				}
 
