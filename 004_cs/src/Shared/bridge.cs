@@ -2108,7 +2108,7 @@ internal unsafe partial class Module1 {
                             }
                             *(int*)__pexit_list_size = (int)(size + increment);
                         } catch (System.OutOfMemoryException) {
-                            nint newSize = new System.IntPtr(*(int*)__pexit_list_size * 4 + 8);
+                            nint newSize = new System.IntPtr(*(int*)__pexit_list_size * 4 + 16);
                             nint oldBlock = new System.IntPtr((void*)begin);
                             System.IntPtr block = Marshal.ReAllocHGlobal(oldBlock, newSize);
                             end = (delegate*<void>*)((nint)block.ToPointer() - (nint)begin + (nint)end);
